@@ -12,7 +12,31 @@ namespace Ejemplo
     public static class Program
     {
         /// <summary>Menu group, screen name, and how the host creates it.</summary>
-        public static readonly List<Tuple<string, string, Func<Form>>> Pantallas = new List<Tuple<string, string, Func<Form>>>();
+        public static readonly List<Tuple<string, string, Func<Form>>> Pantallas = new List<Tuple<string, string, Func<Form>>>
+        {
+            Pantalla("Asientos", "Busqueda_Inteligente", BusquedaCuentas),
+        };
+
+        private static Tuple<string, string, Func<Form>> Pantalla(string grupo, string nombre, Func<Form> crear)
+        {
+            return Tuple.Create(grupo, nombre, crear);
+        }
+
+        /// <summary>The account search as the journal-entry controls open it; the picked rows are shown.</summary>
+        private static Form BusquedaCuentas()
+        {
+            var f = new UserControls.Forms_Busqueda.Busqueda_Inteligente
+            {
+                Procedimiento = "CON_CXA_CS",
+                NumeroColumnaCampoConsulta = 3,
+                NumeroColumnaValorConsulta = 4,
+                ShowButtonExportar = true,
+                DatosBusqueda = new object[] { Host.Acceso.Empresa, 1, DateTime.Now.Year, "0", null, true, 9999 }
+            };
+            f.Buscar += Host.Transaction;
+            f.Exportar += ds => MessageBox.Show(string.Join(Environment.NewLine, ds.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r["CODIGO"] + " " + r["DESCRIPCION"])), "Cuenta elegida");
+            return f;
+        }
 
         public static readonly string[] Grupos = { "Contabilidad", "Bancos", "Asientos", "Emisión", "Siniestros y reaseguros", "Herramientas" };
 

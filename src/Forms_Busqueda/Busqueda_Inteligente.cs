@@ -1,3 +1,4 @@
+using Common;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Data;
@@ -10,6 +11,11 @@ namespace UserControls.Forms_Busqueda
         private Form form = null;
         private object[] _DatosDeBusqueda;
         public DataTable DtRowsSelected { get; private set; }
+
+        /// <summary>Runs the search request: one table named after Procedimiento, one row of DatosBusqueda.</summary>
+        public event TransactionHandler Buscar;
+        /// <summary>Hands the accepted rows back to the caller.</summary>
+        public event ExportarHandler Exportar;
 
         public bool IsMultiSelection { get; set; }
 
@@ -132,6 +138,13 @@ namespace UserControls.Forms_Busqueda
                 // object sees the new filter value.
                 DatosBusqueda[NumeroColumnaValorConsulta] = texto;
 
+                var solicitud = new DataSet();
+                var tabla = solicitud.Tables.Add(Procedimiento);
+                foreach (var dato in DatosBusqueda) tabla.Columns.Add("p" + tabla.Columns.Count, typeof(object));
+                Utilidad.Datos.InsertarDataRow(solicitud, Procedimiento, DatosBusqueda);
+                var resultado = Buscar?.Invoke(solicitud);
+                if (resultado != null && resultado.Tables.Count > 0) sp_bus.DataSource = resultado.Tables[0];
+
                 if (IsMultiSelection)
                 {
                     sp_bus.DisplayLayout.Override.SelectTypeRow = SelectType.Default;
@@ -187,6 +200,11 @@ namespace UserControls.Forms_Busqueda
         {
             if (ExportarDatos())
             {
+                var datos = new DataSet();
+                datos.Tables.Add(DtRowsSelected);
+                Exportar?.Invoke(datos);
+                DialogResult = DialogResult.OK;
+                if (MdiParent != null || !Modal) Close();
             }
         }
 
@@ -368,6 +386,7 @@ namespace UserControls.Forms_Busqueda
 
         private void Paginacion_Click(object sender, EventArgs e)
         {
+            Realizar_Busqueda();
         }
 
         private void Paginacion_KeyPress(object sender, KeyPressEventArgs e)

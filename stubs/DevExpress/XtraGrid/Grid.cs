@@ -1,0 +1,288 @@
+// Stand-in for DevExpress.XtraGrid, written from this project's calls: a GridControl whose main
+// GridView shows the bound list's visible columns through a WinForms DataGridView.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public class ViewRepositoryCollection : List<BaseView>
+    {
+        public void AddRange(BaseView[] views) { base.AddRange(views); }
+    }
+
+    public class GridControl : Control, ISupportInitialize
+    {
+        internal readonly DataGridView Vista = new DataGridView
+        {
+            Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AutoGenerateColumns = false,
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect, BackgroundColor = SystemColors.Window, RowHeadersWidth = 24
+        };
+        private object _dataSource;
+        private BaseView _mainView;
+
+        public GridControl()
+        {
+            Controls.Add(Vista);
+            Vista.DoubleClick += (s, e) => OnDoubleClick(e);
+            Vista.KeyPress += (s, e) => OnKeyPress(e);
+            Vista.CellFormatting += (s, e) => (MainView as GridView)?.Pintar(e);
+        }
+
+        public object DataSource { get { return _dataSource; } set { _dataSource = value; RefreshDataSource(); } }
+        public string DataMember { get; set; }
+        public BaseView MainView { get { return _mainView ?? (MainView = new GridView()); } set { _mainView = value; if (value != null) value.GridControl = this; } }
+        public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public bool UseEmbeddedNavigator { get; set; }
+        public EmbeddedNavigator EmbeddedNavigator { get; } = new EmbeddedNavigator();
+        public void BeginInit() { }
+        public void EndInit() { RefreshDataSource(); }
+        public void ForceInitialize() { RefreshDataSource(); }
+        public void BeginUpdate() { }
+        public void EndUpdate() { RefreshDataSource(); }
+
+        /// <summary>The rows of the bound source, as a list the view reads.</summary>
+        internal IList Lista()
+        {
+            object ds = _dataSource;
+            if (ds is BindingSource bs) return bs.List;
+            if (ds is DataTable dt) return dt.DefaultView;
+            if (ds is DataSet set) return (!string.IsNullOrEmpty(DataMember) ? set.Tables[DataMember] : set.Tables.Count > 0 ? set.Tables[0] : null)?.DefaultView;
+            return ds as IList;
+        }
+
+        public void RefreshDataSource()
+        {
+            var view = MainView as GridView;
+            if (view == null) return;
+            view.Enlazar(Lista());
+        }
+    }
+
+    public class NavigatorButton { public bool Visible { get; set; } = true; public bool Enabled { get; set; } = true; }
+    public class NavigatorButtons
+    {
+        public NavigatorButton Append { get; } = new NavigatorButton();
+        public NavigatorButton Remove { get; } = new NavigatorButton();
+        public NavigatorButton Edit { get; } = new NavigatorButton();
+        public NavigatorButton EndEdit { get; } = new NavigatorButton();
+        public NavigatorButton CancelEdit { get; } = new NavigatorButton();
+    }
+    public class EmbeddedNavigator
+    {
+        public NavigatorButtons Buttons { get; } = new NavigatorButtons();
+        public object ButtonStyle { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class GridColumn
+    {
+        private int _visibleIndex = -1;
+        internal GridView View;
+        public string Name { get; set; }
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+        public bool Visible { get { return _visibleIndex >= 0; } set { if (value && _visibleIndex < 0) _visibleIndex = View == null ? 0 : View.Columns.Count(c => c.Visible); else if (!value) _visibleIndex = -1; } }
+        public int VisibleIndex { get { return _visibleIndex; } set { _visibleIndex = value; } }
+        public int Width { get; set; } = 75;
+        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
+        public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public ColumnOptions OptionsColumn { get; } = new ColumnOptions();
+        public object ColumnEdit { get; set; }
+        public Type ColumnType { get; set; }
+        public void BestFit() { }
+    }
+
+    public class ColumnOptions
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowFocus { get; set; } = true;
+    }
+
+    public class GridColumnCollection : List<GridColumn>
+    {
+        private readonly GridView _view;
+        internal GridColumnCollection(GridView view) { _view = view; }
+        public new void Add(GridColumn c) { c.View = _view; base.Add(c); }
+        public GridColumn AddField(string field) { var c = new GridColumn { FieldName = field, Caption = field }; Add(c); c.Visible = true; return c; }
+        public GridColumn AddVisible(string field) { return AddField(field); }
+        public GridColumn AddVisible(string field, string caption) { var c = AddField(field); c.Caption = caption; return c; }
+        public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
+        public GridColumn this[string field] { get { return Find(c => c.FieldName == field); } }
+        public GridColumn ColumnByFieldName(string field) { return this[field]; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public abstract class BaseView : Component, ISupportInitialize
+    {
+        public GridControl GridControl { get; set; }
+        public string Name { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { }
+        public virtual int RowCount { get { return 0; } }
+    }
+
+    public class CustomDrawCellEventArgs : EventArgs
+    {
+        public CustomDrawCellEventArgs(int rowHandle, GridColumn column, object value, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; CellValue = value; Appearance = appearance; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object CellValue { get; }
+        public string DisplayText { get; set; }
+        public AppearanceObject Appearance { get; }
+        public bool Handled { get; set; }
+    }
+    public delegate void RowCellCustomDrawEventHandler(object sender, CustomDrawCellEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum GridFindMode { Default, Always, FindClick }
+
+    public class GridOptionsView
+    {
+        public bool ShowGroupPanel { get; set; } = true;
+        public bool ColumnAutoWidth { get; set; } = true;
+        public bool ShowFooter { get; set; }
+        public bool ShowAutoFilterRow { get; set; }
+        public bool ShowIndicator { get; set; } = true;
+        public bool EnableAppearanceEvenRow { get; set; }
+        public object ShowButtonMode { get; set; }
+    }
+    public class GridOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowPixelScrolling { get; set; }
+        public bool HorizontalScrolling { get; set; }
+    }
+    public class GridOptionsFind
+    {
+        public bool AlwaysVisible { get; set; }
+        public bool ShowClearButton { get; set; } = true;
+        public bool ClearFindOnClose { get; set; } = true;
+        public GridFindMode FindMode { get; set; }
+    }
+    public class GridOptionsDetail { public bool EnableMasterViewMode { get; set; } = true; }
+    public class GridOptionsFilterPopup { public object FieldFilterPopupMode { get; set; } }
+
+    public class GridView : BaseView
+    {
+        private IList _lista;
+        public GridView() { Columns = new GridColumnCollection(this); }
+        public GridView(GridControl grid) : this() { GridControl = grid; }
+        public GridColumnCollection Columns { get; }
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        public GridOptionsFilterPopup OptionsFilterPopup { get; } = new GridOptionsFilterPopup();
+        public int GroupCount { get { return 0; } }
+        public override int RowCount { get { return _lista == null ? 0 : _lista.Count; } }
+        public int FocusedRowHandle { get; set; }
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event EventHandler DoubleClick;
+        public event KeyPressEventHandler KeyPress;
+
+        /// <summary>The visible columns, in VisibleIndex order; all the list's fields when none are set.</summary>
+        public List<GridColumn> VisibleColumns
+        {
+            get
+            {
+            var vis = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            if (vis.Count > 0 || Columns.Count > 0 || _lista == null) return vis;
+            var props = _lista is ITypedList t ? t.GetItemProperties(null) : _lista.Count > 0 ? TypeDescriptor.GetProperties(_lista[0]) : PropertyDescriptorCollection.Empty;
+            foreach (PropertyDescriptor p in props) Columns.AddField(p.Name);
+            return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            }
+        }
+
+        public object GetRowCellValue(int rowHandle, string field)
+        {
+            if (_lista == null || rowHandle < 0 || rowHandle >= _lista.Count) return null;
+            var item = _lista[rowHandle];
+            if (item is DataRowView d) return d.Row.Table.Columns.Contains(field) ? d[field] : null;
+            object actual = item;
+            foreach (var parte in field.Split('.'))
+            {
+                if (actual == null) return null;
+                var p = TypeDescriptor.GetProperties(actual)[parte];
+                actual = p?.GetValue(actual);
+            }
+            return actual;
+        }
+        public object GetRowCellValue(int rowHandle, GridColumn column) { return GetRowCellValue(rowHandle, column.FieldName); }
+        public object GetRow(int rowHandle) { return _lista != null && rowHandle >= 0 && rowHandle < _lista.Count ? _lista[rowHandle] : null; }
+        public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
+        public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
+        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
+        public void BestFitColumns() { }
+        public void RefreshData() { GridControl?.RefreshDataSource(); }
+        public void PopulateColumns() { Columns.Clear(); Enlazar(_lista); }
+
+        internal void Enlazar(IList lista)
+        {
+            _lista = lista;
+            var g = GridControl;
+            if (g == null) return;
+            var v = g.Vista;
+            v.Columns.Clear();
+            v.Rows.Clear();
+            if (lista == null) return;
+            var cols = VisibleColumns;
+            foreach (var c in cols)
+                v.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = c.Caption ?? c.FieldName, Tag = c, Width = Math.Max(c.Width, 60) });
+            for (int i = 0; i < lista.Count; i++)
+            {
+                var valores = cols.Select(c =>
+                {
+                    var val = GetRowCellValue(i, c.FieldName);
+                    if (val is IFormattable f && !string.IsNullOrEmpty(c.DisplayFormat.FormatString)) return (object)f.ToString(c.DisplayFormat.FormatString, null);
+                    return val;
+                }).ToArray();
+                v.Rows.Add(valores);
+            }
+            v.CurrentCellChanged -= Foco;
+            v.CurrentCellChanged += Foco;
+            v.DoubleClick -= Doble;
+            v.DoubleClick += Doble;
+            v.KeyPress -= Tecla;
+            v.KeyPress += Tecla;
+        }
+        private void Foco(object s, EventArgs e) { var v = GridControl.Vista; FocusedRowHandle = v.CurrentRow == null ? -1 : v.CurrentRow.Index; }
+        private void Doble(object s, EventArgs e) { DoubleClick?.Invoke(this, e); }
+        private void Tecla(object s, KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
+
+        internal void Pintar(DataGridViewCellFormattingEventArgs e)
+        {
+            if (CustomDrawCell == null || e.RowIndex < 0) return;
+            var col = GridControl.Vista.Columns[e.ColumnIndex].Tag as GridColumn;
+            var a = new CustomDrawCellEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col.FieldName), new AppearanceObject());
+            CustomDrawCell(this, a);
+            if (!a.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = a.Appearance.ForeColor;
+            if (!a.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = a.Appearance.BackColor;
+            if (a.DisplayText != null) { e.Value = a.DisplayText; e.FormattingApplied = true; }
+        }
+    }
+}

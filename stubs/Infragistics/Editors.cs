@@ -1,0 +1,168 @@
+// Stand-in for Infragistics.Win.UltraWinEditors, written from this project's calls: editors on
+// WinForms text boxes that hold a Value and raise ValueChanged.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    public enum NumericType { Integer, Double, Decimal }
+
+    public class EditorButton
+    {
+        public EditorButton() { }
+        public EditorButton(string key) { Key = key; }
+        public string Key { get; set; }
+        public string Text { get; set; }
+        public object Tag { get; set; }
+        public bool Enabled { get; set; } = true;
+        public bool Visible { get; set; } = true;
+        public Appearance Appearance { get; set; } = new Appearance();
+        public UIElementButtonStyle ButtonStyle { get; set; }
+        public int Width { get; set; }
+    }
+
+    public class EditorButtonEventArgs : EventArgs
+    {
+        public EditorButtonEventArgs(EditorButton button, object context) { Button = button; Context = context; }
+        public EditorButton Button { get; }
+        public object Context { get; }
+    }
+    public delegate void EditorButtonEventHandler(object sender, EditorButtonEventArgs e);
+
+    public class EditorButtonsCollection : List<EditorButton>
+    {
+        internal Action<EditorButton> Added;
+        public new void Add(EditorButton b) { base.Add(b); Added?.Invoke(b); }
+        public void AddRange(EditorButton[] bs) { foreach (var b in bs) Add(b); }
+        public EditorButton this[string key] { get { return Find(b => b.Key == key); } }
+    }
+
+    /// <summary>Base of the text-box editors: Value, appearance, buttons on the right.</summary>
+    public class UltraTextEditorBase : TextBox, ISupportInitialize
+    {
+        private Appearance _appearance = new Appearance();
+        public UltraTextEditorBase()
+        {
+            ButtonsRight.Added = b =>
+            {
+                var btn = new Button { Text = string.IsNullOrEmpty(b.Text) ? "..." : b.Text, Dock = DockStyle.Right, Width = 22, Cursor = Cursors.Default };
+                btn.Click += (s, e) => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(b, null));
+                Controls.Add(btn);
+            };
+        }
+        public Appearance Appearance
+        {
+            get { return _appearance; }
+            set { _appearance = value ?? new Appearance(); if (!_appearance.BackColor.IsEmpty) BackColor = _appearance.BackColor; if (!_appearance.ForeColor.IsEmpty) ForeColor = _appearance.ForeColor; }
+        }
+        public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
+        public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();
+        public event EditorButtonEventHandler EditorButtonClick;
+        public event EventHandler ValueChanged;
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public bool UseAppStyling { get; set; }
+        public bool UseOsThemes { get; set; }
+        public bool AlwaysInEditMode { get; set; }
+        public bool AutoSize { get; set; }
+        public string NullText { get; set; }
+        public Appearance NullTextAppearance { get; set; } = new Appearance();
+        protected void OnValueChanged() { ValueChanged?.Invoke(this, EventArgs.Empty); }
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { }
+    }
+
+    public class UltraTextEditor : UltraTextEditorBase
+    {
+        public UltraTextEditor() { TextChanged += (s, e) => OnValueChanged(); }
+        public object Value { get { return Text; } set { Text = value == null || value == DBNull.Value ? "" : value.ToString(); } }
+        public bool Nullable { get; set; }
+    }
+
+    /// <summary>Numeric editor: Value is a number (or null when Nullable and empty), kept within MinValue/MaxValue.</summary>
+    public class UltraNumericEditor : UltraTextEditorBase
+    {
+        private object _value;
+        private bool _poniendo;
+        public UltraNumericEditor()
+        {
+            TextAlign = HorizontalAlignment.Right;
+            _value = 0;
+            Text = "0";
+            Leave += (s, e) => Text = Formatear(_value);
+            TextChanged += (s, e) =>
+            {
+                if (_poniendo) return;
+                double d;
+                if (string.IsNullOrWhiteSpace(Text)) Poner(Nullable ? null : (object)0, false);
+                else if (double.TryParse(Text, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) Poner(Convertir(d), false);
+            };
+        }
+        public NumericType NumericType { get; set; } = NumericType.Integer;
+        public object MinValue { get; set; }
+        public object MaxValue { get; set; }
+        public string MaskInput { get; set; }
+        public string FormatString { get; set; }
+        public bool Nullable { get; set; }
+        public char PromptChar { get; set; }
+        public object SpinIncrement { get; set; }
+        public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
+        public bool SpinWrap { get; set; }
+        public bool ReadOnly2 { get; set; }
+
+        public object Value
+        {
+            get { return _value; }
+            set { Poner(value == DBNull.Value ? null : value, true); }
+        }
+
+        private object Convertir(double d)
+        {
+            if (MinValue != null && d < Convert.ToDouble(MinValue)) d = Convert.ToDouble(MinValue);
+            if (MaxValue != null && d > Convert.ToDouble(MaxValue)) d = Convert.ToDouble(MaxValue);
+            switch (NumericType)
+            {
+                case NumericType.Integer: return (int)Math.Round(d);
+                case NumericType.Decimal: return (decimal)d;
+                default: return d;
+            }
+        }
+
+        private string Formatear(object v)
+        {
+            if (v == null) return "";
+            if (!string.IsNullOrEmpty(FormatString)) return Convert.ToDouble(v).ToString(FormatString);
+            return Convert.ToString(v, CultureInfo.CurrentCulture);
+        }
+
+        private void Poner(object v, bool texto)
+        {
+            object nuevo = v == null ? (Nullable ? null : Convertir(0)) : Convertir(Convert.ToDouble(v, CultureInfo.CurrentCulture));
+            bool cambio = !Equals(nuevo, _value);
+            _value = nuevo;
+            if (texto)
+            {
+                _poniendo = true;
+                Text = Formatear(nuevo);
+                _poniendo = false;
+            }
+            if (cambio) OnValueChanged();
+        }
+    }
+
+    public class UltraPictureBox : PictureBox, ISupportInitialize
+    {
+        public new object Image { get { return base.Image; } set { base.Image = value as Image; } }
+        public Color BorderShadowColor { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public bool AutoSize { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public ImageBackgroundStyle ImageTransparentColor { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

@@ -1,0 +1,74 @@
+// Stand-in for Infragistics.Win.UltraWinStatusBar, written from this project's calls: a status
+// strip of text panels.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinStatusBar
+{
+    public enum PanelStyle { Text, AutoStatusText, Button, ControlContainer, Date, Time, Progress, KeyState, MDIList, Marquee, CursorPosition }
+    public enum PanelSizing { Default, Automatic, Fixed, Spring }
+
+    public class UltraStatusPanel
+    {
+        internal ToolStripStatusLabel Etiqueta = new ToolStripStatusLabel();
+        public UltraStatusPanel() { }
+        public UltraStatusPanel(string key) { Key = key; }
+        public string Key { get; set; }
+        public string Text { get { return Etiqueta.Text; } set { Etiqueta.Text = value; } }
+        public PanelStyle Style { get; set; }
+        public PanelSizing SizingMode { get; set; }
+        public int Width { get { return Etiqueta.Width; } set { Etiqueta.AutoSize = false; Etiqueta.Width = value; } }
+        public int MinWidth { get; set; }
+        public bool Visible { get { return Etiqueta.Visible; } set { Etiqueta.Visible = value; } }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public object Tag { get; set; }
+        public Control Control { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public string ToolTipText { get { return Etiqueta.ToolTipText; } set { Etiqueta.ToolTipText = value; } }
+    }
+
+    public class PanelEventArgs : EventArgs
+    {
+        public PanelEventArgs(UltraStatusPanel panel) { Panel = panel; }
+        public UltraStatusPanel Panel { get; }
+    }
+    public delegate void PanelEventHandler(object sender, PanelEventArgs e);
+
+    public class StatusPanelsCollection : List<UltraStatusPanel>
+    {
+        internal Action<UltraStatusPanel> Added;
+        public new void Add(UltraStatusPanel p) { base.Add(p); Added?.Invoke(p); }
+        public UltraStatusPanel Add(string key) { var p = new UltraStatusPanel(key); Add(p); return p; }
+        public UltraStatusPanel Add(string key, PanelStyle style) { var p = new UltraStatusPanel(key) { Style = style }; Add(p); return p; }
+        public void AddRange(UltraStatusPanel[] panels) { foreach (var p in panels) Add(p); }
+        public UltraStatusPanel this[string key] { get { return Find(p => p.Key == key); } }
+        public bool Exists(string key) { return this[key] != null; }
+    }
+
+    public class UltraStatusBar : StatusStrip, ISupportInitialize
+    {
+        public UltraStatusBar()
+        {
+            Panels.Added = p =>
+            {
+                if (p.SizingMode == PanelSizing.Spring) p.Etiqueta.Spring = true;
+                Items.Add(p.Etiqueta);
+                p.Etiqueta.Click += (s, e) => PanelClick?.Invoke(this, new PanelEventArgs(p));
+            };
+        }
+        public StatusPanelsCollection Panels { get; } = new StatusPanelsCollection();
+        public event PanelEventHandler PanelClick;
+        public event PanelEventHandler PanelDoubleClick;
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance PanelAppearance { get; set; } = new Appearance();
+        public bool UseAppStyling { get; set; }
+        public DefaultableBoolean WrapText { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public UIElementBorderStyle BorderStylePanel { get; set; }
+        public Infragistics.Win.EmbeddableElementDisplayStyle ViewStyle { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

@@ -1,0 +1,423 @@
+// Stand-in for Infragistics.Win.UltraWinGrid, written from this project's calls: rows, cells,
+// live summary values and the selection.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class RowsCollection : IEnumerable<UltraGridRow>
+    {
+        private readonly UltraGridBase _grid;
+        private List<UltraGridRow> _filas = new List<UltraGridRow>();
+        private readonly Dictionary<string, object> _ultimos = new Dictionary<string, object>();
+        internal RowsCollection(UltraGridBase grid) { _grid = grid; SummaryValues = new SummaryValuesCollection(this); }
+        public int Count { get { return _filas.Count; } }
+        public UltraGridRow this[int index] { get { return _filas[index]; } }
+        public SummaryValuesCollection SummaryValues { get; }
+        public UltraGridBand Band { get { return _grid.DisplayLayout.Bands.Count > 0 ? _grid.DisplayLayout.Bands[0] : null; } }
+        public int FilteredInRowCount { get { return _filas.Count(r => !r.IsFilteredOut); } }
+        public ColumnFiltersCollection ColumnFilters { get; } = new ColumnFiltersCollection();
+        public IEnumerator<UltraGridRow> GetEnumerator() { return _filas.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+        public UltraGridRow[] All { get { return _filas.ToArray(); } }
+        public UltraGridRow[] GetFilteredInNonGroupByRows() { return _filas.Where(r => !r.IsFilteredOut).ToArray(); }
+        public UltraGridRow[] GetAllNonGroupByRows() { return _filas.ToArray(); }
+        public UltraGridRow GetRowWithListIndex(int index) { return _filas.FirstOrDefault(r => r.ListIndex == index); }
+        public int IndexOf(UltraGridRow r) { return _filas.IndexOf(r); }
+        public void Refresh(RefreshRow action) { _grid.Repintar(); }
+        internal void Limpiar() { _filas = new List<UltraGridRow>(); }
+        internal void Poner(List<UltraGridRow> filas) { _filas = filas; Ordenar(false); }
+        internal UltraGridBase Grid { get { return _grid; } }
+
+        internal void Ordenar() { Ordenar(true); }
+        private void Ordenar(bool repintar)
+        {
+            var band = Band;
+            if (band == null || band.SortedColumns.Count == 0) return;
+            IOrderedEnumerable<UltraGridRow> orden = null;
+            foreach (var c in band.SortedColumns)
+            {
+                Func<UltraGridRow, object> clave = r => r.Cells[c].Value is DBNull ? null : r.Cells[c].Value;
+                bool desc = c.SortIndicator == SortIndicator.Descending;
+                orden = orden == null ? (desc ? _filas.OrderByDescending(clave, Comparer.Default) : _filas.OrderBy(clave, Comparer.Default))
+                                      : (desc ? orden.ThenByDescending(clave, Comparer.Default) : orden.ThenBy(clave, Comparer.Default));
+            }
+            _filas = orden.ToList();
+            if (repintar) _grid.Repintar();
+        }
+
+        private class Comparer : IComparer<object>
+        {
+            public static readonly Comparer Default = new Comparer();
+            public int Compare(object x, object y)
+            {
+                if (x == null) return y == null ? 0 : -1;
+                if (y == null) return 1;
+                if (x is IComparable cx && x.GetType() == y.GetType()) return cx.CompareTo(y);
+                return string.Compare(x.ToString(), y.ToString(), StringComparison.CurrentCulture);
+            }
+        }
+
+        /// <summary>Raises SummaryValueChanged for each summary whose value moved.</summary>
+        internal void AvisarResumenes()
+        {
+            var band = Band;
+            if (band == null) return;
+            foreach (var s in band.Summaries.ToList())
+            {
+                var v = SummaryValues[s.Key];
+                object nuevo = v.Value, viejo;
+                if (_ultimos.TryGetValue(s.Key, out viejo) && Equals(viejo, nuevo)) continue;
+                _ultimos[s.Key] = nuevo;
+                _grid.AvisarResumen(v);
+            }
+        }
+    }
+
+    public enum RefreshRow { RefreshDisplay, ReinitializeRow, FireInitializeRow }
+
+    public class ColumnFilter
+    {
+        public FilterConditionsCollection FilterConditions { get; } = new FilterConditionsCollection();
+        public FilterLogicalOperator LogicalOperator { get; set; }
+    }
+    public class FilterCondition
+    {
+        public FilterCondition(FilterComparisionOperator op, object value) { ComparisionOperator = op; CompareValue = value; }
+        public FilterComparisionOperator ComparisionOperator { get; }
+        public object CompareValue { get; }
+    }
+    public class FilterConditionsCollection : List<FilterCondition>
+    {
+        public FilterCondition Add(FilterComparisionOperator op, object value) { var f = new FilterCondition(op, value); Add(f); return f; }
+    }
+    public class ColumnFiltersCollection
+    {
+        private readonly Dictionary<string, ColumnFilter> _f = new Dictionary<string, ColumnFilter>();
+        public ColumnFilter this[string key] { get { ColumnFilter f; if (!_f.TryGetValue(key, out f)) _f[key] = f = new ColumnFilter(); return f; } }
+        public ColumnFilter this[UltraGridColumn c] { get { return this[c.Key]; } }
+        public void ClearAllFilters() { _f.Clear(); }
+    }
+
+    public class SummaryValue
+    {
+        private readonly RowsCollection _rows;
+        internal SummaryValue(RowsCollection rows, SummarySettings s) { _rows = rows; SummarySettings = s; }
+        public SummarySettings SummarySettings { get; }
+        public string Key { get { return SummarySettings.Key; } }
+        /// <summary>Computed from the rows each time it is read, so it is always current.</summary>
+        public object Value
+        {
+            get
+            {
+                var s = SummarySettings;
+                var vals = new List<double>();
+                int n = 0;
+                foreach (var r in _rows)
+                {
+                    if (r.IsFilteredOut) continue;
+                    n++;
+                    if (s.ColumnoFuente == null || !r.Band.Columns.Exists(s.ColumnoFuente)) continue;
+                    var v = r.Cells[s.ColumnoFuente].Value;
+                    if (v == null || v == DBNull.Value) continue;
+                    double d;
+                    if (double.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out d)) vals.Add(d);
+                }
+                switch (s.SummaryType)
+                {
+                    case SummaryType.Count: return n;
+                    case SummaryType.Average: return vals.Count == 0 ? 0d : vals.Average();
+                    case SummaryType.Minimum: return vals.Count == 0 ? 0d : vals.Min();
+                    case SummaryType.Maximum: return vals.Count == 0 ? 0d : vals.Max();
+                    default: return vals.Sum();
+                }
+            }
+        }
+        public override string ToString()
+        {
+            try { return string.Format(CultureInfo.CurrentCulture, SummarySettings.DisplayFormat ?? "{0}", Value); }
+            catch (FormatException) { return Convert.ToString(Value); }
+        }
+    }
+
+    public class SummaryValuesCollection
+    {
+        private readonly RowsCollection _rows;
+        internal SummaryValuesCollection(RowsCollection rows) { _rows = rows; }
+        public SummaryValue this[string key]
+        {
+            get
+            {
+                var s = _rows.Band?.Summaries[key];
+                if (s == null) throw new ArgumentException("Key not found: " + key, "key");
+                return new SummaryValue(_rows, s);
+            }
+        }
+        public int Count { get { return _rows.Band == null ? 0 : _rows.Band.Summaries.Count; } }
+    }
+
+    public class UltraGridRow
+    {
+        internal readonly Dictionary<UltraGridColumn, UltraGridCell> Celdas = new Dictionary<UltraGridColumn, UltraGridCell>();
+        internal readonly Dictionary<string, object> SinEnlace = new Dictionary<string, object>();
+        private bool _hidden;
+
+        internal UltraGridRow(UltraGridBand band, object listObject) { Band = band; ListObject = listObject; Cells = new CellsCollection(this); }
+        public UltraGridBand Band { get; }
+        public object ListObject { get; internal set; }
+        public CellsCollection Cells { get; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance CellAppearance { get; set; } = new Appearance();
+        public Appearance RowSelectorAppearance { get; set; } = new Appearance();
+        public object Tag { get; set; }
+        public Activation Activation { get; set; }
+        public string Description { get; set; }
+        public int Height { get; set; }
+        public bool Expanded { get; set; }
+        public bool Fixed { get; set; }
+        public bool IsGroupByRow { get { return false; } }
+        public bool IsAddRow { get { return false; } }
+        public bool IsDataRow { get { return true; } }
+        public bool IsFilterRow { get { return false; } }
+        public bool IsActiveRow { get { return Grid?.ActiveRow == this; } }
+        public UltraGridRow ParentRow { get { return null; } }
+        public bool HasChild() { return false; }
+        public bool Hidden { get { return _hidden; } set { if (_hidden == value) return; _hidden = value; Grid?.Repintar(); } }
+        public bool IsFilteredOut { get; internal set; }
+        public int Index { get { return Grid == null ? -1 : Grid.Rows.IndexOf(this); } }
+        public int VisibleIndex { get { return Grid == null ? -1 : Grid.Visibles().IndexOf(this); } }
+        public int ListIndex
+        {
+            get
+            {
+                if (ListObject is DataRowView d && d.DataView != null) { for (int i = 0; i < d.DataView.Count; i++) if (d.DataView[i].Row == d.Row) return i; }
+                return Index;
+            }
+        }
+        internal UltraGridBase Grid { get { return Band.Layout?.Grid; } }
+
+        public bool Selected
+        {
+            get { return Grid != null && Grid.Selected.Rows.Contains(this); }
+            set
+            {
+                var g = Grid;
+                if (g == null || value == Selected) return;
+                if (value)
+                {
+                    if (g.DisplayLayout.Override.SelectTypeRow == SelectType.Single) g.Selected.Rows.Clear();
+                    g.Selected.Rows.Add(this);
+                }
+                else g.Selected.Rows.Remove(this);
+                g.Repintar();
+            }
+        }
+
+        public bool Activate() { if (Grid != null) Grid.ActiveRow = this; return true; }
+
+        /// <summary>Commits the row: every bound value must fit its column's MaxValue/MinValue.</summary>
+        public bool Update()
+        {
+            foreach (var c in Band.Columns)
+            {
+                if (c.MaxValue == null && c.MinValue == null) continue;
+                var v = Cells[c].Value;
+                double d;
+                if (v == null || v == DBNull.Value || !double.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out d)) continue;
+                if ((c.MaxValue != null && d > Convert.ToDouble(c.MaxValue)) || (c.MinValue != null && d < Convert.ToDouble(c.MinValue)))
+                {
+                    return false;
+                }
+            }
+            if (ListObject is DataRowView drv && drv.IsEdit) drv.EndEdit();
+            Grid?.FilaActualizada(this);
+            return true;
+        }
+
+        public bool Delete() { return Delete(true); }
+        public bool Delete(bool displayPrompt)
+        {
+            var g = Grid;
+            if (g != null && !g.AntesDeBorrar(new[] { this })) return false;
+            BorrarDato();
+            return true;
+        }
+
+        internal void BorrarDato()
+        {
+            if (ListObject is DataRowView drv) drv.Row.Delete();
+            else if (Grid?.DataSource is IList l && ListObject != null) l.Remove(ListObject);
+        }
+
+        public void Refresh() { Grid?.Repintar(); }
+        public void Refresh(RefreshRow action) { Grid?.Repintar(); }
+        public UltraGridRow GetSibling(SiblingRow sibling)
+        {
+            var v = Grid?.Visibles();
+            if (v == null) return null;
+            int i = v.IndexOf(this);
+            switch (sibling)
+            {
+                case SiblingRow.First: return v.FirstOrDefault();
+                case SiblingRow.Last: return v.LastOrDefault();
+                case SiblingRow.Next: return i + 1 < v.Count ? v[i + 1] : null;
+                default: return i > 0 ? v[i - 1] : null;
+            }
+        }
+    }
+
+    public enum SiblingRow { First, Last, Next, Previous }
+
+    public class CellsCollection : IEnumerable<UltraGridCell>
+    {
+        private readonly UltraGridRow _row;
+        internal CellsCollection(UltraGridRow row) { _row = row; }
+        public UltraGridCell this[UltraGridColumn column]
+        {
+            get
+            {
+                UltraGridCell c;
+                if (!_row.Celdas.TryGetValue(column, out c)) _row.Celdas[column] = c = new UltraGridCell(_row, column);
+                return c;
+            }
+        }
+        public UltraGridCell this[string key] { get { return this[_row.Band.Columns[key]]; } }
+        public UltraGridCell this[int index] { get { return this[_row.Band.Columns[index]]; } }
+        public int Count { get { return _row.Band.Columns.Count; } }
+        public bool Exists(string key) { return _row.Band.Columns.Exists(key); }
+        public IEnumerator<UltraGridCell> GetEnumerator() { return _row.Band.Columns.Select(c => this[c]).GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    public class UltraGridCell
+    {
+        private Activation? _activation;
+        internal UltraGridCell(UltraGridRow row, UltraGridColumn column) { Row = row; Column = column; }
+        public UltraGridRow Row { get; }
+        public UltraGridColumn Column { get; }
+        public UltraGridBand Band { get { return Row.Band; } }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance ButtonAppearance { get; set; } = new Appearance();
+        public object Tag { get; set; }
+        public object ValueList { get; set; }
+        public object EditorControl { get; set; }
+        public object Editor { get; set; }
+        public string ToolTipText { get; set; }
+        public bool Hidden { get; set; }
+        public bool Selected { get; set; }
+        public bool IsInEditMode { get { return false; } }
+        public Activation Activation { get { return _activation ?? (Row.Activation != Activation.AllowEdit ? Row.Activation : Column.CellActivation); } set { _activation = value; } }
+        public object OriginalValue { get; private set; }
+
+        public object Value
+        {
+            get
+            {
+                if (Column.Enlazada)
+                {
+                    if (Row.ListObject is DataRowView drv)
+                    {
+                        var r = drv.Row;
+                        if (r.RowState == DataRowState.Deleted || r.RowState == DataRowState.Detached || !r.Table.Columns.Contains(Column.Key)) return null;
+                        return r[Column.Key];
+                    }
+                    if (Row.ListObject != null)
+                    {
+                        var p = TypeDescriptor.GetProperties(Row.ListObject)[Column.Key];
+                        if (p != null) return p.GetValue(Row.ListObject);
+                    }
+                }
+                object v;
+                return Row.SinEnlace.TryGetValue(Column.Key, out v) ? v : Column.DefaultCellValue;
+            }
+            set { Poner(value, false); }
+        }
+
+        public string Text
+        {
+            get
+            {
+                var v = Value;
+                if (v == null || v == DBNull.Value) return "";
+                var lista = (ValueList ?? Column.ValueList) as IValueList;
+                if (lista != null) return lista.GetText(v);
+                if (!string.IsNullOrEmpty(Column.Format) && v is IFormattable f) return f.ToString(Column.Format, CultureInfo.CurrentCulture);
+                return Convert.ToString(v, CultureInfo.CurrentCulture);
+            }
+        }
+
+        internal bool Editable { get { return Column.Editable && Activation == Activation.AllowEdit && !Row.Band.Columns.Band.Layout.Grid.DisplayLayout.Override.AllowUpdate.Equals(DefaultableBoolean.False); } }
+
+        internal void EditarPorUsuario(object texto)
+        {
+            object v = texto;
+            if (texto is string s)
+            {
+                if (s.Length == 0) v = DBNull.Value;
+                else if (Column.DataType == typeof(double) || Column.DataType == typeof(decimal) || Column.DataType == typeof(int) || Column.DataType == typeof(float) || Column.DataType == typeof(long) || Column.DataType == typeof(short))
+                {
+                    double d;
+                    if (!double.TryParse(s, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) return;
+                    v = d;
+                }
+                else if (Column.DataType == typeof(DateTime))
+                {
+                    DateTime d;
+                    if (!DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.None, out d)) return;
+                    v = d;
+                }
+            }
+            Poner(v, true);
+        }
+
+        private void Poner(object value, bool usuario)
+        {
+            var g = Row.Grid;
+            if (g != null && !g.AntesDeActualizar(this, value)) return;
+            OriginalValue = Value;
+            if (Column.Enlazada && Row.ListObject is DataRowView drv)
+            {
+                var dc = drv.Row.Table.Columns[Column.Key];
+                object v = value ?? DBNull.Value;
+                if (v != DBNull.Value && dc.DataType != v.GetType() && v is IConvertible)
+                {
+                    if (v is string str && str.Length == 0 && dc.DataType != typeof(string)) v = DBNull.Value;
+                    else v = Convert.ChangeType(v, dc.DataType, CultureInfo.CurrentCulture);
+                }
+                drv.Row[Column.Key] = v;
+            }
+            else if (Column.Enlazada && Row.ListObject != null && TypeDescriptor.GetProperties(Row.ListObject)[Column.Key] is PropertyDescriptor p)
+            {
+                var tipo = System.Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                p.SetValue(Row.ListObject, value == null || value == DBNull.Value ? null : Convert.ChangeType(value, tipo, CultureInfo.CurrentCulture));
+            }
+            else Row.SinEnlace[Column.Key] = value;
+            g?.CeldaActualizada(this, usuario);
+        }
+
+        public bool Activate() { var g = Row.Grid; if (g != null) g.ActiveCell = this; return true; }
+        public void SelectAll() { }
+        public void CancelUpdate() { Value = OriginalValue; }
+        public bool DroppedDown { get; set; }
+        public override string ToString() { return Text; }
+    }
+
+    public class SelectedRowsCollection : List<UltraGridRow>
+    {
+        public new void AddRange(IEnumerable<UltraGridRow> rows) { base.AddRange(rows); }
+    }
+    public class SelectedCellsCollection : List<UltraGridCell> { }
+    public class SelectedColsCollection : List<UltraGridColumn> { }
+
+    public class Selected
+    {
+        public SelectedRowsCollection Rows { get; } = new SelectedRowsCollection();
+        public SelectedCellsCollection Cells { get; } = new SelectedCellsCollection();
+        public SelectedColsCollection Columns { get; } = new SelectedColsCollection();
+    }
+}
