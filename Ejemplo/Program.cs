@@ -14,6 +14,16 @@ namespace Ejemplo
         /// <summary>Menu group, screen name, and how the host creates it.</summary>
         public static readonly List<Tuple<string, string, Func<Form>>> Pantallas = new List<Tuple<string, string, Func<Form>>>
         {
+            Pantalla("Contabilidad", "CON_BalanceComprobacion", () => new UserControls.Reportes.Forms.Contabilidad.CON_BalanceComprobacion(Host.Acceso, Host.TraerFiltrado, "BC")),
+            Pantalla("Contabilidad", "CON_BalanceGeneralEJ", () => new UserControls.Reportes.Forms.Contabilidad.CON_BalanceGeneralEJ(Host.Acceso, Host.TraerFiltrado)),
+            Pantalla("Contabilidad", "CON_ConsultaIndice", () => new UserControls.Reportes.Forms.Contabilidad.CON_ConsultaIndice(Host.Acceso, Host.TraerFiltrado, Host.Transaction)),
+            Pantalla("Contabilidad", "CON_CostoXCuenta", () => new UserControls.Reportes.Forms.Contabilidad.CON_CostoXCuenta(Host.Acceso, Host.TraerFiltrado, Host.Transaction)),
+            Pantalla("Contabilidad", "CON_DiarioGeneral", () => new UserControls.Reportes.Forms.Contabilidad.CON_DiarioGeneral(Host.Acceso, Host.TraerFiltrado)),
+            Pantalla("Contabilidad", "CON_EstadoCtaContable", () => new UserControls.Reportes.Forms.Contabilidad.CON_EstadoCtaContable(Host.Acceso, Host.TraerFiltrado, Host.Transaction)),
+            Pantalla("Contabilidad", "CON_FormularioB31", () => new UserControls.Reportes.Forms.Contabilidad.CON_FormularioB31(Host.Acceso, Host.TraerFiltrado)),
+            Pantalla("Contabilidad", "CON_FormularioB32", () => new UserControls.Reportes.Forms.Contabilidad.CON_FormularioB32(Host.Acceso, Host.TraerFiltrado)),
+            Pantalla("Contabilidad", "ConCatalogoCuentas", () => new UserControls.Reportes.Forms.Contabilidad.ConCatalogoCuentas(Host.Acceso, Host.TraerFiltrado)),
+            Pantalla("Contabilidad", "FrmRptRRC", () => new UserControls.Reportes.Forms.Contabilidad.FrmRptRRC(Host.Acceso, Host.TraerFiltrado)),
             Pantalla("Asientos", "Busqueda_Inteligente", BusquedaCuentas),
         };
 

@@ -151,7 +151,7 @@ namespace UserControls
                     if (uwgAsignacionClasificacion.ActiveRow != null)
                     {
                         string clasificacionID = uwgAsignacionClasificacion.ActiveRow.Cells["IDCLASIFICACION"].Value.ToString();
-                        Common_UI.Busqueda.SegurosBusqueda busqueda = new Common_UI.Busqueda.SegurosBusqueda(forma);
+                        UserControls.Forms_Busqueda.Busqueda_Inteligente busqueda = new UserControls.Forms_Busqueda.Busqueda_Inteligente(forma);
                         // A maximized parent is restored first, so the search window docked at the
                         // bottom of the MDI parent can be seen.
                         if (forma.WindowState == FormWindowState.Maximized) forma.WindowState = FormWindowState.Normal;

@@ -598,7 +598,7 @@ namespace UserControls
 
                                 if (uwgContabilidad.ActiveRow.Cells["Comodin"].Text.Contains("%") || uwgContabilidad.ActiveRow.Cells["Comodin"].Text.Contains(";"))
                                     Orden = uwgContabilidad.ActiveRow.Cells["Comodin"].Text;
-                                Common_UI.Busqueda.SegurosBusqueda buscador = new Common_UI.Busqueda.SegurosBusqueda(forma);
+                                UserControls.Forms_Busqueda.Busqueda_Inteligente buscador = new UserControls.Forms_Busqueda.Busqueda_Inteligente(forma);
 
                                 if (forma.WindowState == FormWindowState.Maximized)
                                     forma.WindowState = FormWindowState.Normal;
@@ -1383,7 +1383,7 @@ namespace UserControls
                         switch (e.Panel.Key)
                         {
                             case "btonMas":
-                                Common_UI.Busqueda_Internet.Busqueda_Inteligente_Internet buscador = new Common_UI.Busqueda_Internet.Busqueda_Inteligente_Internet(forma);
+                                UserControls.Forms_Busqueda.Busqueda_Inteligente buscador = new UserControls.Forms_Busqueda.Busqueda_Inteligente(forma);
 
                                 if (forma.WindowState == FormWindowState.Maximized)
                                     forma.WindowState = FormWindowState.Normal;

@@ -546,7 +546,7 @@ namespace UserControls
                         }
                         else
                         {
-                            var sp_bus = new Common_UI.Busqueda.Busqueda_Inteligente(_forma);
+                            var sp_bus = new UserControls.Forms_Busqueda.Busqueda_Inteligente(_forma);
                             // The search form docks at the bottom of the MDI parent, so a
                             // maximized host is restored first to leave room for it.
                             if (_forma.WindowState == FormWindowState.Maximized)

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinStatusBar;
 using UserControls.Interfaz;
 using Globales = Common_UI.Globales;
 using Infragistics.Win.UltraWinGrid;
-using Common_UI.Busqueda;
+using UserControls.Forms_Busqueda;
 using Infragistics.Win.UltraWinTabControl;
 using BancaSeguros.Utilidad_Base;
 using Infragistics.Win.UltraWinMaskedEdit;

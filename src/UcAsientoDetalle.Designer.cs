@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Common_UI;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinCalcManager;

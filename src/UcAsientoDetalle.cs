@@ -1,5 +1,5 @@
 using Common;
-using Common_UI.Busqueda;
+using UserControls.Forms_Busqueda;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinStatusBar;
@@ -512,7 +512,7 @@ namespace UserControls
                 if (uwgContabilidad.ActiveRow.Cells["Comodin"].Text.Contains("%") || uwgContabilidad.ActiveRow.Cells["Comodin"].Text.Contains(";"))
                     cuentaComDin = uwgContabilidad.ActiveRow.Cells["Comodin"].Text;
 
-                var sp_bus = new SegurosBusqueda(Forma);
+                var sp_bus = new Busqueda_Inteligente(Forma);
 
                 // The search form is docked inside the MDI parent, so a maximized host form is
                 // restored to make room for it.
@@ -1484,7 +1484,7 @@ namespace UserControls
                         {
                             case "btonMas":
                                 {
-                                    var sp_bus = new SegurosBusqueda(Forma);
+                                    var sp_bus = new Busqueda_Inteligente(Forma);
 
                                     if (Forma.WindowState == FormWindowState.Maximized)
                                         Forma.WindowState = FormWindowState.Normal;

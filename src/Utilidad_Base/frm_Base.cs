@@ -113,7 +113,7 @@ namespace Utilidad_Base
             progressPanel1.Visible = true;
             progressPanel1.BringToFront();
             progressBar.Visible = true;
-            forma.Cursor = Cursors.WaitCursor;
+            if (forma != null) forma.Cursor = Cursors.WaitCursor;
             Application.DoEvents();
         }
 

@@ -17,9 +17,11 @@ namespace BaseDatos
 
         public BaseDatos(string carpeta) { _carpeta = carpeta; }
 
+        /// <summary>A procedure whose last parameter picks a mode may keep one file per mode: Datos/&lt;name&gt;@&lt;mode&gt;.xml.</summary>
         public DataSet Traer_Filtrado(string procedimiento, object[] parametros)
         {
-            return Leer(procedimiento);
+            var modo = parametros != null && parametros.Length > 0 ? procedimiento + "@" + parametros[parametros.Length - 1] : null;
+            return Leer(modo != null && File.Exists(Archivo(modo)) ? modo : procedimiento);
         }
 
         /// <summary>A request: its first table names the procedure, its first row holds the parameters.</summary>
@@ -46,9 +48,11 @@ namespace BaseDatos
             return ds;
         }
 
+        private string Archivo(string nombre) { return Path.Combine(_carpeta, nombre + ".xml"); }
+
         private DataSet Leer(string nombre)
         {
-            var archivo = Path.Combine(_carpeta, nombre + ".xml");
+            var archivo = Archivo(nombre);
             if (!File.Exists(archivo)) throw new InvalidOperationException("No se encontró el procedimiento almacenado '" + nombre + "'.");
             var ds = new DataSet();
             ds.ReadXml(archivo, XmlReadMode.ReadSchema);

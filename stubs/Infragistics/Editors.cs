@@ -65,6 +65,8 @@ namespace Infragistics.Win.UltraWinEditors
         public event EventHandler ValueChanged;
         public UIElementBorderStyle BorderStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public Color ImageTransparentColor { get; set; }
+        public ScrollBars Scrollbars { get { return ScrollBars; } set { ScrollBars = value; } }
         public bool UseAppStyling { get; set; }
         public bool UseOsThemes { get; set; }
         public bool AlwaysInEditMode { get; set; }
@@ -161,7 +163,91 @@ namespace Infragistics.Win.UltraWinEditors
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool AutoSize { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
-        public ImageBackgroundStyle ImageTransparentColor { get; set; }
+        public Color ImageTransparentColor { get; set; }
+        public bool DrawBorderShadow { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    /// <summary>A set of option buttons built from Items; Value is the checked item's DataValue.</summary>
+    public class UltraOptionSet : FlowLayoutPanel, ISupportInitialize
+    {
+        private int _checked = -1;
+        public UltraOptionSet()
+        {
+            Items.Changed = Construir;
+        }
+        public ValueListItemsCollection Items { get; } = new ValueListItemsCollection();
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance ItemAppearance { get; set; } = new Appearance();
+        public Color BackColorInternal { get; set; }
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public int ItemSpacingHorizontal { get; set; }
+        public int ItemSpacingVertical { get; set; }
+        public bool UseAppStyling { get; set; }
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public event EventHandler ValueChanged;
+
+        public int CheckedIndex
+        {
+            get { return _checked; }
+            set
+            {
+                if (value == _checked) return;
+                _checked = value;
+                for (int i = 0; i < Controls.Count; i++) ((RadioButton)Controls[i]).Checked = i == value;
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public ValueListItem CheckedItem { get { return _checked >= 0 && _checked < Items.Count ? Items[_checked] : null; } set { CheckedIndex = Items.IndexOf(value); } }
+
+        public object Value
+        {
+            get { return CheckedItem?.DataValue; }
+            set { CheckedIndex = Items.FindIndex(i => Equals(i.DataValue, value) || (i.DataValue != null && value != null && i.DataValue.ToString() == value.ToString())); }
+        }
+
+        private void Construir()
+        {
+            Controls.Clear();
+            for (int i = 0; i < Items.Count; i++)
+            {
+                int indice = i;
+                var rb = new RadioButton { Text = Items[i].DisplayText, AutoSize = true, Checked = i == _checked };
+                rb.CheckedChanged += (s, e) => { if (rb.Checked) CheckedIndex = indice; };
+                Controls.Add(rb);
+            }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>A date editor: Value is the date, or null when empty.</summary>
+    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
+    {
+        public UltraDateTimeEditor() { Format = DateTimePickerFormat.Short; }
+        public new object Value { get { return base.Value; } set { if (value != null && value != DBNull.Value) base.Value = Convert.ToDateTime(value); } }
+        public DateTime DateTime { get { return base.Value; } set { base.Value = value; } }
+        public new DateTime MinDate { get { return base.MinDate; } set { base.MinDate = value; } }
+                public Appearance Appearance { get; set; } = new Appearance();
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public string FormatString { get { return CustomFormat; } set { CustomFormat = value; Format = DateTimePickerFormat.Custom; } }
+        public string MaskInput { get; set; }
+        public bool UseAppStyling { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class UltraCheckEditor : CheckBox, ISupportInitialize
+    {
+        public Appearance Appearance { get; set; } = new Appearance();
+        public bool UseAppStyling { get; set; }
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }

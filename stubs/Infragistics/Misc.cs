@@ -10,6 +10,7 @@ namespace Infragistics.Win.Misc
     public enum GroupBoxViewStyle { Default, Office2000, Office2003, Office2007, XP, VisualStudio2005 }
     public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder, TopOutsideBorder, LeftInsideBorder }
     public enum ExpandableGroupBoxStyle { Default }
+    public enum GroupBoxCaptionAlignment { Default, Near, Center, Far }
 
     public class UltraButton : Button, ISupportInitialize
     {
@@ -62,6 +63,7 @@ namespace Infragistics.Win.Misc
         public GroupBoxBorderStyle BorderStyle { get; set; }
         public GroupBoxViewStyle ViewStyle { get; set; }
         public GroupBoxHeaderPosition HeaderPosition { get; set; }
+        public GroupBoxCaptionAlignment CaptionAlignment { get; set; }
         public bool UseAppStyling { get; set; }
         public bool SupportThemes { get; set; }
         public void BeginInit() { }

@@ -16,14 +16,17 @@ namespace Infragistics.Win
     public enum GradientStyle { Default, None, Vertical, Horizontal, BackwardDiagonal, ForwardDiagonal, Elliptical, Rectangular, Circular, HorizontalBump, VerticalBump, GlassTop37, GlassTop50 }
     public enum HAlign { Default, Left, Center, Right }
     public enum VAlign { Default, Top, Middle, Bottom }
-    public enum EmbeddableElementDisplayStyle { Default, Standard, Office2007, Office2010, Office2013, WindowsVista, VisualStudio2005 }
-    public enum UIElementButtonStyle { Default, Button, Button3D, Flat, Office2007ScrollbarButton, Borderless, ButtonSoft }
+    public enum EmbeddableElementDisplayStyle { Default, Standard, Office2000, Office2003, Office2007, Office2010, Office2013, WindowsVista, VisualStudio2005, OfficeXP, WindowsXPCommandButton }
+    public enum UIElementButtonStyle { Default, Button, Button3D, Flat, Office2007ScrollbarButton, Borderless, ButtonSoft, Office2007RibbonButton, Office2010Button, PopupSoft, VisualStudio2005Button, WindowsVistaButton }
     public enum DropDownStyle { Default, DropDown, DropDownList }
     public enum ValueListDisplayStyle { Default, DisplayText, DataValue, DisplayTextAndPicture, Picture }
     public enum ScrollBarLook { Default }
     public enum AlphaBlendMode { Default, Disabled, Optimized, Standard }
     public enum ImageBackgroundStyle { Default, Centered, Stretched, Tiled }
     public enum Alpha { Default, Opaque, Transparent, UseAlphaLevel }
+    public enum TextTrimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum GradientAlignment { Default, Element, Client, Form, Container }
+    public enum HeaderStyle { Default, Standard, WindowsXPCommand, XPThemed, WindowsVista }
     public enum ButtonStyle { Default, Button, Button3D, Flat, Office2007ScrollbarButton, Borderless }
 
     public class FontData
@@ -69,7 +72,10 @@ namespace Infragistics.Win
         public AlphaBlendMode AlphaLevelMode { get; set; }
         public short AlphaLevel { get; set; }
         public Cursor Cursor { get; set; }
-        public DefaultableBoolean TextTrimming { get; set; }
+        public TextTrimming TextTrimming { get; set; }
+        public GradientAlignment BackGradientAlignment { get; set; }
+        public Color BorderColor2 { get; set; } = Color.Empty;
+        public Alpha BorderAlpha { get; set; }
         public object ThemedElementAlpha { get; set; }
     }
 
@@ -95,14 +101,18 @@ namespace Infragistics.Win
         public string DisplayText { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public object Tag { get; set; }
+        public System.Windows.Forms.CheckState CheckState { get; set; }
         public override string ToString() { return DisplayText; }
     }
 
     public class ValueListItemsCollection : List<ValueListItem>
     {
+        internal Action Changed;
+        public new void Add(ValueListItem item) { base.Add(item); Changed?.Invoke(); }
         public ValueListItem Add(object dataValue, string displayText) { var i = new ValueListItem(dataValue, displayText); Add(i); return i; }
         public ValueListItem Add(object dataValue) { var i = new ValueListItem(dataValue); Add(i); return i; }
-        public void AddRange(ValueListItem[] items) { base.AddRange(items); }
+        public void AddRange(ValueListItem[] items) { base.AddRange(items); Changed?.Invoke(); }
+        public new void Clear() { base.Clear(); Changed?.Invoke(); }
         public ValueListItem ValueListItem(int index) { return this[index]; }
     }
 

@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -13,7 +16,7 @@ namespace UserControls.Tests
                 var f = t.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
                 if (f != null) return (T)f.GetValue(pantalla);
             }
-            return null;
+            throw new ArgumentException(nombre);
         }
 
         public static void Teclear(Control c, char tecla)
@@ -21,9 +24,43 @@ namespace UserControls.Tests
             typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyPressEventArgs(tecla) });
         }
 
-        public static void Pulsar(object pantalla, string boton)
+        public static void Mostrar(Form f)
         {
-            Control<Button>(pantalla, boton).PerformClick();
+            f.Show();
+            Application.DoEvents();
         }
+
+        /// <summary>The text of the report preview windows now open, which are then closed.</summary>
+        public static string Vista()
+        {
+            var vistas = Application.OpenForms.Cast<Form>().Where(f => f.Text.StartsWith("Vista previa")).ToList();
+            var texto = string.Join("\n", vistas.Select(v => v.Controls[0].Text));
+            foreach (var v in vistas) v.Close();
+            return texto;
+        }
+    }
+
+    /// <summary>While alive, closes every message box that opens and keeps its text.</summary>
+    internal sealed class Vigia : IDisposable
+    {
+        private readonly Timer _timer = new Timer { Interval = 200 };
+        public List<string> Mensajes { get; } = new List<string>();
+        public DialogResult Respuesta { get; set; } = DialogResult.OK;
+
+        public Vigia()
+        {
+            _timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Mensajes.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                    f.DialogResult = Respuesta;
+                    f.Close();
+                }
+            };
+            _timer.Start();
+        }
+
+        public void Dispose() { _timer.Dispose(); }
     }
 }

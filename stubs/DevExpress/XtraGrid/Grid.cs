@@ -21,7 +21,7 @@ namespace DevExpress.XtraGrid
         public void AddRange(BaseView[] views) { base.AddRange(views); }
     }
 
-    public class GridControl : Control, ISupportInitialize
+    public partial class GridControl : Control, ISupportInitialize
     {
         internal readonly DataGridView Vista = new DataGridView
         {
@@ -86,6 +86,43 @@ namespace DevExpress.XtraGrid
     }
 }
 
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+}
+
+namespace DevExpress.XtraGrid
+{
+    using DevExpress.XtraGrid.Columns;
+
+    public class GridSummaryItem
+    {
+        public DevExpress.Data.SummaryItemType SummaryType { get; set; }
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+    }
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type, string field, string format) { SummaryType = type; FieldName = field; DisplayFormat = format; }
+    }
+    public class GridColumnSummaryItemCollection : System.Collections.Generic.List<GridSummaryItem>
+    {
+        public void AddRange(GridSummaryItem[] items) { base.AddRange(items); }
+    }
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder order) { Column = column; SortOrder = order; }
+        public GridColumn Column { get; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; }
+    }
+    public class GridColumnSortInfoCollection : System.Collections.Generic.List<GridColumnSortInfo>
+    {
+        public void AddRange(GridColumnSortInfo[] items) { base.AddRange(items); }
+    }
+}
+
 namespace DevExpress.XtraGrid.Columns
 {
     public class GridColumn
@@ -103,6 +140,7 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public ColumnOptions OptionsColumn { get; } = new ColumnOptions();
+        public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         public object ColumnEdit { get; set; }
         public Type ColumnType { get; set; }
         public void BestFit() { }
@@ -131,6 +169,8 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+    public enum ScrollVisibility { Never, Always, Auto }
+
     public abstract class BaseView : Component, ISupportInitialize
     {
         public GridControl GridControl { get; set; }
@@ -198,7 +238,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridOptionsFilterPopup OptionsFilterPopup { get; } = new GridOptionsFilterPopup();
-        public int GroupCount { get { return 0; } }
+        public int GroupCount { get; set; }
+        public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
+        public ScrollVisibility VertScrollVisibility { get; set; }
+        public ScrollVisibility HorzScrollVisibility { get; set; }
         public override int RowCount { get { return _lista == null ? 0 : _lista.Count; } }
         public int FocusedRowHandle { get; set; }
         public event RowCellCustomDrawEventHandler CustomDrawCell;
@@ -283,6 +326,37 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!a.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = a.Appearance.ForeColor;
             if (!a.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = a.Appearance.BackColor;
             if (a.DisplayText != null) { e.Value = a.DisplayText; e.FormattingApplied = true; }
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid
+{
+    using ClosedXML.Excel;
+    using DevExpress.XtraGrid.Views.Grid;
+
+    public partial class GridControl
+    {
+        /// <summary>Writes the main view's visible columns and rows to an .xlsx workbook.</summary>
+        public void ExportToXlsx(string filePath)
+        {
+            RefreshDataSource();
+            var vista = (GridView)MainView;
+            var columnas = vista.VisibleColumns;
+            using (var libro = new XLWorkbook())
+            {
+                var hoja = libro.Worksheets.Add("Hoja1");
+                for (int c = 0; c < columnas.Count; c++)
+                    hoja.Cell(1, c + 1).Value = columnas[c].Caption ?? columnas[c].FieldName;
+                hoja.Row(1).Style.Font.Bold = true;
+                for (int f = 0; f < vista.RowCount; f++)
+                    for (int c = 0; c < columnas.Count; c++)
+                    {
+                        var valor = vista.GetRowCellValue(f, columnas[c].FieldName);
+                        hoja.Cell(f + 2, c + 1).Value = XLCellValue.FromObject(valor is DBNull ? null : valor);
+                    }
+                libro.SaveAs(filePath);
+            }
         }
     }
 }

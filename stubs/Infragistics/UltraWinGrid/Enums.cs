@@ -13,7 +13,6 @@ namespace Infragistics.Win.UltraWinGrid
     public enum AutoFitStyle { None, ResizeAllColumns, ExtendLastColumn }
     public enum ViewStyleBand { Default, Vertical, Horizontal, OutlookGroupBy, Card }
     public enum ViewStyle { Default, SingleBand, MultiBand }
-    public enum HeaderStyle { Default, Standard, WindowsXPCommand, XPThemed, WindowsVista }
     public enum RowSelectorHeaderStyle { Default, None, ExtendFirstColumn, SeparateElement, ColumnChooserButton }
     public enum SummaryType { Sum, Average, Minimum, Maximum, Count, Custom, Formula }
     public enum SummaryPosition { Left, Center, Right, UseSummaryPositionColumn }

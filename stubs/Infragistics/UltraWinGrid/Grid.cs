@@ -305,6 +305,7 @@ namespace Infragistics.Win.UltraWinGrid
         public void UpdateData() { if (Vista.IsCurrentCellInEditMode) Vista.EndEdit(); }
         public new void Refresh() { Repintar(); base.Refresh(); }
         public void Rebind() { SetDataBinding(_dataSource, _dataMember); }
+        public void DataBind() { SetDataBinding(_dataSource, _dataMember); }
         public void ResetDisplayLayout() { }
 
         public bool PerformAction(UltraGridAction action)
@@ -357,7 +358,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>Rebuilds the visible columns and the row count of the view.</summary>
-        internal void Repintar()
+        internal virtual void Repintar()
         {
             if (_actualizando > 0 || DisplayLayout.Bands.Count == 0) return;
             _pintando = true;

@@ -179,6 +179,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool AutoPreviewEnabled { get; set; }
         public RowLayoutStyle RowLayoutStyle { get; set; }
         public int ColHeaderLines { get; set; }
+        public void ResetSortedColumns() { SortedColumns.Clear(); }
         public UltraGridColumn GetFirstVisibleCol() { return Columns.Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition).FirstOrDefault(); }
         public override string ToString() { return Key; }
     }

@@ -332,10 +332,18 @@ namespace Infragistics.Win.UltraWinGrid
                         if (p != null) return p.GetValue(Row.ListObject);
                     }
                 }
+                if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid?.CalcManager != null)
+                    return UltraWinCalcManager.UltraCalcManager.Evaluar(Column.Formula, Numero);
                 object v;
                 return Row.SinEnlace.TryGetValue(Column.Key, out v) ? v : Column.DefaultCellValue;
             }
             set { Poner(value, false); }
+        }
+
+        private double Numero(string columna)
+        {
+            var v = Row.Cells[columna].Value;
+            return v == null || v == DBNull.Value ? 0 : Convert.ToDouble(v, CultureInfo.CurrentCulture);
         }
 
         public string Text

@@ -2,12 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Utilidad_Vo;
-using Common_UI.Busqueda;
+using UserControls.Forms_Busqueda;
 using Common;
 using UserControls.Reportes.Invokes.Contabilidad;
 using Utilidad;
 using System.ComponentModel;
-using Common_UI;
 using UserControls.Reportes.Rpt.Contabilidad;
 using DevExpress.XtraReports.UI;
 using Infragistics.Shared;
@@ -252,7 +251,7 @@ namespace UserControls.Reportes.Forms.Contabilidad
         {
             try
             {
-                var formSeguros = new SegurosBusqueda(this);
+                var formSeguros = new Busqueda_Inteligente(this);
                 // The form is restored from maximized before the search form is docked at the
                 // bottom of the MDI parent.
                 if (WindowState == FormWindowState.Maximized)
@@ -321,7 +320,7 @@ namespace UserControls.Reportes.Forms.Contabilidad
                 // its COSTO column.
                 if (txtCuenta.Tag.ToString() == "SI")
                 {
-                    var formSeguros = new SegurosBusqueda(this);
+                    var formSeguros = new Busqueda_Inteligente(this);
                     if (WindowState == FormWindowState.Maximized)
                         WindowState = FormWindowState.Normal;
 

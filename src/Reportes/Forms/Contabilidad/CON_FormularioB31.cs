@@ -98,6 +98,7 @@ namespace UserControls.Reportes.Forms.Contabilidad
         {
             try
             {
+                ctrExcel = new SpreadsheetControl(); 
                 var plantilla = _context.SYS_PLANTILLAS.FirstOrDefault(c => c.id == 10);
                 if (plantilla != null)
                 {
@@ -106,7 +107,6 @@ namespace UserControls.Reportes.Forms.Contabilidad
                         ctrExcel.LoadDocument(ms, DocumentFormat.Xlsx);
                     }
                 }
-                ctrExcel = new SpreadsheetControl(); 
                 Worksheet hoja = ctrExcel.Document.Worksheets[0];
                 hoja.Cells.Font.Name = "Tahoma";
                 hoja.Cells.Font.Size = 8;
@@ -224,8 +224,8 @@ namespace UserControls.Reportes.Forms.Contabilidad
                     sw.WriteLine(linea);
                     foreach (DataRow item in dsExcel.Tables[0].Rows)
                     {
-                        if (item.IsNull("POR")) item["PORV"] = 0.00;
-                        if (item.IsNull("PORV")) item["POR"] = 0.00;
+                        if (item.IsNull("POR")) item["POR"] = 0.00;
+                        if (item.IsNull("PORV")) item["PORV"] = 0.00;
                         linea = "";
                         linea = $"{linea}{item["CTANORMAL"].ToString().Trim()}{'\t'}";
                         linea = $"{linea}{Convert.ToDouble(item["PORV"]).ToString("0.00")}{'\t'}";

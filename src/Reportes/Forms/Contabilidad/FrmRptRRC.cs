@@ -187,7 +187,7 @@ namespace UserControls.Reportes.Forms.Contabilidad
 
             // Binding a DataSource replaces the month names added in InitializeComponent;
             // SelectedValue then holds "numero", which the queries send.
-            DataTable dt = Datos.TablaMeses();
+            DataTable dt = Utilidad.Datos.TablaMeses();
             cmbMes.DataSource = dt;
             cmbMes.DisplayMember = "nombre";
             cmbMes.ValueMember = "numero";

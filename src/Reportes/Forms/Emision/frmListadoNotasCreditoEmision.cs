@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Common;
-using Common_UI.Busqueda;
+using UserControls.Forms_Busqueda;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
@@ -82,7 +82,7 @@ namespace UserControls.Reportes.Forms.Emision
         {
             try
             {
-                var sp_bus = new SegurosBusqueda(this);
+                var sp_bus = new Busqueda_Inteligente(this);
                 // The search window docks to the bottom of the MDI parent, so this form is taken
                 // out of maximized state to leave it room.
                 if (WindowState == FormWindowState.Maximized)
