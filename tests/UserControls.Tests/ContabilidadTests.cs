@@ -141,5 +141,108 @@ namespace UserControls.Tests
                 Assert.Empty(vigia.Mensajes);
             }
         }
+    
+        [Fact]
+        public void ConsultaIndice_CalculaYEnciendeLaLuz()
+        {
+            using (var vigia = new Vigia())
+            using (var f = new CON_ConsultaIndice(Acceso, Base.Traer_Filtrado, Base.Transaction))
+            {
+                Pantallas.Mostrar(f);
+                Pantallas.Control<UltraCombo>(f, "ucb_tipo").Value = "IND01";
+                Assert.Equal("[ACT_CORR]/[PAS_CORR]", Pantallas.Control<UltraTextEditor>(f, "ute_formula").Text);
+                Assert.Equal(0.99, Convert.ToDouble(Pantallas.Control<UltraNumericEditor>(f, "ute_rangoFM").Value), 2);
+                Pantallas.Control<UltraCombo>(f, "ucb_compania").Value = "POR";
+                Pantallas.Control<UltraCombo>(f, "ucb_mes").Value = 11;
+                Pantallas.Control<Infragistics.Win.Misc.UltraButton>(f, "ubtn_calcular").PerformClick();
+                Assert.Equal(1.27, Convert.ToDouble(Pantallas.Control<UltraNumericEditor>(f, "ute_valor").Value), 2);
+                Assert.Equal("Rango de Regular Resultado", Pantallas.Control<Infragistics.Win.Misc.UltraLabel>(f, "ulbl_etiqueta").Text);
+                Assert.Equal(System.Drawing.Color.Yellow, Pantallas.Control<UltraPictureBox>(f, "upb_amari").Appearance.BackColor);
+                Assert.Empty(vigia.Mensajes);
+            }
+        }
+
+        [Fact]
+        public void CostoXCuenta_CargaPeriodosYGenera()
+        {
+            using (var vigia = new Vigia())
+            using (var f = new CON_CostoXCuenta(Acceso, Base.Traer_Filtrado, Base.Transaction))
+            {
+                Pantallas.Mostrar(f);
+                var periodo = Pantallas.Control<UltraCombo>(f, "cbo_periodo");
+                Assert.Equal(12, periodo.Rows.Count);
+                periodo.Value = 3;
+                Assert.Equal("MARZO", periodo.Text);
+                Pantallas.Control<Infragistics.Win.Misc.UltraButton>(f, "bton_geneRepo").PerformClick();
+                Assert.Empty(vigia.Mensajes);
+            }
+        }
+
+        [Fact]
+        public void EstadoCtaContable_BuscaLaCuentaEImprime()
+        {
+            using (var vigia = new Vigia())
+            using (var f = new CON_EstadoCtaContable(Acceso, Base.Traer_Filtrado, Base.Transaction))
+            {
+                Pantallas.Mostrar(f);
+                f.metImprimirFormaBase();
+                Assert.Equal("", Pantallas.Vista());
+                Assert.Single(vigia.Mensajes);
+
+                var cuenta = Pantallas.Control<UltraTextEditor>(f, "txtCuenta");
+                Pantallas.Pulsar(cuenta);
+                var busqueda = Application.OpenForms.OfType<UserControls.Forms_Busqueda.Busqueda_Inteligente>().Single();
+                Assert.False(f.Enabled);
+                busqueda.sp_bus.Rows.First(r => r.Cells["CODIGO"].Text == "110101").Selected = true;
+                busqueda.Aceptar();
+                Assert.True(f.Enabled);
+                Assert.Equal("110101", cuenta.Text);
+                Assert.Equal("CAJA GENERAL", Pantallas.Control<UltraTextEditor>(f, "txtCtaNombre").Text);
+
+                f.metImprimirFormaBase();
+                var vista = Pantallas.Vista();
+                Assert.Contains("ESTADO DE CUENTA CONTABLE", vista);
+                Assert.Contains("COBRO PRIMA POLIZA 4411", vista);
+                Assert.Contains("CAJA GENERAL", vista);
+                Exportado("ReporteEstadoCta_", f.metExportarFormaBase);
+                Assert.Single(vigia.Mensajes);
+            }
+        }
+
+        [Fact]
+        public void FormularioB32_CalculaGeneralesVidaYTotal()
+        {
+            using (var vigia = new Vigia())
+            using (var f = new CON_FormularioB32(Acceso, Base.Traer_Filtrado))
+            {
+                Pantallas.Mostrar(f);
+                Pantallas.Control<UltraCombo>(f, "cbo_periodoFin").Value = 11;
+                Pantallas.Control<Infragistics.Win.Misc.UltraButton>(f, "bton_geneRepo").PerformClick();
+                var datos = Pantallas.Control<UltraGrid>(f, "uwgFormularioB32");
+                Assert.Equal(2, datos.Rows.Count);
+                // A is VIDA; B and the siglas with no kind count as generales.
+                Assert.Equal(2800d, Convert.ToDouble(datos.Rows[0].Cells["GENERALES"].Value));
+                Assert.Equal(1000d, Convert.ToDouble(datos.Rows[0].Cells["VIDA"].Value));
+                Assert.Equal(3800d, Convert.ToDouble(datos.Rows[0].Cells["TOTAL"].Value));
+                Assert.Equal(2, Pantallas.Control<UltraGrid>(f, "uwgFormularioB32_FORMATOTEXTO").Rows.Count);
+                Assert.Empty(vigia.Mensajes);
+            }
+        }
+    
+        [Fact]
+        public void FormularioB31_ExportaAunqueLaPlantillaFalle()
+        {
+            // No SQL Server runs here: the template query fails on a closed port of this machine.
+            Utilidad.VariablesGlobales.BaseEntities = "data source=127.0.0.1,9;initial catalog=Seguros;";
+            Utilidad.VariablesGlobales.ModoConexion = "user id=x;password=x;Connect Timeout=2";
+            using (var vigia = new Vigia())
+            using (var f = new CON_FormularioB31(Acceso, Base.Traer_Filtrado))
+            {
+                Pantallas.Mostrar(f);
+                Pantallas.Control<UltraCombo>(f, "_cboPeriodoFin").Value = 11;
+                Exportado("BalanceGeneral_B31_", () => Pantallas.Control<Infragistics.Win.Misc.UltraButton>(f, "_btonGeneRepo").PerformClick());
+                Assert.Single(vigia.Mensajes);
+            }
+        }
     }
 }

@@ -24,6 +24,13 @@ namespace UserControls.Tests
             typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyPressEventArgs(tecla) });
         }
 
+        /// <summary>Clicks the first button inside the control (an editor's button).</summary>
+        public static void Pulsar(Control c)
+        {
+            c.Controls.OfType<Button>().First().PerformClick();
+            Application.DoEvents();
+        }
+
         public static void Mostrar(Form f)
         {
             f.Show();
