@@ -24,12 +24,89 @@ namespace Ejemplo
             Pantalla("Contabilidad", "CON_FormularioB32", () => new UserControls.Reportes.Forms.Contabilidad.CON_FormularioB32(Host.Acceso, Host.TraerFiltrado)),
             Pantalla("Contabilidad", "ConCatalogoCuentas", () => new UserControls.Reportes.Forms.Contabilidad.ConCatalogoCuentas(Host.Acceso, Host.TraerFiltrado)),
             Pantalla("Contabilidad", "FrmRptRRC", () => new UserControls.Reportes.Forms.Contabilidad.FrmRptRRC(Host.Acceso, Host.TraerFiltrado)),
+            Pantalla("Asientos", "UCASIENTODETALLE", AsientoDetalle),
+            Pantalla("Asientos", "UCASIENTODETALLEFAC", AsientoDetalleFac),
+            Pantalla("Asientos", "UCASIGNACIONCLASIFICACION", AsignacionClasificacion),
+            Pantalla("Asientos", "UCLISTAENTIDAD", ListaEntidad),
+            Pantalla("Asientos", "FrmBuscador", () => new UserControls.FrmBuscador(Host.EjecutaString) { Tipo = new UserControls.Estilo { ObjTipo = UserControls.Estilo.TipoEstilo.Entidades, Paginado = true }, Paginado = true, TamanioPagina = 20 }),
             Pantalla("Asientos", "Busqueda_Inteligente", BusquedaCuentas),
         };
 
         private static Tuple<string, string, Func<Form>> Pantalla(string grupo, string nombre, Func<Form> crear)
         {
             return Tuple.Create(grupo, nombre, crear);
+        }
+
+        /// <summary>A control inside a plain form, as the host shows it.</summary>
+        private static Form EnForma(string titulo, Control control, Action<Form> preparar)
+        {
+            var f = new Form { Text = titulo, Size = new System.Drawing.Size(900, 450) };
+            control.Dock = DockStyle.Fill;
+            f.Controls.Add(control);
+            preparar(f);
+            return f;
+        }
+
+        private static System.Data.DataTable Tabla(string nombre)
+        {
+            return Host.TraerFiltrado(nombre, new object[] { Host.Acceso.Empresa, Host.Acceso.Metodo }).Tables[0];
+        }
+
+        private static Form AsientoDetalle()
+        {
+            var uc = new UserControls.UCASIENTODETALLE();
+            return EnForma("Detalle de asiento", uc, f =>
+            {
+                uc.Forma = f;
+                uc.CiaId = Host.Acceso.Empresa;
+                uc.SucursalContable = 1;
+                uc.Leer = Host.Transaction;
+                uc.AccionVarUltima = "nuevo";
+                uc.Cuentas = Tabla("CON_CUENTAS_ASIENTO");
+                uc.CentrosDeCosto = Tabla("CON_COS_T");
+            });
+        }
+
+        private static Form AsientoDetalleFac()
+        {
+            var uc = new UserControls.UCASIENTODETALLEFAC();
+            return EnForma("Detalle de asiento de facturación", uc, f =>
+            {
+                uc.Forma = f;
+                uc.CiaID = Host.Acceso.Empresa;
+                uc.SucursalContable = 1;
+                uc.Periodo = DateTime.Now.Year;
+                uc.Leer = Host.Transaction;
+                uc.AccionVarUltima = "nuevo";
+                uc.Cuentas = Tabla("CON_CUENTAS_ASIENTO");
+                uc.CentrosDeCosto = Tabla("CON_COS_T");
+            });
+        }
+
+        private static Form AsignacionClasificacion()
+        {
+            var uc = new UserControls.UCASIGNACIONCLASIFICACION();
+            return EnForma("Asignación de clasificaciones", uc, f =>
+            {
+                uc.Forma = f;
+                uc.CiaID = Host.Acceso.Empresa;
+                uc.ModuloID = "1";
+                uc.AccionVarUltima = "nuevo";
+                uc.Leer = Host.Transaction;
+                uc.Clasificaciones = Tabla("SOL_SEGURO_CLASIFICACIONES_C");
+            });
+        }
+
+        private static Form ListaEntidad()
+        {
+            var uc = new UserControls.UCLISTAENTIDAD();
+            return EnForma("Lista de entidades", uc, f =>
+            {
+                uc.CiaID = Host.Acceso.Empresa;
+                uc.SucursalContable = 1;
+                uc.Leer = Host.Transaction;
+                uc.CargarListaEntidad();
+            });
         }
 
         /// <summary>The account search as the journal-entry controls open it; the picked rows are shown.</summary>

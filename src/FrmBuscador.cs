@@ -356,7 +356,7 @@ namespace UserControls
                 case Estilo.TipoEstilo.Entidades:
                     var totalEntidadesPag = _consultas.TotalEntidades();
                     TotalPaginas(totalEntidadesPag);
-                    var entidades = _consultas.ConsultaEntidades(0, 20);
+                    var entidades = _consultas.ConsultaEntidades(0, TamanioPagina);
                     gcBuscador.DataSource = entidades;
 
                     ConfiguracionEntidades();
@@ -403,10 +403,10 @@ namespace UserControls
                     // An empty string means no filter.
                     string valor = _findControl == null ? "" : _findControl.FindEdit.EditValue.ToString().ToUpper();
 
-                    // from - 1 makes this a zero-based start: page 1 starts at 0 and page 3 of
-                    // size 20 starts at 40. The current search text is passed so that paging stays
-                    // within the filtered result, or unfiltered when there is no find panel.
-                    dtTemp = _consultas.ConsultaEntidades(from - 1, TamanioPagina, valor);
+                    // from is the 1-based first row, as this overload takes it: page 1 starts at 1
+                    // and page 3 of size 20 at 41. The current search text is passed so that paging
+                    // stays within the filtered result, or unfiltered when there is no find panel.
+                    dtTemp = _consultas.ConsultaEntidades(from, TamanioPagina, valor);
                     break;
                 default:
                     // This slice relies on Tipo.Datos numbering RowNumber from 1 with no gaps.

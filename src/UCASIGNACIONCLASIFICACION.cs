@@ -130,7 +130,7 @@ namespace UserControls
                 // ActivateOnly blocks typing in VALOR, so a value is set only through the search
                 // button or cleared with Backspace or Delete.
                 columns["VALOR"].CellActivation = Activation.ActivateOnly;
-                columns["VALOR"].Style = ColumnStyle.EditButton;
+                columns["VALOR"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.EditButton;
                 columns["VALOR"].CellButtonAppearance.Image = ilBotones.Images[2];
 
             }

@@ -654,8 +654,8 @@ namespace UserControls
                                 DataRow r = _Cuentas.NewRow();
                                 r["CODIGO"] = drConsulSP["CODIGO"].ToString();
                                 r["DESCRIPCION"] = drConsulSP["DESCRIPCION"].ToString();
-                                r["MOV"] = (drConsulSP["MOVIMIENTO"].ToString() == "SI") ? false : true;
-                                r["MAN. COS."] = (drConsulSP["COSTO"].ToString() == "SI") ? false : true;
+                                r["MOV"] = drConsulSP["MOVIMIENTO"].ToString() == "SI";
+                                r["MAN. COS."] = drConsulSP["COSTO"].ToString() == "SI";
                                 _Cuentas.Rows.Add(r);
                             }
 
@@ -719,10 +719,7 @@ namespace UserControls
                                     if (uwgContabilidad.ActiveRow.Cells["MOV"].Text == "CUENTA")
                                     {
                                         Grupo.Cells["MOV_SUC"].Value = sucursalContable;
-                                        if (drConsulSP["COSTO"].ToString().Equals("NO"))
-                                            Grupo.Cells["MOV_DOC"].Value = false;
-                                        else
-                                            Grupo.Cells["MOV_DOC"].Value = true;
+                                        Grupo.Cells["MOV_DOC"].Value = "COSTO" + drConsulSP["COSTO"];
                                         Grupo.Cells["MOV_COD"].Value = drConsulSP["CODIGO"];
                                     }
                                     Grupo.Cells["MOV_CTA"].Value = drConsulSP["CODIGO"];

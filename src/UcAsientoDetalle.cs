@@ -266,7 +266,7 @@ namespace UserControls
                 columns["MOV"].Hidden = true;
                 columns["MOV_CTABCO"].Hidden = true;
                 columns["MOV_GAS"].EditorControl = uceCentrosDeCosto;
-                columns["MOV_GAS"].Style = ColumnStyle.DropDownList;
+                columns["MOV_GAS"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
                 columns["MOV_DEBITO"].EditorControl = txtDecimal;
                 columns["MOV_CREDITO"].EditorControl = txtDecimal;
                 columns["CuentaNombre"].Header.Caption = "Descripción de\nCuenta";
@@ -275,7 +275,7 @@ namespace UserControls
                 columns["MOV_CTA"].Header.Caption = "Cuenta";
                 // The edit button on the account cell opens the account search handled in
                 // uwgContabilidad_ClickCellButton.
-                columns["MOV_CTA"].Style = ColumnStyle.EditButton;
+                columns["MOV_CTA"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.EditButton;
                 // Index 2 is "FindHS.png" in ilBotones, as set in the designer.
                 columns["MOV_CTA"].CellButtonAppearance.Image = ilBotones.Images[2];
                 columns["MOV_DES"].Header.Caption = "Descripción";
@@ -566,17 +566,17 @@ namespace UserControls
 
                     nvaFila["CODIGO"] = row["CODIGO"].ToString();
                     nvaFila["DESCRIPCION"] = row["DESCRIPCION"].ToString();
-                    // These two flags are stored inverted: "SI" becomes false. InitializeRow reads
-                    // "MAN. COS." as "requires cost centre", so a new account whose COSTO is "SI"
-                    // is treated as not needing one.
-                    nvaFila["MOV"] = (row["MOVIMIENTO"].ToString() != "SI");
-                    nvaFila["MAN. COS."] = (row["COSTO"].ToString() != "SI");
+                    // InitializeRow reads "MAN. COS." as "requires cost centre", so a new account
+                    // whose COSTO is "SI" gets one.
+                    nvaFila["MOV"] = (row["MOVIMIENTO"].ToString() == "SI");
+                    nvaFila["MAN. COS."] = (row["COSTO"].ToString() == "SI");
                     
                     _cuentas.Rows.Add(nvaFila);
                 }
 
                 var dtContabilidad = (DataTable)uwgContabilidad.DataSource;
                 var filas = dtContabilidad.Select("MOV_SUC = " + SucursalContable + " AND MOV_DOC='COSTO" + row["COSTO"] + "' AND MOV_COD='" + row["CODIGO"] + "'");
+                if (filas.Length > 0) return;
                 var newRow = dtContabilidad.NewRow();
 
                 newRow["MOV_SUC"] = SucursalContable;

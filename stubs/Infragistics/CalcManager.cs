@@ -7,10 +7,13 @@ using System.Globalization;
 
 namespace Infragistics.Win.UltraWinCalcManager
 {
-    public class UltraCalcManager : Component
+    public class UltraCalcManager : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public UltraCalcManager() { }
         public UltraCalcManager(IContainer container) { container?.Add(this); }
+        public System.Windows.Forms.Control ContainingControl { get; set; }
 
         /// <summary>Evaluates the formula, reading each [name] through columna.</summary>
         internal static double Evaluar(string formula, Func<string, double> columna)

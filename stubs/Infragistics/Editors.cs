@@ -245,9 +245,57 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
+        public event ToggleEditorBase.BeforeCheckStateChangedHandler BeforeCheckStateChanged;
+        protected override void OnClick(EventArgs e)
+        {
+            var a = new CancelEventArgs();
+            BeforeCheckStateChanged?.Invoke(this, a);
+            if (!a.Cancel) base.OnClick(e);
+        }
         public Appearance Appearance { get; set; } = new Appearance();
         public bool UseAppStyling { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    /// <summary>A drop-down of value list items; Value is the chosen item's DataValue. As a grid cell's editor it gives the cell its display text.</summary>
+    public class UltraComboEditor : ComboBox, ISupportInitialize, IValueList
+    {
+        private bool _llenando;
+        public UltraComboEditor()
+        {
+            Items.Changed = () =>
+            {
+                _llenando = true;
+                base.Items.Clear();
+                foreach (var i in Items) base.Items.Add(i);
+                _llenando = false;
+            };
+            SelectedIndexChanged += (s, e) => { if (!_llenando) { ValueChanged?.Invoke(this, EventArgs.Empty); SelectionChanged?.Invoke(this, EventArgs.Empty); } };
+        }
+        public new ValueListItemsCollection Items { get; } = new ValueListItemsCollection();
+        public new DropDownStyle DropDownStyle { get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? Infragistics.Win.DropDownStyle.DropDownList : Infragistics.Win.DropDownStyle.DropDown; } set { base.DropDownStyle = value == Infragistics.Win.DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; } }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public bool UseAppStyling { get; set; }
+        public string NullText { get; set; }
+        public event EventHandler ValueChanged;
+        public event EventHandler SelectionChanged;
+        public new ValueListItem SelectedItem { get { return SelectedIndex >= 0 && SelectedIndex < Items.Count ? Items[SelectedIndex] : null; } set { SelectedIndex = Items.IndexOf(value); } }
+        public object Value
+        {
+            get { return SelectedItem?.DataValue; }
+            set { SelectedIndex = Items.FindIndex(i => Equals(i.DataValue, value) || (i.DataValue != null && value != null && i.DataValue.ToString() == value.ToString())); }
+        }
+        public string GetText(object dataValue)
+        {
+            var i = Items.Find(x => Equals(x.DataValue, dataValue) || (x.DataValue != null && dataValue != null && x.DataValue.ToString() == dataValue.ToString()));
+            return i != null ? i.DisplayText : dataValue == null ? "" : dataValue.ToString();
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }

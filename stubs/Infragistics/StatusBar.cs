@@ -21,7 +21,8 @@ namespace Infragistics.Win.UltraWinStatusBar
         public PanelSizing SizingMode { get; set; }
         public int Width { get { return Etiqueta.Width; } set { Etiqueta.AutoSize = false; Etiqueta.Width = value; } }
         public int MinWidth { get; set; }
-        public bool Visible { get { return Etiqueta.Visible; } set { Etiqueta.Visible = value; } }
+        public bool Visible { get { return Etiqueta.Available; } set { Etiqueta.Available = value; } }
+        public bool Enabled { get { return Etiqueta.Enabled; } set { Etiqueta.Enabled = value; } }
         public Appearance Appearance { get; set; } = new Appearance();
         public object Tag { get; set; }
         public Control Control { get; set; }
@@ -55,12 +56,17 @@ namespace Infragistics.Win.UltraWinStatusBar
             {
                 if (p.SizingMode == PanelSizing.Spring) p.Etiqueta.Spring = true;
                 Items.Add(p.Etiqueta);
-                p.Etiqueta.Click += (s, e) => PanelClick?.Invoke(this, new PanelEventArgs(p));
+                p.Etiqueta.Click += (s, e) =>
+                {
+                    PanelClick?.Invoke(this, new PanelEventArgs(p));
+                    if (p.Style == PanelStyle.Button && p.Etiqueta.Enabled) ButtonClick?.Invoke(this, new PanelEventArgs(p));
+                };
             };
         }
         public StatusPanelsCollection Panels { get; } = new StatusPanelsCollection();
         public event PanelEventHandler PanelClick;
         public event PanelEventHandler PanelDoubleClick;
+        public event PanelEventHandler ButtonClick;
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance PanelAppearance { get; set; } = new Appearance();
         public bool UseAppStyling { get; set; }

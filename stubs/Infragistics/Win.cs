@@ -150,6 +150,11 @@ namespace Infragistics.Win
         public bool Exists(string key) { return Find(v => v.Key == key) != null; }
     }
 
+    public class ToggleEditorBase
+    {
+        public delegate void BeforeCheckStateChangedHandler(object sender, CancelEventArgs e);
+    }
+
     /// <summary>Base of the stand-in controls: appearance kept, back colour applied.</summary>
     public class UltraControlBase : UserControl, ISupportInitialize
     {

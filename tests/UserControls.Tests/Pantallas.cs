@@ -31,6 +31,23 @@ namespace UserControls.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Clicks a button panel of a status bar.</summary>
+        public static void PulsarPanel(Infragistics.Win.UltraWinStatusBar.UltraStatusBar barra, string clave)
+        {
+            var panel = barra.Panels[clave];
+            ((ToolStripItem)panel.GetType().GetField("Etiqueta", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel)).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>The search form now open: picks the row whose column holds the value and accepts it.</summary>
+        public static void Elegir(string columna, string valor)
+        {
+            var busqueda = Application.OpenForms.OfType<UserControls.Forms_Busqueda.Busqueda_Inteligente>().Last();
+            busqueda.sp_bus.Selected.Rows.Clear();
+            busqueda.sp_bus.Rows.First(r => r.Cells[columna].Text == valor).Selected = true;
+            busqueda.Aceptar();
+        }
+
         public static void Mostrar(Form f)
         {
             f.Show();

@@ -6,6 +6,11 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum BorderStyles { Default, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, NoBorder }
+}
+
 namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItem : Component, ISupportInitialize
@@ -14,6 +19,7 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool ReadOnly { get; set; }
         public string Name { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -65,5 +71,62 @@ namespace DevExpress.XtraWaitForm
         public bool ShowCaption { get; set; } = true;
         public bool ShowDescription { get; set; } = true;
         public int AnimationToTextDistance { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+    public enum FindMode { Default, Always, FindClick }
+
+    public class SimpleButtonImageOptions
+    {
+        public System.Drawing.Image Image { get; set; }
+        public ImageLocation Location { get; set; }
+    }
+
+    public class SimpleButton : Button
+    {
+        public new DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
+        public string ToolTip { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+    }
+
+    /// <summary>A text box whose EditValue is its text.</summary>
+    public class TextEdit : TextBox, ISupportInitialize
+    {
+        public virtual object EditValue { get { return Text; } set { Text = value == null ? "" : value.ToString(); } }
+        public DevExpress.XtraEditors.Repository.RepositoryItem Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItem();
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraGrid.Controls
+{
+    using DevExpress.XtraEditors;
+
+    /// <summary>The grid's find panel: the text typed in FindEdit filters the view's rows.</summary>
+    public class FindControl : Panel
+    {
+        public FindControl()
+        {
+            Dock = DockStyle.Top;
+            Height = 26;
+            FindButton.Text = "Buscar";
+            ClearButton.Text = "Limpiar";
+            FindButton.Dock = DockStyle.Right;
+            ClearButton.Dock = DockStyle.Right;
+            FindEdit.Dock = DockStyle.Fill;
+            Controls.Add(FindEdit);
+            Controls.Add(FindButton);
+            Controls.Add(ClearButton);
+            ClearButton.Click += (s, e) => FindEdit.Text = "";
+        }
+        public TextEdit FindEdit { get; } = new TextEdit();
+        public SimpleButton FindButton { get; } = new SimpleButton();
+        public SimpleButton ClearButton { get; } = new SimpleButton();
     }
 }

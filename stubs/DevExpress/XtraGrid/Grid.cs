@@ -48,7 +48,21 @@ namespace DevExpress.XtraGrid
         public EmbeddedNavigator EmbeddedNavigator { get; } = new EmbeddedNavigator();
         public void BeginInit() { }
         public void EndInit() { RefreshDataSource(); }
-        public void ForceInitialize() { RefreshDataSource(); }
+        /// <summary>Creates the child controls: the find panel when the view keeps it visible.</summary>
+        public void ForceInitialize()
+        {
+            var vista = MainView as GridView;
+            if (vista != null && vista.OptionsFind.AlwaysVisible && !Controls.OfType<DevExpress.XtraGrid.Controls.FindControl>().Any())
+            {
+                var buscar = new DevExpress.XtraGrid.Controls.FindControl();
+                buscar.FindEdit.TextChanged += (s, e) => vista.FindFilterText = buscar.FindEdit.Text;
+                buscar.FindButton.Click += (s, e) => vista.FindFilterText = buscar.FindEdit.Text;
+                Controls.Add(buscar);
+                buscar.BringToFront();
+                Vista.BringToFront();
+            }
+            RefreshDataSource();
+        }
         public void BeginUpdate() { }
         public void EndUpdate() { RefreshDataSource(); }
 
@@ -82,7 +96,7 @@ namespace DevExpress.XtraGrid
     public class EmbeddedNavigator
     {
         public NavigatorButtons Buttons { get; } = new NavigatorButtons();
-        public object ButtonStyle { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
     }
 }
 
@@ -196,7 +210,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum GridFindMode { Default, Always, FindClick }
 
     public class GridOptionsView
     {
@@ -222,7 +235,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AlwaysVisible { get; set; }
         public bool ShowClearButton { get; set; } = true;
         public bool ClearFindOnClose { get; set; } = true;
-        public GridFindMode FindMode { get; set; }
+        public DevExpress.XtraEditors.FindMode FindMode { get; set; }
     }
     public class GridOptionsDetail { public bool EnableMasterViewMode { get; set; } = true; }
     public class GridOptionsFilterPopup { public object FieldFilterPopupMode { get; set; } }
@@ -284,9 +297,28 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void RefreshData() { GridControl?.RefreshDataSource(); }
         public void PopulateColumns() { Columns.Clear(); Enlazar(_lista); }
 
-        internal void Enlazar(IList lista)
+        private string _buscar = "";
+        /// <summary>Only the rows with a visible cell that holds this text stay in the view.</summary>
+        public string FindFilterText
         {
+            get { return _buscar; }
+            set { _buscar = value ?? ""; GridControl?.RefreshDataSource(); }
+        }
+
+        internal void Enlazar(IList fuente)
+        {
+            var lista = fuente;
+            if (fuente != null && _buscar.Length > 0)
+            {
+                _lista = fuente;
+                var visibles = VisibleColumns;
+                var filas = new List<object>();
+                for (int i = 0; i < fuente.Count; i++)
+                    if (visibles.Any(c => Convert.ToString(GetRowCellValue(i, c.FieldName)).IndexOf(_buscar, StringComparison.CurrentCultureIgnoreCase) >= 0)) filas.Add(fuente[i]);
+                lista = filas;
+            }
             _lista = lista;
+            FocusedRowHandle = lista != null && lista.Count > 0 ? 0 : -1;
             var g = GridControl;
             if (g == null) return;
             var v = g.Vista;

@@ -29,7 +29,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum FixedRowSortOrder { Default, FixOrder, Sorted }
     public enum EmptyRowStyle { AlignWithDataRows, PrefixWithEmptyCell, HideRowSelector, ExtendFirstCell }
     public enum FilterUIType { Default, HeaderIcons, FilterRow }
-    public enum FilterOperandStyle { Default, None, Disabled, Edit, Combo, DropDownList, FilterUIProvider }
+    public enum FilterOperandStyle { Default, None, Disabled, Edit, Combo, DropDownList, FilterUIProvider, UseColumnEditor }
     public enum FilterOperatorLocation { Default, Hidden, WithOperand, AboveOperand }
     public enum FilterOperatorDefaultValue { Default, Equals, NotEquals, LessThan, LessThanOrEqualTo, GreaterThan, GreaterThanOrEqualTo, Like, NotLike, Match, DoesNotMatch, StartsWith, DoesNotStartWith, EndsWith, DoesNotEndWith, Contains, DoesNotContain }
     public enum FilterComparisionOperator { Equals, NotEquals, LessThan, LessThanOrEqualTo, GreaterThan, GreaterThanOrEqualTo, Like, NotLike, Match, DoesNotMatch, StartsWith, DoesNotStartWith, EndsWith, DoesNotEndWith, Contains, DoesNotContain, Custom }

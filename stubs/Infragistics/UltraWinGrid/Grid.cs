@@ -30,6 +30,7 @@ namespace Infragistics.Win.UltraWinGrid
         private int _actualizando;
         private UltraGridRow _activeRow;
         private bool _pintando;
+        private bool _inicializando;
 
         public UltraGridBase()
         {
@@ -70,9 +71,12 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var c = CeldaVista(e.RowIndex, e.ColumnIndex);
                 if (c == null || !c.Editable) { e.Cancel = true; return; }
+                ActiveCell = c;
                 var a = new CancelableCellEventArgs(c);
                 BeforeCellActivate?.Invoke(this, a);
-                if (a.Cancel) e.Cancel = true;
+                var b = new CancelEventArgs();
+                if (!a.Cancel) BeforeEnterEditMode?.Invoke(this, b);
+                if (a.Cancel || b.Cancel) e.Cancel = true;
             };
             Vista.CurrentCellDirtyStateChanged += (s, e) => { if (Vista.CurrentCell is DataGridViewCheckBoxCell) Vista.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             Vista.CellContentClick += (s, e) =>
@@ -147,6 +151,7 @@ namespace Infragistics.Win.UltraWinGrid
         public event EventHandler AfterRowsDeleted;
         public event AfterSelectChangeEventHandler AfterSelectChange;
         public event CancelEventHandler BeforeExitEditMode;
+        public event CancelEventHandler BeforeEnterEditMode;
         public event SummaryValueChangedEventHandler SummaryValueChanged;
         public event CellDataErrorEventHandler CellDataError;
         public event ErrorEventHandler Error;
@@ -163,7 +168,9 @@ namespace Infragistics.Win.UltraWinGrid
             _lista = _view == null ? Lista(dataSource) : null;
             var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : DisplayLayout.Bands.Agregar("Band 0");
             band.Key = _view != null ? _view.Table.TableName : "Band 0";
-            band.Columns.QuitarNoUsadas();
+            var nombres = _view != null ? _view.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName)
+                        : _lista != null && _lista.Count > 0 ? TypeDescriptor.GetProperties(_lista[0]).Cast<PropertyDescriptor>().Select(p => p.Name) : Enumerable.Empty<string>();
+            band.Columns.QuitarNoUsadas(new HashSet<string>(nombres, StringComparer.OrdinalIgnoreCase));
             if (_view != null)
             {
                 foreach (DataColumn dc in _view.Table.Columns)
@@ -239,14 +246,32 @@ namespace Infragistics.Win.UltraWinGrid
             Rows.Poner(nuevas);
             if (_activeRow != null && !nuevas.Contains(_activeRow)) _activeRow = null;
             Selected.Rows.RemoveAll(r => !nuevas.Contains(r));
-            foreach (var f in creadas) InitializeRow?.Invoke(this, new InitializeRowEventArgs(f, false));
-            if (cambiado is int i && i >= 0 && _view != null && i < _view.Count)
+            if (!_inicializando)
             {
-                var f = Rows.FirstOrDefault(r => r.ListObject is DataRowView d && d.Row == _view[i].Row);
-                if (f != null) InitializeRow?.Invoke(this, new InitializeRowEventArgs(f, true));
+                // A handler that writes cells changes the row again; that change raises no second InitializeRow.
+                _inicializando = true;
+                try
+                {
+                    foreach (var f in creadas) InitializeRow?.Invoke(this, new InitializeRowEventArgs(f, false));
+                    if (cambiado is int i && i >= 0 && _view != null && i < _view.Count)
+                    {
+                        var f = Rows.FirstOrDefault(r => r.ListObject is DataRowView d && d.Row == _view[i].Row);
+                        if (f != null) InitializeRow?.Invoke(this, new InitializeRowEventArgs(f, true));
+                    }
+                }
+                finally { _inicializando = false; }
             }
+            Filtrar();
             Rows.AvisarResumenes();
             Repintar();
+        }
+
+        /// <summary>Hides the rows that fail the band's column filters.</summary>
+        internal void Filtrar()
+        {
+            if (DisplayLayout.Bands.Count == 0) return;
+            var filtros = DisplayLayout.Bands[0].ColumnFilters;
+            foreach (var r in Rows) r.IsFilteredOut = !filtros.Cumple(r);
         }
 
         internal void AvisarResumen(SummaryValue v) { SummaryValueChanged?.Invoke(this, new SummaryValueChangedEventArgs(v)); }
@@ -390,6 +415,7 @@ namespace Infragistics.Win.UltraWinGrid
                     var c = (UltraGridColumn)vc.Tag;
                     vc.ReadOnly = !c.Editable;
                 }
+                PintarFiltros(cols);
                 _filasVista = Visibles();
                 Vista.RowCount = _filasVista.Count;
                 Vista.ClearSelection();
@@ -402,6 +428,35 @@ namespace Infragistics.Win.UltraWinGrid
                 PintarPie();
             }
             finally { _pintando = false; }
+        }
+
+        private readonly FlowLayoutPanel _filtros = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 0, WrapContents = false };
+
+        /// <summary>The filter row: one box per visible column; the text typed keeps the rows whose cell starts with it.</summary>
+        private void PintarFiltros(List<UltraGridColumn> cols)
+        {
+            var o = DisplayLayout.Override;
+            bool mostrar = o.FilterUIType == FilterUIType.FilterRow && o.AllowRowFiltering != DefaultableBoolean.False;
+            if (!mostrar) { _filtros.Height = 0; return; }
+            if (!Controls.Contains(_filtros)) { Controls.Add(_filtros); Vista.BringToFront(); }
+            _filtros.Height = 24;
+            var claves = string.Join("|", cols.Select(c => c.Key));
+            if ((string)_filtros.Tag == claves) return;
+            _filtros.Tag = claves;
+            _filtros.Controls.Clear();
+            _filtros.Controls.Add(new Label { Text = o.FilterRowPrompt ?? "", Width = Vista.RowHeadersWidth + 60, TextAlign = ContentAlignment.MiddleLeft });
+            foreach (var c in cols)
+            {
+                var col = c;
+                var caja = new TextBox { Width = c.Width > 0 ? c.Width : 100, Margin = new Padding(0) };
+                caja.TextChanged += (s, e) =>
+                {
+                    var f = col.Band.ColumnFilters[col];
+                    f.FilterConditions.Clear();
+                    if (caja.Text.Length > 0) f.FilterConditions.Add(FilterComparisionOperator.StartsWith, caja.Text);
+                };
+                _filtros.Controls.Add(caja);
+            }
         }
 
         private void PintarPie()

@@ -160,7 +160,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridBand
     {
-        public UltraGridBand(string key, int parentIndex) { Key = key; ParentIndex = parentIndex; Columns = new ColumnsCollection(this); Summaries = new SummarySettingsCollection(this); SortedColumns = new SortedColumnsCollection(this); }
+        public UltraGridBand(string key, int parentIndex) { Key = key; ParentIndex = parentIndex; Columns = new ColumnsCollection(this); Summaries = new SummarySettingsCollection(this); SortedColumns = new SortedColumnsCollection(this); ColumnFilters = new ColumnFiltersCollection(this); }
         public string Key { get; set; }
         internal int ParentIndex;
         public UltraGridLayout Layout { get; internal set; }
@@ -168,6 +168,7 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnsCollection Columns { get; }
         public SummarySettingsCollection Summaries { get; }
         public SortedColumnsCollection SortedColumns { get; }
+        public ColumnFiltersCollection ColumnFilters { get; }
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public BandHeader Header { get; } = new BandHeader();
         public bool Hidden { get; set; }
@@ -214,8 +215,13 @@ namespace Infragistics.Win.UltraWinGrid
         public void AddRange(object[] columns) { foreach (UltraGridColumn c in columns) Add(c); }
         public void Remove(string key) { RemoveAll(x => x.Key == key); }
         public void ClearUnbound() { RemoveAll(c => !c.Enlazada); }
-        /// <summary>Designer columns that the new data does not hold go; columns added in code stay.</summary>
-        internal void QuitarNoUsadas() { foreach (var c in this) c.Enlazada = false; RemoveAll(c => c.DelDisenador); }
+        /// <summary>Columns that the new data does not hold go, with the summaries over them; the others keep their settings.</summary>
+        internal void QuitarNoUsadas(ICollection<string> nombres)
+        {
+            foreach (var c in this) c.Enlazada = false;
+            RemoveAll(c => !nombres.Contains(c.Key));
+            _band.Summaries.RemoveAll(s => s.ColumnoFuente != null && !nombres.Contains(s.ColumnoFuente));
+        }
     }
 
     public class SortedColumnsCollection : List<UltraGridColumn>
@@ -275,6 +281,8 @@ namespace Infragistics.Win.UltraWinGrid
         public object EditorComponent { get; set; }
         public object Editor { get; set; }
         public string Formula { get; set; }
+        public object FormulaErrorValue { get; set; }
+        public System.Windows.Forms.CharacterCasing CharacterCasing { get; set; }
         public bool AutoFit { get; set; }
         public DefaultableBoolean CellMultiLine { get; set; }
         public CellDisplayStyle CellDisplayStyle { get; set; }
@@ -319,6 +327,7 @@ namespace Infragistics.Win.UltraWinGrid
         public SummaryDisplayAreas SummaryDisplayArea { get; set; }
         public string DisplayFormat { get; set; } = "{0}";
         public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance GroupBySummaryValueAppearance { get; set; } = new Appearance();
         public bool Hidden { get; set; }
         public string Formula { get; set; }
         public UltraGridBand Band { get; internal set; }

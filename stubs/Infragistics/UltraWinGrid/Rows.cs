@@ -21,7 +21,7 @@ namespace Infragistics.Win.UltraWinGrid
         public SummaryValuesCollection SummaryValues { get; }
         public UltraGridBand Band { get { return _grid.DisplayLayout.Bands.Count > 0 ? _grid.DisplayLayout.Bands[0] : null; } }
         public int FilteredInRowCount { get { return _filas.Count(r => !r.IsFilteredOut); } }
-        public ColumnFiltersCollection ColumnFilters { get; } = new ColumnFiltersCollection();
+        public ColumnFiltersCollection ColumnFilters { get { return Band?.ColumnFilters; } }
         public IEnumerator<UltraGridRow> GetEnumerator() { return _filas.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
         public UltraGridRow[] All { get { return _filas.ToArray(); } }
@@ -94,14 +94,58 @@ namespace Infragistics.Win.UltraWinGrid
     }
     public class FilterConditionsCollection : List<FilterCondition>
     {
-        public FilterCondition Add(FilterComparisionOperator op, object value) { var f = new FilterCondition(op, value); Add(f); return f; }
+        internal Action Cambio;
+        public FilterCondition Add(FilterComparisionOperator op, object value) { var f = new FilterCondition(op, value); Add(f); Cambio?.Invoke(); return f; }
+        public new void Clear() { base.Clear(); Cambio?.Invoke(); }
+
+        /// <summary>Whether the cell's text meets the conditions (all of them with And, any with Or).</summary>
+        internal bool Cumple(UltraGridCell celda, FilterLogicalOperator op)
+        {
+            if (Count == 0) return true;
+            var texto = celda.Text;
+            Func<FilterCondition, bool> prueba = c =>
+            {
+                var v = Convert.ToString(c.CompareValue, CultureInfo.CurrentCulture) ?? "";
+                switch (c.ComparisionOperator)
+                {
+                    case FilterComparisionOperator.StartsWith: return texto.StartsWith(v, StringComparison.CurrentCultureIgnoreCase);
+                    case FilterComparisionOperator.DoesNotStartWith: return !texto.StartsWith(v, StringComparison.CurrentCultureIgnoreCase);
+                    case FilterComparisionOperator.EndsWith: return texto.EndsWith(v, StringComparison.CurrentCultureIgnoreCase);
+                    case FilterComparisionOperator.Contains: case FilterComparisionOperator.Like: return texto.IndexOf(v.Trim('*', '%'), StringComparison.CurrentCultureIgnoreCase) >= 0;
+                    case FilterComparisionOperator.DoesNotContain: case FilterComparisionOperator.NotLike: return texto.IndexOf(v.Trim('*', '%'), StringComparison.CurrentCultureIgnoreCase) < 0;
+                    case FilterComparisionOperator.NotEquals: return !string.Equals(texto, v, StringComparison.CurrentCultureIgnoreCase);
+                    default: return string.Equals(texto, v, StringComparison.CurrentCultureIgnoreCase);
+                }
+            };
+            return op == FilterLogicalOperator.Or ? this.Any(prueba) : this.All(prueba);
+        }
     }
     public class ColumnFiltersCollection
     {
-        private readonly Dictionary<string, ColumnFilter> _f = new Dictionary<string, ColumnFilter>();
-        public ColumnFilter this[string key] { get { ColumnFilter f; if (!_f.TryGetValue(key, out f)) _f[key] = f = new ColumnFilter(); return f; } }
+        private readonly UltraGridBand _band;
+        private readonly Dictionary<string, ColumnFilter> _f = new Dictionary<string, ColumnFilter>(StringComparer.OrdinalIgnoreCase);
+        internal ColumnFiltersCollection(UltraGridBand band) { _band = band; }
+        public ColumnFilter this[string key]
+        {
+            get
+            {
+                ColumnFilter f;
+                if (!_f.TryGetValue(key, out f))
+                {
+                    _f[key] = f = new ColumnFilter();
+                    f.FilterConditions.Cambio = () => { var g = _band.Layout?.Grid; if (g != null) { g.Filtrar(); g.Repintar(); } };
+                }
+                return f;
+            }
+        }
         public ColumnFilter this[UltraGridColumn c] { get { return this[c.Key]; } }
-        public void ClearAllFilters() { _f.Clear(); }
+        public void ClearAllFilters() { foreach (var f in _f.Values) f.FilterConditions.Clear(); }
+        internal bool Cumple(UltraGridRow fila)
+        {
+            foreach (var par in _f)
+                if (fila.Band.Columns.Exists(par.Key) && !par.Value.FilterConditions.Cumple(fila.Cells[par.Key], par.Value.LogicalOperator)) return false;
+            return true;
+        }
     }
 
     public class SummaryValue
@@ -130,6 +174,10 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 switch (s.SummaryType)
                 {
+                    case SummaryType.Formula:
+                        // [KEY()] names another summary of the band.
+                        return string.IsNullOrEmpty(s.Formula) ? 0d : UltraWinCalcManager.UltraCalcManager.Evaluar(s.Formula, nombre =>
+                            Convert.ToDouble(_rows.SummaryValues[nombre.EndsWith("()") ? nombre.Substring(0, nombre.Length - 2) : nombre].Value));
                     case SummaryType.Count: return n;
                     case SummaryType.Average: return vals.Count == 0 ? 0d : vals.Average();
                     case SummaryType.Minimum: return vals.Count == 0 ? 0d : vals.Min();
@@ -311,7 +359,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Hidden { get; set; }
         public bool Selected { get; set; }
         public bool IsInEditMode { get { return false; } }
-        public Activation Activation { get { return _activation ?? (Row.Activation != Activation.AllowEdit ? Row.Activation : Column.CellActivation); } set { _activation = value; } }
+        public Activation Activation { get { return _activation ?? Activation.AllowEdit; } set { _activation = value; } }
         public object OriginalValue { get; private set; }
 
         public object Value
@@ -359,7 +407,8 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        internal bool Editable { get { return Column.Editable && Activation == Activation.AllowEdit && !Row.Band.Columns.Band.Layout.Grid.DisplayLayout.Override.AllowUpdate.Equals(DefaultableBoolean.False); } }
+        /// <summary>Editable when the column, the row and the cell all allow it.</summary>
+        internal bool Editable { get { return Column.Editable && Row.Activation == Activation.AllowEdit && Activation == Activation.AllowEdit; } }
 
         internal void EditarPorUsuario(object texto)
         {
