@@ -30,11 +30,51 @@ namespace Ejemplo
             Pantalla("Asientos", "UCLISTAENTIDAD", ListaEntidad),
             Pantalla("Asientos", "FrmBuscador", () => new UserControls.FrmBuscador(Host.EjecutaString) { Tipo = new UserControls.Estilo { ObjTipo = UserControls.Estilo.TipoEstilo.Entidades, Paginado = true }, Paginado = true, TamanioPagina = 20 }),
             Pantalla("Asientos", "Busqueda_Inteligente", BusquedaCuentas),
+            Pantalla("Siniestros y reaseguros", "rptInvReservas", InventarioReservas),
+            Pantalla("Siniestros y reaseguros", "FrmParticipantes", () => new UserControls.FrmParticipantes()),
+            Pantalla("Siniestros y reaseguros", "frmEditaParticipacion", EditaParticipacion),
         };
 
         private static Tuple<string, string, Func<Form>> Pantalla(string grupo, string nombre, Func<Form> crear)
         {
             return Tuple.Create(grupo, nombre, crear);
+        }
+
+        /// <summary>The reserve inventory: the host fills the report's DataSet and previews it.</summary>
+        private static Form InventarioReservas()
+        {
+            var rpt = new UserControls.Reportes.Rpt.Siniestros.rptInvReservas();
+            ((UserControls.Reportes.Datos.Siniestros.InventarioReserva)rpt.DataSource).Merge(Host.TraerFiltrado("SIN_INVENTARIO_RESERVAS", new object[] { Host.Acceso.Empresa, Host.Acceso.Metodo }));
+            rpt.lblUsuario.Text = Host.Acceso.Usuario;
+            rpt.CreateDocument();
+            new DevExpress.XtraReports.UI.ReportPrintTool(rpt).ShowPreview();
+            return null;
+        }
+
+        /// <summary>One reinsurer's share of a ceded movement of a fire policy, built as the host loads it.</summary>
+        private static Form EditaParticipacion()
+        {
+            var poliza = new ModeloDeDatos.SOL_SEGURO_POLIZAS { sucursal = 1, prorrateo = 1, SOL_SEGURO_REF_RAMOS = new ModeloDeDatos.SOL_SEGURO_REF_RAMOS { grupo = "IN", titulo = "INCENDIO" } };
+            var item = new ModeloDeDatos.SOL_SEGURO_ITEMS { secuencia = 1 };
+            item.SOL_SEGURO_ITEMS_OBJETOS.Add(new ModeloDeDatos.SOL_SEGURO_ITEMS_OBJETOS { objetoId = 1, valorAsegurado = 250000, tasa = 0.5, prima = 1250, primapactada = false });
+            poliza.SOL_SEGURO_ITEMS.Add(item);
+            var cedido = new ModeloDeDatos.SOL_SEGURO_REASEGURO_CEDIDO { id_reaseguro_cedido = 7, ejercicio = "2026" };
+            cedido.SOL_SEGURO_REASEGURO_CEDIDO_SECURITY.Add(new ModeloDeDatos.SOL_SEGURO_REASEGURO_CEDIDO_SECURITY { id_reaseguradoraFK = 40, comision_incendio = 20 });
+            var fila = new ModeloDeDatos.SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO
+            {
+                id_reasegurador = 40, id_reaseguro_cedido = 7, ejercicio_reaseguro = "2026", participacion = 25, valor_participacion_suma = 62500,
+                valor_prima_neta = 312.5, tasaFacultativo = 0.5, sobreMil = false,
+                SOL_SEGURO_ENTIDAD = new ModeloDeDatos.SOL_SEGURO_ENTIDAD { codigo = 40, razonSocial = "REASEGURADORA DEL PACIFICO" },
+                SOL_SEGURO_REASEGURO_CEDIDO = cedido, SOL_SEGURO_POLIZAS = poliza
+            };
+            var f = new UserControls.CuadrosDialogo.frmEditaParticipacion
+            {
+                Row = fila, Poliza = poliza, SumaAsegurada = 250000, PrimaNeta = 1250, Grupo = "IN", Secuencia = 1, TipoContrato = 54,
+                Prorrateo = 1, PorcParticip = 100, Facultativos = new List<ModeloDeDatos.SOL_SEGURO_POLIZA_FACULTATIVOS>()
+            };
+            f.ShowDialog();
+            MessageBox.Show(string.Format("Participación {0}%: suma {1:n2}, prima {2:n2}, comisión {3:n2}", fila.participacion, fila.valor_participacion_suma, fila.valor_prima_neta, fila.valor_comision1), f.Text);
+            return null;
         }
 
         /// <summary>A control inside a plain form, as the host shows it.</summary>
@@ -169,6 +209,7 @@ namespace Ejemplo
                 return;
             }
             var f = p.Item3();
+            if (f == null) return;
             f.MdiParent = this;
             f.Show();
         }

@@ -37,6 +37,11 @@ namespace UserControls.CuadrosDialogo
 
         private void frmEditaParticipacion_Load(object sender, EventArgs e)
         {
+            _factor = 1;
+            // Advance premiums outside an exception scale premiums, of a share or of a coverage, by
+            // the factor stored for this incidence. First throws if the policy has no advance row for it.
+            if(PrimaAnticipada && !Excepcion) _factor = (double)Poliza.SOL_SEGURO_POLIZAS_ANTICIPADAS.First(a => a.incidencia == Incidencia.ToString()).factor.Value;
+
             if (!EsCobertura)
             {
                 CargarValoresReaseguros();
@@ -49,11 +54,6 @@ namespace UserControls.CuadrosDialogo
                     if (reaseg != null && reaseg.SOL_SEGURO_REASEGURO_CEDIDO_SECURITY.Count > 0)
                         cinf = reaseg.SOL_SEGURO_REASEGURO_CEDIDO_SECURITY.FirstOrDefault(c => c.id_reaseguradoraFK == Row.id_reasegurador);
                 }
-
-                _factor = 1;
-                // Advance premiums outside an exception scale premiums by the factor stored for
-                // this incidence. First throws if the policy has no advance row for it.
-                if(PrimaAnticipada && !Excepcion) _factor = (double)Poliza.SOL_SEGURO_POLIZAS_ANTICIPADAS.First(a => a.incidencia == Incidencia.ToString()).factor.Value;
 
                 // The default commission percentages are loaded only when a security entry exists
                 // for this reinsurer. They override the values loaded from Row, and
@@ -161,10 +161,9 @@ namespace UserControls.CuadrosDialogo
             txtParticipacion.Value = suma;
             txtParticipacion.ValueChanged += txtParticipacion_ValueChanged;
 
-            // PrimaNeta is overwritten with this participation's premium. Later calculations that
-            // scale PrimaNeta by the percentage start from this value, not from the value passed
-            // in by the caller.
-            PrimaNeta = prima;
+            // PrimaNeta stays the whole premium at the new rate: later calculations take the
+            // participation's share of it.
+            PrimaNeta = SumaAsegurada * tasa * Prorrateo * (PrimaAnticipada && !Excepcion ? _factor : 1);
 
             if (!EsCobertura)
             {
@@ -215,6 +214,7 @@ namespace UserControls.CuadrosDialogo
         {
             var comision = double.Parse(txtComision2.Value.ToString());
             var prima = double.Parse(txtParticipacionPrima.Value.ToString());
+            if (comision == 0 && prima == 0) return;
             txtPorcComision2.Value = Math.Round(comision / prima, 6) * 100;
         }
 
@@ -222,6 +222,7 @@ namespace UserControls.CuadrosDialogo
         {
             var impuestos = double.Parse(txtImpuestos.Value.ToString());
             var prima = double.Parse(txtParticipacionPrima.Value.ToString());
+            if (impuestos == 0 && prima == 0) return;
             txtPorcImpuestos.Value = Math.Round(impuestos / prima, 6) * 100;
         }
 
@@ -283,7 +284,7 @@ namespace UserControls.CuadrosDialogo
             var prima = double.Parse(txtParticipacionPrima.Value.ToString());
             if (porc == 0 && prima == 0) return;
             txtComCoaseguro.ValueChanged -= txtComCoaseguro_ValueChanged;
-            txtComCoaseguro.Value = Math.Round(porc * prima, 6);
+            txtComCoaseguro.Value = Math.Round(porc * prima / 100, 6);
             txtComCoaseguro.ValueChanged += txtComCoaseguro_ValueChanged;
         }
 
@@ -667,10 +668,8 @@ namespace UserControls.CuadrosDialogo
             txtParticipacionPrima.ValueChanged += txtParticipacionPrima_ValueChanged;
             ckbSobreMil.CheckedChanged += ckbSobreMil_CheckedChanged;
             txtPorcParticipacionPrima.ValueChanged += txtPorcParticipacion_ValueChanged;
-            // These two lines detach the coaseguro handlers a second time rather than reattaching
-            // them, so after loading, editing either coaseguro field does not update the other.
-            txtComCoaseguro.ValueChanged -= txtComCoaseguro_ValueChanged;
-            txtPorcComCoaseguro.ValueChanged -= txtPorcComCoaseguro_ValueChanged;
+            txtComCoaseguro.ValueChanged += txtComCoaseguro_ValueChanged;
+            txtPorcComCoaseguro.ValueChanged += txtPorcComCoaseguro_ValueChanged;
 
             // The rate always opens read-only, even when "Modificar Tasa" was restored as checked;
             // it unlocks only after the box is toggled.

@@ -25,5 +25,6 @@ namespace ModeloDeDatos
         }
 
         public virtual DbSet<SYS_PLANTILLAS> SYS_PLANTILLAS { get; set; }
+        public virtual DbSet<SOL_SEGURO_REASEGURO_CEDIDO> SOL_SEGURO_REASEGURO_CEDIDO { get; set; }
     }
 }

@@ -86,6 +86,8 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public UltraTabsCollection Tabs { get; } = new UltraTabsCollection();
         public UltraTabSharedControlsPage SharedControlsPage { get; set; }
+        /// <summary>Controls shown on every tab: they move to the selected page.</summary>
+        public List<Control> SharedControls { get; } = new List<Control>();
         public UltraTabControlStyle Style { get; set; }
         public ViewStyle ViewStyle { get; set; }
         public TabOrientation TabOrientation { get; set; }
@@ -120,7 +122,12 @@ namespace Infragistics.Win.UltraWinTabControl
                 {
                     if (t.TabPage == null) continue;
                     bool sel = t == value;
-                    if (sel) { t.TabPage.Dock = DockStyle.Fill; t.TabPage.BringToFront(); }
+                    if (sel)
+                    {
+                        t.TabPage.Dock = DockStyle.Fill;
+                        t.TabPage.BringToFront();
+                        foreach (var c in SharedControls) t.TabPage.Controls.Add(c);
+                    }
                     t.TabPage.Visible = sel;
                     if (t.Boton != null) t.Boton.Font = new Font(t.Boton.Font, sel ? FontStyle.Bold : FontStyle.Regular);
                 }

@@ -15,8 +15,11 @@ using DevExpress.XtraReports.Parameters;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XtraReport : XtraReportBase, IReport
+    public class XtraReport : XtraReportBase, IReport, System.ComponentModel.ISupportInitialize
     {
+        public List<System.ComponentModel.IComponent> ComponentStorage { get; } = new List<System.ComponentModel.IComponent>();
+        public void BeginInit() { }
+        public void EndInit() { }
         public const int LineasPorPagina = 60;
         public ParameterCollection Parameters { get; } = new ParameterCollection();
         public PageList Pages { get; } = new PageList();
