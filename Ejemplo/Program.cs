@@ -33,6 +33,8 @@ namespace Ejemplo
             Pantalla("Siniestros y reaseguros", "rptInvReservas", InventarioReservas),
             Pantalla("Siniestros y reaseguros", "FrmParticipantes", () => new UserControls.FrmParticipantes()),
             Pantalla("Siniestros y reaseguros", "frmEditaParticipacion", EditaParticipacion),
+            Pantalla("Herramientas", "frmExcel", () => new UserControls.frmExcel()),
+            Pantalla("Herramientas", "ucPivotGrid", Pivot),
         };
 
         private static Tuple<string, string, Func<Form>> Pantalla(string grupo, string nombre, Func<Form> crear)
@@ -75,6 +77,26 @@ namespace Ejemplo
             f.ShowDialog();
             MessageBox.Show(string.Format("Participación {0}%: suma {1:n2}, prima {2:n2}, comisión {3:n2}", fila.participacion, fila.valor_participacion_suma, fila.valor_prima_neta, fila.valor_comision1), f.Text);
             return null;
+        }
+
+        /// <summary>The premium by branch, line and month, pivoted as the host sets it up.</summary>
+        private static Form Pivot()
+        {
+            var uc = new UserControls.ucPivotGrid();
+            return EnForma("Producción por ramo", uc, f =>
+            {
+                var pg = uc.pgcData;
+                pg.BeginUpdate();
+                pg.Fields.Add("Sucursal", DevExpress.XtraPivotGrid.PivotArea.RowArea);
+                pg.Fields.Add("Ramo", DevExpress.XtraPivotGrid.PivotArea.RowArea);
+                pg.Fields.Add("Mes", DevExpress.XtraPivotGrid.PivotArea.ColumnArea);
+                pg.Fields.Add("Prima", DevExpress.XtraPivotGrid.PivotArea.DataArea);
+                pg.Fields.Add("Polizas", DevExpress.XtraPivotGrid.PivotArea.DataArea);
+                pg.DataSource = Tabla("REP_PRODUCCION_RAMOS");
+                pg.EndUpdate();
+                uc.ColsNonSummary = new[] { "Polizas" };
+                pg.RefreshData();
+            });
         }
 
         /// <summary>A control inside a plain form, as the host shows it.</summary>

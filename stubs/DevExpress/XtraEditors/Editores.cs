@@ -20,11 +20,21 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get; set; }
         public string Name { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public bool AutoHeight { get; set; } = true;
+        public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; } = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
         public void BeginInit() { }
         public void EndInit() { }
     }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItem { }
+    public class RepositoryItemFontEdit : RepositoryItem { }
+    public class RepositoryItemPopupGalleryEdit : RepositoryItem
+    {
+        public DevExpress.XtraBars.Ribbon.Gallery.StandaloneGallery Gallery { get; } = new DevExpress.XtraBars.Ribbon.Gallery.StandaloneGallery();
+        public bool ShowButtons { get; set; }
+        public bool ShowPopupCloseButton { get; set; }
+        public bool ShowSizeGrip { get; set; }
+    }
 }
 
 namespace DevExpress.XtraEditors
@@ -92,6 +102,10 @@ namespace DevExpress.XtraEditors
         public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
         public string ToolTip { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+    }
+
+    public class SplitterControl : Splitter
+    {
     }
 
     /// <summary>A text box whose EditValue is its text.</summary>

@@ -138,7 +138,16 @@ namespace DevExpress.Spreadsheet
         public Workbook() { Nuevo(); }
         public WorksheetCollection Worksheets { get { return new WorksheetCollection(this); } }
         internal void Nuevo() { Xl = new XLWorkbook(); Xl.Worksheets.Add("Hoja1"); Cambiado?.Invoke(this, EventArgs.Empty); }
-        public bool LoadDocument(Stream stream, DocumentFormat format) { Xl = new XLWorkbook(stream); Cambiado?.Invoke(this, EventArgs.Empty); return true; }
+        /// <summary>The workbook is read from a copy, so the caller may close its stream.</summary>
+        public bool LoadDocument(Stream stream, DocumentFormat format)
+        {
+            var copia = new MemoryStream();
+            stream.CopyTo(copia);
+            copia.Position = 0;
+            Xl = new XLWorkbook(copia);
+            Cambiado?.Invoke(this, EventArgs.Empty);
+            return true;
+        }
         public bool LoadDocument(string fileName) { using (var s = File.OpenRead(fileName)) return LoadDocument(s, DocumentFormat.Xlsx); }
         public void SaveDocument(string fileName) { using (var s = File.Create(fileName)) SaveDocument(s, DocumentFormat.Xlsx); }
         public void SaveDocument(Stream stream, DocumentFormat format) { Xl.SaveAs(stream); }

@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Spreadsheet;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraPivotGrid;
+using DevExpress.XtraSpreadsheet;
+using Xunit;
+
+namespace UserControls.Tests
+{
+    public class HerramientasTests
+    {
+        [Fact]
+        public void Excel_AbreEditaYGuardaUnLibro()
+        {
+            var ruta = Path.Combine(Path.GetTempPath(), "prueba_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var libro = new Workbook();
+            libro.Worksheets[0].Cells["A1"].Value = "PRIMA";
+            libro.Worksheets[0].Cells["A2"].Value = 100;
+            libro.SaveDocument(ruta);
+            try
+            {
+                using (var f = new frmExcel())
+                {
+                    Pantallas.Mostrar(f);
+                    var hoja = Pantallas.Control<SpreadsheetControl>(f, "spreadsheetControl1");
+                    hoja.LoadDocument(ruta);
+                    Assert.Equal("PRIMA", hoja.ActiveWorksheet.Cells["A1"].DisplayText);
+
+                    // The formula bar writes into the selected cell.
+                    hoja.SelectCell(2, 0);
+                    var barra = Pantallas.Control<SpreadsheetFormulaBar>(f, "spreadsheetFormulaBar1");
+                    var texto = barra.Controls.OfType<TextBox>().Single();
+                    texto.Text = "=A2*3";
+                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(texto, new object[] { new KeyEventArgs(Keys.Enter) });
+                    Pantallas.Control<DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonItem>(f, "spreadsheetCommandBarButtonItem3").PerformClick();
+                }
+                var guardado = new Workbook();
+                guardado.LoadDocument(ruta);
+                Assert.Equal("=A2*3", guardado.Worksheets[0].Cells["A3"].Formula);
+                Assert.Equal(300, guardado.Worksheets[0].Cells["A3"].Value.NumericValue);
+            }
+            finally { File.Delete(ruta); }
+        }
+
+        private static DataTable Produccion()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("Sucursal");
+            dt.Columns.Add("Ramo");
+            dt.Columns.Add("Mes");
+            dt.Columns.Add("Prima", typeof(double));
+            dt.Columns.Add("Polizas", typeof(int));
+            dt.Rows.Add("GYE", "INCENDIO", "OCT", 900.0, 2);
+            dt.Rows.Add("UIO", "INCENDIO", "OCT", 1500.0, 3);
+            dt.Rows.Add("UIO", "INCENDIO", "NOV", 2500.0, 4);
+            dt.Rows.Add("UIO", "VEHICULOS", "OCT", 4200.0, 7);
+            return dt;
+        }
+
+        private static ucPivotGrid Pivote(Form f)
+        {
+            var uc = new ucPivotGrid { Dock = DockStyle.Fill };
+            f.Controls.Add(uc);
+            Pantallas.Mostrar(f);
+            var pg = uc.pgcData;
+            pg.BeginUpdate();
+            pg.Fields.Add("Sucursal", PivotArea.RowArea);
+            pg.Fields.Add("Ramo", PivotArea.RowArea);
+            pg.Fields.Add("Mes", PivotArea.ColumnArea);
+            pg.Fields.Add("Prima", PivotArea.DataArea);
+            pg.Fields.Add("Polizas", PivotArea.DataArea);
+            pg.DataSource = Produccion();
+            pg.EndUpdate();
+            return uc;
+        }
+
+        [Fact]
+        public void Pivote_SumaConTotalesYBlanqueaLosNoSumables()
+        {
+            using (var f = new Form())
+            {
+                var uc = Pivote(f);
+                var pg = uc.pgcData;
+                // Rows: GYE/INCENDIO, GYE total, UIO/INCENDIO, UIO/VEHICULOS, UIO total, grand total.
+                // Columns: NOV (Prima, Polizas), OCT (Prima, Polizas), grand total (Prima, Polizas).
+                Assert.Equal(6, pg.RowCount);
+                Assert.Equal(6, pg.ColumnCount);
+                Assert.Equal(4000m, pg.GetCellValue(4, 2));
+                Assert.Equal(6600m, pg.GetCellValue(2, 5));
+                Assert.Equal(9100m, pg.GetCellValue(4, 5));
+                Assert.Equal(10m, pg.GetCellValue(3, 4));
+                uc.ColsNonSummary = new[] { "Polizas" };
+                pg.RefreshData();
+                Assert.Null(pg.GetCellValue(3, 4));
+                Assert.Null(pg.GetCellValue(5, 5));
+                Assert.Equal(7m, pg.GetCellValue(3, 3));
+                Assert.Equal(9100m, pg.GetCellValue(4, 5));
+            }
+        }
+
+        private static DXMenuItem Opcion(DXSubMenuItem menu, params string[] ruta)
+        {
+            DXMenuItem actual = menu;
+            foreach (var paso in ruta) actual = ((DXSubMenuItem)actual).Items.Single(i => i.Caption == paso);
+            return actual;
+        }
+
+        [Fact]
+        public void Pivote_LosMenusCambianTotalesYUbicacion()
+        {
+            using (var f = new Form())
+            {
+                var uc = Pivote(f);
+                var pg = uc.pgcData;
+                var menus = new List<PopupMenuShowingEventArgs>();
+                pg.PopupMenuShowing += (s, e) => { menus.Add(e); e.Allow = false; };
+                var cabecera = pg.Controls.OfType<FlowLayoutPanel>().Single();
+                var sucursal = cabecera.Controls.OfType<Button>().First(b => b.Text == "Sucursal");
+                typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(sucursal, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0) });
+                Opcion(menus[0].Menu, "Mostrar Totales", "Ninguno").GenerateClickEvent();
+                Assert.Equal(4, pg.RowCount);
+
+                typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(cabecera, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0) });
+                Opcion(menus[1].Menu, "Ubicación Totales", "Izquierda").GenerateClickEvent();
+                Assert.Equal(PivotTotalsLocation.Near, pg.OptionsView.ColumnTotalsLocation);
+                // The grand total columns come first.
+                Assert.Equal(9100m, pg.GetCellValue(0, 3));
+
+                var prima = cabecera.Controls.OfType<Button>().First(b => b.Text == "Prima");
+                typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(prima, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0) });
+                Opcion(menus[2].Menu, "Mostrar Totales", "Max").GenerateClickEvent();
+                Assert.Equal(4200m, pg.GetCellValue(0, 3));
+                Opcion(menus[2].Menu, "Formato", "Numeric").GenerateClickEvent();
+                Assert.Equal("N2", pg.Fields["Prima"].CellFormat.FormatString);
+            }
+        }
+    }
+}
