@@ -234,7 +234,7 @@ namespace UserControls.Tests
         {
             // No SQL Server runs here: the template query fails on a closed port of this machine.
             Utilidad.VariablesGlobales.BaseEntities = "data source=127.0.0.1,9;initial catalog=Seguros;";
-            Utilidad.VariablesGlobales.ModoConexion = "user id=x;password=x;Connect Timeout=2";
+            Utilidad.VariablesGlobales.ModoConexion = "user id=x;password=x;Connect Timeout=2;Pooling=false";
             using (var vigia = new Vigia())
             using (var f = new CON_FormularioB31(Acceso, Base.Traer_Filtrado))
             {
