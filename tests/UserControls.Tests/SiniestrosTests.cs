@@ -114,3 +114,26 @@ namespace UserControls.Tests
         }
     }
 }
+
+namespace UserControls.Tests
+{
+    public class InventarioReservaTests
+    {
+        [Fact]
+        public void InventarioReserva_RelacionaSiniestrosConSusReservas()
+        {
+            var ds = new UserControls.Reportes.Datos.Reaseguros.InventarioReserva();
+            var hoy = new DateTime(2026, 11, 30);
+            var siniestro = ds.SINIESTRO.AddSINIESTRORow(501, "01", 1, 3, "2026", 3301, 0, 1, hoy, hoy, hoy, "INCENDIO BODEGA", 40, "P", false);
+            ds.RESERVA.AddRESERVARow(1, 5000, 1200, hoy, hoy, "", "RESERVA", 501, "01", 1, 3, "2026");
+            ds.RESERVA.AddRESERVARow(2, 800, 0, hoy, hoy, "", "RESERVA", 777, "01", 1, 3, "2026");
+            Assert.Single(siniestro.GetRESERVARows());
+            Assert.Same(siniestro, ds.RESERVA.FindByid_reserva(1).SINIESTRORowParent);
+            Assert.Null(ds.RESERVA.FindByid_reserva(2).SINIESTRORowParent);
+
+            var copia = (UserControls.Reportes.Datos.Reaseguros.InventarioReserva)ds.Copy();
+            Assert.Equal(2, copia.RESERVA.Count);
+            Assert.Equal(5000, copia.RESERVA[0].total_estimacion);
+        }
+    }
+}
