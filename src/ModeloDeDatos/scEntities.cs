@@ -26,5 +26,7 @@ namespace ModeloDeDatos
 
         public virtual DbSet<SYS_PLANTILLAS> SYS_PLANTILLAS { get; set; }
         public virtual DbSet<SOL_SEGURO_REASEGURO_CEDIDO> SOL_SEGURO_REASEGURO_CEDIDO { get; set; }
+        public virtual DbSet<SOL_SEGURO_REF_RAMOS> SOL_SEGURO_REF_RAMOS { get; set; }
+        public virtual DbSet<SOL_SEGURI_METODOTRABAJO> SOL_SEGURI_METODOTRABAJO { get; set; }
     }
 }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public enum GroupBoxBorderStyle { Default, None, Rectangular3D, RectangularInset, RectangularSolid, Rounded, Rounded4, Rounded4Thick, RectangularDoubleSolid, HeaderSolid, HeaderDoubleSolid, HeaderDouble3D, Header3D, Header, RoundedInset, RectangularSolidOffice2007 }
+    public enum GroupBoxBorderStyle { Default, RoundedRectangle, None, Rectangular3D, RectangularInset, RectangularSolid, Rounded, Rounded4, Rounded4Thick, RectangularDoubleSolid, HeaderSolid, HeaderDoubleSolid, HeaderDouble3D, Header3D, Header, RoundedInset, RectangularSolidOffice2007 }
     public enum GroupBoxViewStyle { Default, Office2000, Office2003, Office2007, XP, VisualStudio2005 }
     public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder, TopOutsideBorder, LeftInsideBorder }
     public enum ExpandableGroupBoxStyle { Default }

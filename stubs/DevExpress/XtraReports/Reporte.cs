@@ -15,17 +15,20 @@ using DevExpress.XtraReports.Parameters;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XtraReport : XtraReportBase, IReport, System.ComponentModel.ISupportInitialize
+    public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter, Pixels }
+
+    public class XtraReport : XtraReportBase, IReport
     {
         public List<System.ComponentModel.IComponent> ComponentStorage { get; } = new List<System.ComponentModel.IComponent>();
-        public void BeginInit() { }
-        public void EndInit() { }
         public const int LineasPorPagina = 60;
         public ParameterCollection Parameters { get; } = new ParameterCollection();
         public PageList Pages { get; } = new PageList();
         public Margins Margins { get; set; } = new Margins(100, 100, 100, 100);
         public PaperKind PaperKind { get; set; } = PaperKind.Letter;
         public bool Landscape { get; set; }
+        public ReportUnit ReportUnit { get; set; }
+        public float SnapGridSize { get; set; }
+        public string StyleSheetPath { get; set; }
         public int PageWidth { get; set; }
         public int PageHeight { get; set; }
         public string Version { get; set; }

@@ -5,10 +5,7 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Globalization;
 using System.Linq;
-using Utilidad.Constantes;
-using Utilidad.Rpt.ControlImpresion;
 using UserControls.Reportes.Datos.EFact;
-using Common.Constants;
 
 namespace UserControls.Reportes.Rpt.Emision.Condiciones_Particulares
 {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Globalization;
 using System.Linq;
-using UserControls.Reportes.LimpiezaObsoletos;
 
 namespace UserControls.Reportes.Rpt.Emision.Condiciones_Particulares
 {

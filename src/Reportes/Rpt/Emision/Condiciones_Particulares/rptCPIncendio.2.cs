@@ -8,7 +8,6 @@ using Utilidad;
 
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Common.UI;
 
 #endregion
 
