@@ -30,6 +30,15 @@ namespace Ejemplo
             Pantalla("Asientos", "UCLISTAENTIDAD", ListaEntidad),
             Pantalla("Asientos", "FrmBuscador", () => new UserControls.FrmBuscador(Host.EjecutaString) { Tipo = new UserControls.Estilo { ObjTipo = UserControls.Estilo.TipoEstilo.Entidades, Paginado = true }, Paginado = true, TamanioPagina = 20 }),
             Pantalla("Asientos", "Busqueda_Inteligente", BusquedaCuentas),
+            Pantalla("Emisión", "frmListadoNotasCreditoEmision", () => new UserControls.Reportes.Forms.Emision.frmListadoNotasCreditoEmision(Host.Conexion)),
+            Pantalla("Emisión", "rptCPFianzas", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.rptCPFianzas())),
+            Pantalla("Emisión", "rptCPIncendio", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.rptCPIncendio())),
+            Pantalla("Emisión", "rptCPFidelidad", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.rptCPFidelidad())),
+            Pantalla("Emisión", "rpt_cp_it_poliza", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.IT.rpt_cp_it_poliza())),
+            Pantalla("Emisión", "rpt_cp_rc_poliza", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.RC.rpt_cp_rc_poliza())),
+            Pantalla("Emisión", "rptCPAdicionalGA", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.rptCPAdicionalGA("GA"))),
+            Pantalla("Emisión", "rptCPEqElect", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.rptCPEqElect(true))),
+            Pantalla("Emisión", "rptFirmas", () => Vista(new UserControls.Reportes.Rpt.Emision.rptFirmas(17, "PU", Host.Acceso.Nombresuc))),
             Pantalla("Siniestros y reaseguros", "rptInvReservas", InventarioReservas),
             Pantalla("Siniestros y reaseguros", "FrmParticipantes", () => new UserControls.FrmParticipantes()),
             Pantalla("Siniestros y reaseguros", "frmEditaParticipacion", EditaParticipacion),
@@ -42,15 +51,28 @@ namespace Ejemplo
             return Tuple.Create(grupo, nombre, crear);
         }
 
+        /// <summary>A policy's printed conditions: the host fills the report's DataSet with the policy's print data.</summary>
+        private static Form Condiciones(DevExpress.XtraReports.UI.XtraReport rpt)
+        {
+            var datos = Host.TraerFiltrado("EMI_CONDICIONES_PARTICULARES", new object[] { Host.Acceso.Empresa, Host.Acceso.Metodo });
+            if (rpt.DataSource is System.Data.DataSet ds) ds.Merge(datos); else rpt.DataSource = datos;
+            return Vista(rpt);
+        }
+
+        private static Form Vista(DevExpress.XtraReports.UI.XtraReport rpt)
+        {
+            rpt.CreateDocument();
+            new DevExpress.XtraReports.UI.ReportPrintTool(rpt).ShowPreview();
+            return null;
+        }
+
         /// <summary>The reserve inventory: the host fills the report's DataSet and previews it.</summary>
         private static Form InventarioReservas()
         {
             var rpt = new UserControls.Reportes.Rpt.Siniestros.rptInvReservas();
             ((UserControls.Reportes.Datos.Siniestros.InventarioReserva)rpt.DataSource).Merge(Host.TraerFiltrado("SIN_INVENTARIO_RESERVAS", new object[] { Host.Acceso.Empresa, Host.Acceso.Metodo }));
             rpt.lblUsuario.Text = Host.Acceso.Usuario;
-            rpt.CreateDocument();
-            new DevExpress.XtraReports.UI.ReportPrintTool(rpt).ShowPreview();
-            return null;
+            return Vista(rpt);
         }
 
         /// <summary>One reinsurer's share of a ceded movement of a fire policy, built as the host loads it.</summary>

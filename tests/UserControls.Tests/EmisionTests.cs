@@ -23,3 +23,103 @@ namespace UserControls.Tests
         }
     }
 }
+
+namespace UserControls.Tests
+{
+    using UserControls.Reportes.Rpt.Emision;
+    using UserControls.Reportes.Rpt.Emision.Condiciones_Particulares;
+
+    public class CondicionesTests
+    {
+        private static readonly BaseDatos.BaseDatos Base = new BaseDatos.BaseDatos();
+
+        private static string Imprimir(DevExpress.XtraReports.UI.XtraReport rpt)
+        {
+            ((System.Data.DataSet)rpt.DataSource).Merge(Base.Traer_Filtrado("EMI_CONDICIONES_PARTICULARES", new object[0]));
+            rpt.CreateDocument();
+            return string.Join("\n", rpt.Pages.Select(p => p.ToString()));
+        }
+
+        [Fact]
+        public void Fianzas_LlenaLaObligacionYLaCondicion()
+        {
+            var texto = Imprimir(new rptCPFianzas());
+            Assert.Contains("CONSTRUCTORA DEL VALLE se obliga ante MUNICIPIO DE QUITO", texto);
+            Assert.Contains("SEGUROS ANDINOS S.A. garantiza el contrato. Dado en Guayaquil, a 15 de NOVIEMBRE de 2026.", texto);
+            Assert.Contains("Validador: A1B2C3", texto);
+            // Contract bonds of the public sector sign as the insured entity.
+            Assert.Contains("LA ENTIDAD ASEGURADA", texto);
+        }
+
+        [Fact]
+        public void Fidelidad_IncendioRcEIt_ImprimenVigenciaYTextos()
+        {
+            foreach (var rpt in new DevExpress.XtraReports.UI.XtraReport[] { new rptCPFidelidad(), new rptCPIncendio(), new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.RC.rpt_cp_rc_poliza(), new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.IT.rpt_cp_it_poliza() })
+            {
+                var texto = Imprimir(rpt);
+                Assert.Contains("1-Jun-2026", texto);
+                Assert.Contains("Construcción del mercado municipal.", texto);
+                Assert.Contains("SEGUROS ANDINOS S.A.", texto);
+            }
+        }
+
+        [Theory]
+        [InlineData(16, "", "EL AFIANZADO")]
+        [InlineData(19, "PU", "PROPONENTE")]
+        [InlineData(5, "", "EL ASEGURADO")]
+        public void Firmas_SegunElRamo(int ramo, string subseccion, string leyenda)
+        {
+            var rpt = new rptFirmas(ramo, subseccion, "SEGUROS ANDINOS S.A.");
+            rpt.CreateDocument();
+            var texto = string.Join("\n", rpt.Pages.Select(p => p.ToString()));
+            Assert.Contains(leyenda, texto);
+            Assert.Contains("SEGUROS ANDINOS S.A.", texto);
+        }
+    }
+}
+
+namespace UserControls.Tests
+{
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraEditors.Controls;
+    using Infragistics.Win.UltraWinEditors;
+
+    public class NotasCreditoTests
+    {
+        [Fact]
+        public void NotasCredito_FiltraPorSaldoYRelacionaLasNotas()
+        {
+            var b = new BaseDatos.BaseDatos();
+            var cn = new Common.ConnectionInformation { TraerFiltrado = b.Traer_Filtrado, Transaction = b.Transaction };
+            cn.SeguroAcceso.Acceso = new Utilidad_Vo.Acceso { Empresa = "01", Metodo = "1", Usuario = "ADMIN", Nombresuc = "MATRIZ" };
+            // The host's EF connection; the screen is not loaded, so it is never opened.
+            Utilidad.VariablesGlobales.BaseEntities = "data source=127.0.0.1,9;initial catalog=Seguros;";
+            Utilidad.VariablesGlobales.ModoConexion = "user id=x;password=x;Pooling=false";
+            using (var vigia = new Vigia())
+            using (var f = new UserControls.Reportes.Forms.Emision.frmListadoNotasCreditoEmision(cn))
+            {
+                // The offices and lines come from the database through EF when the screen loads.
+                Pantallas.Control<CheckedListBoxControl>(f, "lstSucursales").Items.Add(new CheckedListBoxItem(1, "MATRIZ QUITO") { CheckState = System.Windows.Forms.CheckState.Checked });
+                Pantallas.Control<CheckedListBoxControl>(f, "lstRamos").Items.Add(new CheckedListBoxItem(3, "INCENDIO") { CheckState = System.Windows.Forms.CheckState.Checked });
+                var situacion = Pantallas.Control<UltraOptionSet>(f, "uosTipoSituacion");
+                situacion.Value = "P";
+                f.metImprimirFormaBase();
+                var vista = Pantallas.Vista();
+                Assert.Contains("LISTADO DE NOTAS DE CRÉDITO", vista);
+                Assert.Contains("CONSTRUCTORA DEL VALLE", vista);
+                // Pending policies print without their notes.
+                Assert.DoesNotContain("NC-000463", vista);
+                Assert.DoesNotContain("PEREZ LOPEZ JUAN", vista);
+                situacion.Value = "A";
+                f.metImprimirFormaBase();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Empty(vigia.Mensajes);
+                vista = Pantallas.Vista();
+                Assert.Contains("PEREZ LOPEZ JUAN", vista);
+                Assert.Contains("NC-000451", vista);
+                Assert.DoesNotContain("CONSTRUCTORA DEL VALLE", vista);
+                Assert.Empty(vigia.Mensajes);
+            }
+        }
+    }
+}

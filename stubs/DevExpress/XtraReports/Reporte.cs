@@ -94,7 +94,7 @@ namespace DevExpress.XtraReports.UI
                     Imprimir(grupos[g], informe);
                 }
                 foreach (var b in informe.Bands.OfType<DetailBand>()) Imprimir(b, informe);
-                foreach (var d in informe.Bands.OfType<DetailReportBand>().OrderBy(d => d.Level)) Informe(d, filas[i]);
+                foreach (var d in informe.Bands.OfType<DetailReportBand>().OrderBy(d => d.Level)) if (d.AntesDeImprimir()) Informe(d, filas[i]);
             }
             if (filas.Count > 0) foreach (var f in informe.Bands.OfType<GroupFooterBand>()) Imprimir(f, informe);
             Banda<ReportFooterBand>(informe);

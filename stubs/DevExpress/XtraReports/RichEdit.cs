@@ -12,6 +12,13 @@ namespace DevExpress.XtraRichEdit.API.Native
         /// <summary>Replaces every occurrence of the text in the document; returns how many.</summary>
         public int ReplaceAll(string text, string replaceWith, SearchOptions options)
         {
+            // In the RTF source the text's braces are escaped.
+            var escapado = Escapar(text);
+            return escapado != text ? Reemplazar(escapado, replaceWith, options) + Reemplazar(text, replaceWith, options) : Reemplazar(text, replaceWith, options);
+        }
+
+        private int Reemplazar(string text, string replaceWith, SearchOptions options)
+        {
             var rtf = _servidor.RtfText ?? "";
             var comparar = (options & SearchOptions.CaseSensitive) != 0 ? System.StringComparison.Ordinal : System.StringComparison.OrdinalIgnoreCase;
             int n = 0, i;

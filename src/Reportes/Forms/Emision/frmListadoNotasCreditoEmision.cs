@@ -325,8 +325,9 @@ namespace UserControls.Reportes.Forms.Emision
                     dataSet.Tables.Add(dtImagenes);
                     // The relation ties each policy header to its detail rows on "Codigo Poliza",
                     // so both tables must carry that column under that exact name or Add throws
-                    // and the catch below reports it.
-                    dataSet.Relations.Add("dtNotasCreditoCab_dtNotasCreditoDet", dataSet.Tables["dtNotasCreditoCab"].Columns["Codigo Poliza"], dataSet.Tables["dtNotasCreditoDet"].Columns["Codigo Poliza"]);
+                    // and the catch below reports it. It adds no constraint: the notes of policies
+                    // that the Saldo filter left out simply have no header.
+                    dataSet.Relations.Add("dtNotasCreditoCab_dtNotasCreditoDet", dataSet.Tables["dtNotasCreditoCab"].Columns["Codigo Poliza"], dataSet.Tables["dtNotasCreditoDet"].Columns["Codigo Poliza"], false);
 
                     rptListadoNotasCredito rpt = new rptListadoNotasCredito();
                     rpt.DataSource = dataSet;

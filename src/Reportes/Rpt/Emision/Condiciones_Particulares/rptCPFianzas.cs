@@ -130,6 +130,7 @@ namespace UserControls.Reportes.Rpt.Emision.Condiciones_Particulares
             ServerobjAF.RtfText = ccObligacionAfianzada.Rtf;
             ServerobjAF.Document.ReplaceAll("{0}", dtFact.Rows[0]["Asegurado"].ToString(), DevExpress.XtraRichEdit.API.Native.SearchOptions.CaseSensitive);
             ServerobjAF.Document.ReplaceAll("{1}", dtFact.Rows[0]["Beneficiario"].ToString(), DevExpress.XtraRichEdit.API.Native.SearchOptions.CaseSensitive);
+            ccObligacionAfianzada.Rtf = ServerobjAF.RtfText;
 
             RichEditDocumentServer ServerCP;
             ServerCP = new RichEditDocumentServer();
