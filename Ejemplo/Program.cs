@@ -24,6 +24,7 @@ namespace Ejemplo
             Pantalla("Contabilidad", "CON_FormularioB32", () => new UserControls.Reportes.Forms.Contabilidad.CON_FormularioB32(Host.Acceso, Host.TraerFiltrado)),
             Pantalla("Contabilidad", "ConCatalogoCuentas", () => new UserControls.Reportes.Forms.Contabilidad.ConCatalogoCuentas(Host.Acceso, Host.TraerFiltrado)),
             Pantalla("Contabilidad", "FrmRptRRC", () => new UserControls.Reportes.Forms.Contabilidad.FrmRptRRC(Host.Acceso, Host.TraerFiltrado)),
+            Pantalla("Bancos", "UCBANCOS", Bancos),
             Pantalla("Asientos", "UCASIENTODETALLE", AsientoDetalle),
             Pantalla("Asientos", "UCASIENTODETALLEFAC", AsientoDetalleFac),
             Pantalla("Asientos", "UCASIGNACIONCLASIFICACION", AsignacionClasificacion),
@@ -134,6 +135,37 @@ namespace Ejemplo
         private static System.Data.DataTable Tabla(string nombre)
         {
             return Host.TraerFiltrado(nombre, new object[] { Host.Acceso.Empresa, Host.Acceso.Metodo }).Tables[0];
+        }
+
+        /// <summary>A payment crossing payables and receivables of one client; the host shows the cheque amount.</summary>
+        private static Form Bancos()
+        {
+            var uc = new UserControls.UCBANCOS();
+            var f = new FormaBancos();
+            f.Controls.Add(uc);
+            uc.Dock = DockStyle.Fill;
+            uc.Forma = f;
+            uc.CiaId = Host.Acceso.Empresa;
+            uc.Sucursal = 1;
+            uc.SucursalContable = 1;
+            uc.EntidadId = "120";
+            uc.TipoMovimientoId = "000101";
+            uc.CtaContSobrantesDev = "2101";
+            uc.CtaContSobrantesUtilidad = "4201";
+            uc.Leer = Host.Transaction;
+            uc.TraerFiltradoHandler = Host.TraerFiltrado;
+            uc.Cuentas = Tabla("CON_CUENTAS_ASIENTO");
+            uc.CentrosDeCosto = Tabla("CON_COS_T");
+            uc.AccionVarUltima = "nuevo";
+            return f;
+        }
+
+        private class FormaBancos : Form, UserControls.Interfaz.IUcBancos
+        {
+            private readonly Label _cheque = new Label { Dock = DockStyle.Bottom, Height = 24 };
+            public FormaBancos() { Text = "Bancos: pagos y cobros"; Size = new System.Drawing.Size(1000, 650); Controls.Add(_cheque); }
+            public void MensajeControl(string mensajeBase) { }
+            public void MontoCheque(double montoCheque) { _cheque.Text = "Monto del cheque: " + montoCheque.ToString("N2"); }
         }
 
         private static Form AsientoDetalle()

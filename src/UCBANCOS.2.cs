@@ -1,9 +1,7 @@
 using DevExpress.XtraPivotGrid;
-using Infragistics.Win.CalcEngine;
 using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Modelo;
 using System;
 using System.Collections.Generic;
 using System.Data;

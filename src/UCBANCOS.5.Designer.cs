@@ -1,27 +1,11 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using System.Data.SqlClient;
 using Common;
-using Common.UIBase;
-using NUsuario;
-using NDepreciacion;
-using Catalogos;
 using Infragistics.Win.UltraWinEditors;
 using DevExpress.XtraReports.UI;
 using UserControls.Interfaz;
-using NAct_codif;
-using NAlmacen;
-using NAuditoria;
-using NBanco;
-using NCompras;
-using NGasto;
-using NProyecto;
-using NUsuario.PerfilUsuario;
-using NVentas;
-using UCBase;
-using Transportes_VO.Auxiliares;
 namespace UserControls
 {
     partial class UCBANCOS

@@ -5,14 +5,10 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinStatusBar;
 using UserControls.Interfaz;
-using Globales = Common_UI.Globales;
 using Infragistics.Win.UltraWinGrid;
 using UserControls.Forms_Busqueda;
 using Infragistics.Win.UltraWinTabControl;
-using BancaSeguros.Utilidad_Base;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Spreadsheet;
-using Infragistics.Documents.Excel;
 
 namespace UserControls
 {

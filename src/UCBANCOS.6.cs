@@ -6,8 +6,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Documents.Excel;
-using CrystalDecisions.CrystalReports.Engine;
 using UserControls.Interfaz;
 
 namespace UserControls
@@ -127,8 +125,6 @@ namespace UserControls
             }
         }
 
-        public static string[] Codigo;
-        public static string[] DocumentoInv;
 
         /// <summary>
         /// Loads administrative payables. Row i of the input fills Codigo[i] and DocumentoInv[i],
@@ -379,7 +375,7 @@ namespace UserControls
                     uwgCXC.Rows[uwgCXC.Rows.Count - 1].Cells["Este Pago"].EditorControl = ue;
 
                     if (_accionVar == "NUEVO")
-                        DetContAgregar(row, false);
+                        DetContAgregar(row, true);
                 }
 
                 dt.AcceptChanges();
@@ -426,7 +422,7 @@ namespace UserControls
                 uwgCXC.Rows[uwgCXC.Rows.Count - 1].Cells["Este Pago"].EditorControl = ue;
 
                 if (_accionVar == "NUEVO")
-                    DetContAgregar(row, false);
+                    DetContAgregar(row, true);
 
                 dt.AcceptChanges();
                 SumasValoresPorPagar(null);

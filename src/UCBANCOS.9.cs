@@ -1,25 +1,14 @@
 using System;
 using System.Windows.Forms;
-using BusinessLogic._Bases;
 
 using DevExpress.XtraBars;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using BusinessLogic._Helper;
-using BusinessLogic._Helper.Report;
 using UserControls.Interfaz;
 using DevExpress.XtraEditors.Repository;
-using ModeloDeDatos.DataModel;
 using System.Windows;
-using ModeloDeDatos.Procedimientos;
-using Common.Enums.ReportAttributes;
 using Utilidad;
-using Utilidad.Enums;
-using BusinessLogic._Helper._Leyenda;
-using UserControls.Formularios.Reportes;
-using UserControls.Formularios;
-using BusinessLogic._Helper._Filtros;
 
 namespace UserControls
 {

@@ -48,7 +48,7 @@ namespace BaseDatos
             return ds;
         }
 
-        private string Archivo(string nombre) { return Path.Combine(_carpeta, nombre + ".xml"); }
+        private string Archivo(string nombre) { return Path.Combine(_carpeta, nombre.Trim() + ".xml"); }
 
         private DataSet Leer(string nombre)
         {

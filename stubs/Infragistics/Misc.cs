@@ -8,7 +8,7 @@ namespace Infragistics.Win.Misc
 {
     public enum GroupBoxBorderStyle { Default, RoundedRectangle, None, Rectangular3D, RectangularInset, RectangularSolid, Rounded, Rounded4, Rounded4Thick, RectangularDoubleSolid, HeaderSolid, HeaderDoubleSolid, HeaderDouble3D, Header3D, Header, RoundedInset, RectangularSolidOffice2007 }
     public enum GroupBoxViewStyle { Default, Office2000, Office2003, Office2007, XP, VisualStudio2005 }
-    public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder, TopOutsideBorder, LeftInsideBorder }
+    public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder, TopOutsideBorder, LeftInsideBorder, RightOnBorder, BottomOutsideBorder }
     public enum ExpandableGroupBoxStyle { Default }
     public enum GroupBoxCaptionAlignment { Default, Near, Center, Far }
 

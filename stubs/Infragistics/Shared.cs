@@ -6,4 +6,10 @@ namespace Infragistics.Shared
     {
         public object Tag { get; set; }
     }
+
+    /// <summary>Sub-object found by key in its collection.</summary>
+    public class KeyedSubObjectBase : SubObjectBase
+    {
+        public string Key { get; set; }
+    }
 }

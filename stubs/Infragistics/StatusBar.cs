@@ -10,12 +10,11 @@ namespace Infragistics.Win.UltraWinStatusBar
     public enum PanelStyle { Text, AutoStatusText, Button, ControlContainer, Date, Time, Progress, KeyState, MDIList, Marquee, CursorPosition }
     public enum PanelSizing { Default, Automatic, Fixed, Spring }
 
-    public class UltraStatusPanel
+    public class UltraStatusPanel : Infragistics.Shared.KeyedSubObjectBase
     {
         internal ToolStripStatusLabel Etiqueta = new ToolStripStatusLabel();
         public UltraStatusPanel() { }
         public UltraStatusPanel(string key) { Key = key; }
-        public string Key { get; set; }
         public string Text { get { return Etiqueta.Text; } set { Etiqueta.Text = value; } }
         public PanelStyle Style { get; set; }
         public PanelSizing SizingMode { get; set; }

@@ -5,11 +5,17 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabs;
+
+namespace Infragistics.Win.UltraWinTabs
+{
+    public enum TabOrientation { Default, TopLeft, TopRight, BottomLeft, BottomRight, LeftTop, LeftBottom, RightTop, RightBottom }
+    public enum TextOrientation { Default, Horizontal, Vertical }
+}
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-    public enum UltraTabControlStyle { Default, Flat, Office2003, Office2007Ribbon, Office2010, PropertyPage, VisualStudio, VisualStudio2005, Wizard, Excel, NotePage, NotePageFlat, StateButtons }
-    public enum TabOrientation { Default, TopLeft, TopRight, BottomLeft, BottomRight, LeftTop, LeftBottom, RightTop, RightBottom }
+    public enum UltraTabControlStyle { Default, Flat, Office2003, Office2007Ribbon, Office2010, PropertyPage, VisualStudio, VisualStudio2005, Wizard, Excel, NotePage, NotePageFlat, StateButtons, OneNoteEdit }
     public enum ViewStyle { Default, Standard, Office2003, Office2007, VisualStudio2005 }
 
     public class UltraTabPageControl : Panel
@@ -28,6 +34,7 @@ namespace Infragistics.Win.UltraWinTabControl
         private bool _visible = true;
         private string _text;
         public string Key { get; set; }
+        public string ToolTipText { get; set; }
         public string Text { get { return _text; } set { _text = value; if (Boton != null) Boton.Text = value; } }
         public UltraTabPageControl TabPage { get; set; }
         public object Tag { get; set; }
@@ -91,6 +98,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public UltraTabControlStyle Style { get; set; }
         public ViewStyle ViewStyle { get; set; }
         public TabOrientation TabOrientation { get; set; }
+        public TextOrientation TextOrientation { get; set; }
         public Appearance ActiveTabAppearance { get; set; } = new Appearance();
         public Appearance SelectedTabAppearance { get; set; } = new Appearance();
         public Appearance TabHeaderAreaAppearance { get; set; } = new Appearance();

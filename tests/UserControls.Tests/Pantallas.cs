@@ -39,12 +39,14 @@ namespace UserControls.Tests
             Application.DoEvents();
         }
 
-        /// <summary>The search form now open: picks the row whose column holds the value and accepts it.</summary>
+        /// <summary>The search form now open: picks (or ticks) the row whose column holds the value and accepts it.</summary>
         public static void Elegir(string columna, string valor)
         {
             var busqueda = Application.OpenForms.OfType<UserControls.Forms_Busqueda.Busqueda_Inteligente>().Last();
             busqueda.sp_bus.Selected.Rows.Clear();
-            busqueda.sp_bus.Rows.First(r => r.Cells[columna].Text == valor).Selected = true;
+            var fila = busqueda.sp_bus.Rows.First(r => r.Cells[columna].Text == valor);
+            fila.Selected = true;
+            if (busqueda.IsMultiSelection) fila.Cells[0].Value = true;
             busqueda.Aceptar();
         }
 

@@ -268,9 +268,17 @@ namespace Infragistics.Win.UltraWinGrid
 
         public bool Activate() { if (Grid != null) Grid.ActiveRow = this; return true; }
 
-        /// <summary>Commits the row: every bound value must fit its column's MaxValue/MinValue.</summary>
+        /// <summary>Commits the row: every bound value must fit its column's MaxValue/MinValue, and a
+        /// value above the MaxValue of its cell's numeric editor throws.</summary>
         public bool Update()
         {
+            foreach (var c in Band.Columns)
+            {
+                var editor = Cells[c].EditorControl as Infragistics.Win.UltraWinEditors.UltraNumericEditor;
+                var v = Cells[c].Value;
+                if (editor != null && editor.MaxValue != null && v != null && v != DBNull.Value && Convert.ToDouble(v) > Convert.ToDouble(editor.MaxValue))
+                    throw new InvalidOperationException("Input value does not satisfy maximum value constraint.");
+            }
             foreach (var c in Band.Columns)
             {
                 if (c.MaxValue == null && c.MinValue == null) continue;

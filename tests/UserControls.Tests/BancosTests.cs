@@ -1,0 +1,97 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinStatusBar;
+using Xunit;
+
+namespace UserControls.Tests
+{
+    public class BancosTests
+    {
+        private static readonly BaseDatos.BaseDatos Base = new BaseDatos.BaseDatos();
+
+        /// <summary>The host form: it receives the cheque amount.</summary>
+        private class Host : Form, Interfaz.IUcBancos
+        {
+            public double? Cheque;
+            public void MensajeControl(string mensajeBase) { }
+            public void MontoCheque(double montoCheque) { Cheque = montoCheque; }
+        }
+
+        private static UCBANCOS Bancos(Host f)
+        {
+            var uc = new UCBANCOS { Dock = DockStyle.Fill };
+            f.Controls.Add(uc);
+            Pantallas.Mostrar(f);
+            uc.Forma = f;
+            uc.CiaId = "01";
+            uc.Sucursal = 1;
+            uc.SucursalContable = 1;
+            uc.EntidadId = "120";
+            uc.TipoMovimientoId = "000101";
+            uc.CtaContSobrantesDev = "2101";
+            uc.CtaContSobrantesUtilidad = "4201";
+            uc.Leer = Base.Transaction;
+            uc.TraerFiltradoHandler = Base.Traer_Filtrado;
+            uc.Cuentas = Base.Traer_Filtrado("CON_CUENTAS_ASIENTO", new object[0]).Tables[0];
+            uc.CentrosDeCosto = Base.Traer_Filtrado("CON_COS_T", new object[0]).Tables[0];
+            uc.AccionVarUltima = "nuevo";
+            return uc;
+        }
+
+        /// <summary>The user types a value in a grid cell.</summary>
+        private static void Editar(UltraGridCell c, object valor)
+        {
+            c.Row.Activate();
+            typeof(UltraGridCell).GetMethod("EditarPorUsuario", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new[] { valor });
+            Application.DoEvents();
+        }
+
+        private static DataRow Linea(UCBANCOS uc, string doc)
+        {
+            return uc.TablaContabilidad.Select("MOV_DOC='" + doc + "'").Single();
+        }
+
+        [Fact]
+        public void Bancos_CruzaPagoConCobroYRepartesobrante()
+        {
+            using (var vigia = new Vigia())
+            using (var f = new Host())
+            {
+                var uc = Bancos(f);
+                Pantallas.PulsarPanel(Pantallas.Control<UltraStatusBar>(uc, "usbCXPFacturas"), "btonMas");
+                Pantallas.Elegir("Orden", "145");
+                var facturas = Pantallas.Control<UltraGrid>(uc, "uwgCXPFacturas");
+                Assert.Equal(1, facturas.Rows.Count);
+                Assert.Equal(500.0, Convert.ToDouble(Linea(uc, "FAC")["MOV_DEBITO"]));
+
+                // A payment above the open balance falls back to the balance.
+                Editar(facturas.Rows[0].Cells["Este pago"], "650");
+                Assert.Equal(500.0, Convert.ToDouble(facturas.Rows[0].Cells["Este pago"].Value));
+                Editar(facturas.Rows[0].Cells["Este pago"], "400");
+                Assert.Equal(400.0, Convert.ToDouble(Linea(uc, "FAC")["MOV_DEBITO"]));
+                Assert.Equal(400.0, f.Cheque);
+
+                // The premium the client owes is crossed against the payment; the rest is surplus.
+                Pantallas.PulsarPanel(Pantallas.Control<UltraStatusBar>(uc, "usbBtonPolizas"), "btonMas");
+                Pantallas.Elegir("No Poliza", "IN-2026-77");
+                Assert.Equal(200.0, Convert.ToDouble(Linea(uc, "POL")["MOV_CREDITO"]));
+                Assert.Equal(200.0, uc.ValorPorPagarNeto - uc.ValorPorCobarNeto);
+
+                var sobrantes = Pantallas.Control<UltraGrid>(Pantallas.Control<UCDETALLESOBRANTES>(uc, "ucSobrantes"), "uwgSaldoFavor");
+                Assert.Equal("COMERCIAL ANDINA S.A.", sobrantes.Rows.Single().Cells["Cliente"].Text);
+                Editar(sobrantes.Rows[0].Cells["Mov_CtaContable"], "2101");
+                Editar(sobrantes.Rows[0].Cells["Valor"], "150");
+                uc.ValorSobranteUtilidad = 50;
+                Assert.Equal(150.0, uc.ValorSobranteDevolucion);
+                Assert.True(uc.ExisteSaldoFavorDevoluciones);
+                Assert.Equal(50.0, Convert.ToDouble(Linea(uc, "UTILID")["MOV_CREDITO"]));
+                Assert.StartsWith("O/P(Sobrante) emitida a: COMERCIAL ANDINA", uc.TablaContabilidad.Select("MOV_CREDITO=150").Single()["MOV_DES"].ToString());
+                Assert.Empty(vigia.Mensajes);
+            }
+        }
+    }
+}
