@@ -25,6 +25,9 @@ namespace Ejemplo
             Pantalla("Contabilidad", "ConCatalogoCuentas", () => new UserControls.Reportes.Forms.Contabilidad.ConCatalogoCuentas(Host.Acceso, Host.TraerFiltrado)),
             Pantalla("Contabilidad", "FrmRptRRC", () => new UserControls.Reportes.Forms.Contabilidad.FrmRptRRC(Host.Acceso, Host.TraerFiltrado)),
             Pantalla("Bancos", "UCBANCOS", Bancos),
+            Pantalla("Bancos", "InvokeChkAsi", Comprobante),
+            Pantalla("Bancos", "InvokeConsil", () => Datos("Conciliación bancaria", Conciliacion())),
+            Pantalla("Bancos", "InvokeSimulaConsil", Simulacion),
             Pantalla("Asientos", "UCASIENTODETALLE", AsientoDetalle),
             Pantalla("Asientos", "UCASIENTODETALLEFAC", AsientoDetalleFac),
             Pantalla("Asientos", "UCASIGNACIONCLASIFICACION", AsignacionClasificacion),
@@ -157,6 +160,42 @@ namespace Ejemplo
             uc.Cuentas = Tabla("CON_CUENTAS_ASIENTO");
             uc.CentrosDeCosto = Tabla("CON_COS_T");
             uc.AccionVarUltima = "nuevo";
+            return f;
+        }
+
+        /// <summary>The voucher of a cheque payment, then the cheque itself.</summary>
+        private static Form Comprobante()
+        {
+            var invoke = new UserControls.Reportes.Invokes.CajaBanco.InvokeChkAsi(new object[] { Host.Acceso.Empresa, 1, "000318", "110001" }, Host.TraerFiltrado, "COMPROBANTE DE EGRESO", Host.Acceso.Usuario);
+            Vista(invoke.GetComprobante());
+            new DevExpress.XtraReports.UI.ReportPrintTool(invoke.GetDocumento()).ShowPreview();
+            return null;
+        }
+
+        private static System.Data.DataSet Conciliacion()
+        {
+            return new UserControls.Reportes.Invokes.CajaBanco.InvokeConsil(new object[] { Host.Acceso.Empresa, 1, DateTime.Today.ToString("yyyy-MM-dd"), null, "110102" }, Host.TraerFiltrado).GetDataSet();
+        }
+
+        /// <summary>The reconciliation again with the pending documents the user keeps (here: all but the first).</summary>
+        private static Form Simulacion()
+        {
+            var pendientes = Conciliacion().Tables["PENCONCIL"];
+            var ds = new System.Data.DataSet();
+            var cuenta = ds.Tables.Add("T0");
+            cuenta.Columns.Add("CTA");
+            cuenta.Columns.Add("FEC");
+            cuenta.Rows.Add("110102", DateTime.Today.ToString("yyyy-MM-dd"));
+            var conservados = pendientes.Copy();
+            conservados.Rows.RemoveAt(0);
+            ds.Tables.Add(conservados);
+            return Datos("Conciliación simulada", new UserControls.Reportes.Invokes.CajaBanco.InvokeSimulaConsil(ds, Host.TraerFiltrado, Host.Acceso.Empresa, 1).GetDataSet());
+        }
+
+        private static Form Datos(string titulo, System.Data.DataSet ds)
+        {
+            var f = new Form { Text = titulo, Size = new System.Drawing.Size(900, 450) };
+            f.Controls.Add(new DataGrid { Dock = DockStyle.Fill, DataSource = ds, ReadOnly = true });
             return f;
         }
 

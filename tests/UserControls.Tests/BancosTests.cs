@@ -93,5 +93,55 @@ namespace UserControls.Tests
                 Assert.Empty(vigia.Mensajes);
             }
         }
+        [Fact]
+        public void ChkAsi_ComprobanteConMontoEnLetrasYChequeSoloDeLaCuentaDeCheques()
+        {
+            var invoke = new Reportes.Invokes.CajaBanco.InvokeChkAsi(new object[] { "01", 1, "000318", "110001" }, Base.Traer_Filtrado, "COMPROBANTE DE EGRESO", "ADMIN");
+            var comprobante = invoke.GetComprobante();
+            Assert.Equal("EG-000318", comprobante.lblEgreso.Text);
+            var texto = string.Join("\n", comprobante.Pages.SelectMany(p => p.Lineas));
+            Assert.Contains("MIL DOSCIENTOS CINCUENTA CON 50/100 ---", texto);
+            Assert.Contains("BANCO PICHINCHA CTA CTE", texto);
+            Assert.Contains("COMERCIAL ANDINA S.A.", string.Join("\n", invoke.GetDocumento().Pages.SelectMany(p => p.Lineas)));
+
+            var otraCuenta = new Reportes.Invokes.CajaBanco.InvokeChkAsi(new object[] { "01", 1, "000318", "110102" }, Base.Traer_Filtrado, "COMPROBANTE DE EGRESO", "ADMIN");
+            Assert.Empty(otraCuenta.GetDocumento().Pages);
+        }
+
+        [Fact]
+        public void Consil_TotalesDesdeElSaldoSumanDepositosYRestanCheques()
+        {
+            var ds = new Reportes.Invokes.CajaBanco.InvokeConsil(new object[] { "01", 1, "2026-12-14", null, "110102" }, Base.Traer_Filtrado).GetDataSet();
+            var cabecera = ds.Tables["cabecera"].Rows[0];
+            Assert.Equal(10000 + 800 - 1250.5, Convert.ToDouble(cabecera["TOTAL1"]), 6);
+            Assert.Equal(10462.1 - 12.4, Convert.ToDouble(cabecera["TOTAL2"]), 6);
+            Assert.All(ds.Tables["SALDO"].Rows.Cast<DataRow>(), r => Assert.Equal(cabecera["TOTAL1"], r[5]));
+            var pendientes = ds.Tables["PENCONCIL"].Rows.Cast<DataRow>().ToList();
+            Assert.Equal(new[] { "000007", "000102", "000318" }, pendientes.Select(r => r["COD"].ToString()));
+            Assert.StartsWith("DOCUMENTOS QUE TIENE EL ESTADO DE CUENTA DEL BANCO", pendientes[0]["TEXTO"].ToString());
+            Assert.StartsWith("DOCUMENTOS QUE TIENE EL SISTEMA DE LA COMPAÑIA", pendientes[1]["TEXTO"].ToString());
+        }
+
+        [Fact]
+        public void SimulaConsil_ReemplazaLosMontosPorTipoConLosPendientesElegidos()
+        {
+            var real = new Reportes.Invokes.CajaBanco.InvokeConsil(new object[] { "01", 1, "2026-12-14", null, "110102" }, Base.Traer_Filtrado).GetDataSet();
+            var ds = new DataSet();
+            var cuenta = ds.Tables.Add("T0");
+            cuenta.Columns.Add("CTA");
+            cuenta.Columns.Add("FEC");
+            cuenta.Rows.Add("110102", "2026-12-14");
+            var conservados = real.Tables["PENCONCIL"].Copy();
+            conservados.Rows.RemoveAt(2);
+            ds.Tables.Add(conservados);
+
+            var simulada = new Reportes.Invokes.CajaBanco.InvokeSimulaConsil(ds, Base.Traer_Filtrado, "01", 1).GetDataSet();
+            Assert.Equal(2, simulada.Tables["PENCONCIL"].Rows.Count);
+            var saldo = simulada.Tables["SALDO"].Rows;
+            Assert.Equal(800.0, Convert.ToDouble(saldo[1][4]));
+            Assert.Equal(12.4, Convert.ToDouble(saldo[4][2]));
+            Assert.Equal(0.0, Convert.ToDouble(saldo[3][2]));
+            Assert.Equal(10000 - 12.4, Convert.ToDouble(simulada.Tables["cabecera"].Rows[0]["TOTAL1"]), 6);
+        }
     }
 }
