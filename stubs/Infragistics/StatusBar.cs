@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinStatusBar
@@ -16,7 +17,20 @@ namespace Infragistics.Win.UltraWinStatusBar
         public UltraStatusPanel() { }
         public UltraStatusPanel(string key) { Key = key; }
         public string Text { get { return Etiqueta.Text; } set { Etiqueta.Text = value; } }
-        public PanelStyle Style { get; set; }
+        private PanelStyle _style;
+        /// <summary>A button panel is drawn raised, so it shows even when its image is blank.</summary>
+        public PanelStyle Style
+        {
+            get { return _style; }
+            set
+            {
+                _style = value;
+                if (value != PanelStyle.Button) return;
+                Etiqueta.BorderSides = ToolStripStatusLabelBorderSides.All;
+                Etiqueta.BorderStyle = Border3DStyle.Raised;
+                Etiqueta.BackColor = SystemColors.ControlDark;
+            }
+        }
         public PanelSizing SizingMode { get; set; }
         public int Width { get { return Etiqueta.Width; } set { Etiqueta.AutoSize = false; Etiqueta.Width = value; } }
         public int MinWidth { get; set; }
@@ -51,6 +65,8 @@ namespace Infragistics.Win.UltraWinStatusBar
     {
         public UltraStatusBar()
         {
+            SizingGrip = false;
+            Padding = Padding.Empty;
             Panels.Added = p =>
             {
                 if (p.SizingMode == PanelSizing.Spring) p.Etiqueta.Spring = true;
@@ -61,6 +77,16 @@ namespace Infragistics.Win.UltraWinStatusBar
                     if (p.Style == PanelStyle.Button && p.Etiqueta.Enabled) ButtonClick?.Invoke(this, new PanelEventArgs(p));
                 };
             };
+        }
+        /// <summary>Docked at a side, the panels still run left to right in the designer's size.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            if ((Dock == DockStyle.Left || Dock == DockStyle.Right) && LayoutStyle != ToolStripLayoutStyle.HorizontalStackWithOverflow)
+            {
+                AutoSize = false;
+                LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
+            }
+            base.OnLayout(e);
         }
         public StatusPanelsCollection Panels { get; } = new StatusPanelsCollection();
         public event PanelEventHandler PanelClick;
