@@ -93,6 +93,63 @@ namespace UserControls.Tests
                 Assert.Empty(vigia.Mensajes);
             }
         }
+        private static void Agregar(UCBANCOS uc, string barra, string columna, string valor)
+        {
+            Pantallas.PulsarPanel(Pantallas.Control<UltraStatusBar>(uc, barra), "btonMas");
+            Pantallas.Elegir(columna, valor);
+        }
+
+        [Fact]
+        public void Bancos_ChequeEsPagosMenosAnticiposYMenorValor()
+        {
+            using (var vigia = new Vigia())
+            using (var f = new Host())
+            {
+                var uc = Bancos(f);
+                Agregar(uc, "usbCXPAdministrativas", "Orden", "31");
+                Agregar(uc, "usbCXPAdministrativas", "Orden", "32");
+                Agregar(uc, "usbCXPSiniestros", "Orden", "412");
+                Agregar(uc, "usbCXPrimas", "Orden", "88");
+                Agregar(uc, "usbCXCRecupero", "Orden", "5");
+                Agregar(uc, "usbCXCAnticipos", "Orden", "19");
+                Agregar(uc, "usbCXCMenorValor", "Orden", "11");
+                Assert.Equal(Math.Round(180 + 75 + 950 + 60 - 120 - 0.35, 2), f.Cheque);
+                // An administrative advance (000201) is paid whole: its payment cell is locked.
+                var administrativas = Pantallas.Control<UltraGrid>(uc, "uwgCXPAdministrativas");
+                Assert.Equal(Activation.Disabled, administrativas.Rows[1].Cells["Este pago"].Activation);
+                // Advances are collected on the credit side of the entry.
+                Assert.Equal(120.0, Convert.ToDouble(uc.TablaContabilidad.Select("MOV_DOC='ANT'").Single()["MOV_CREDITO"]));
+                Assert.Empty(vigia.Mensajes);
+            }
+        }
+
+        [Fact]
+        public void Bancos_QuitarElUltimoDocumentoDelClienteLoSacaDeSobrantes()
+        {
+            using (var vigia = new Vigia())
+            using (var f = new Host())
+            {
+                var uc = Bancos(f);
+                Agregar(uc, "usbCXPFacturas", "Orden", "145");
+                Agregar(uc, "usbBtonPolizas", "No Poliza", "IN-2026-77");
+                var sobrantes = Pantallas.Control<UltraGrid>(Pantallas.Control<UCDETALLESOBRANTES>(uc, "ucSobrantes"), "uwgSaldoFavor");
+                Assert.Equal(1, sobrantes.Rows.Count);
+
+                var polizas = Pantallas.Control<UltraGrid>(uc, "uwgCXC");
+                polizas.ActiveRow = polizas.Rows[0];
+                Pantallas.PulsarPanel(Pantallas.Control<UltraStatusBar>(uc, "usbBtonPolizas"), "btonMenos");
+                Assert.Empty(uc.TablaContabilidad.Select("MOV_DOC='POL'"));
+                Assert.Equal(1, sobrantes.Rows.Count);
+
+                var facturas = Pantallas.Control<UltraGrid>(uc, "uwgCXPFacturas");
+                facturas.ActiveRow = facturas.Rows[0];
+                Pantallas.PulsarPanel(Pantallas.Control<UltraStatusBar>(uc, "usbCXPFacturas"), "btonMenos");
+                Assert.Equal(0, sobrantes.Rows.Count);
+                Assert.False(uc.ExisteDetalleContable);
+                Assert.Empty(vigia.Mensajes);
+            }
+        }
+
         [Fact]
         public void ChkAsi_ComprobanteConMontoEnLetrasYChequeSoloDeLaCuentaDeCheques()
         {
