@@ -24,7 +24,8 @@ namespace Ejemplo
             Pantalla("Contabilidad", "CON_FormularioB32", () => new UserControls.Reportes.Forms.Contabilidad.CON_FormularioB32(Host.Acceso, Host.TraerFiltrado)),
             Pantalla("Contabilidad", "ConCatalogoCuentas", () => new UserControls.Reportes.Forms.Contabilidad.ConCatalogoCuentas(Host.Acceso, Host.TraerFiltrado)),
             Pantalla("Contabilidad", "FrmRptRRC", () => new UserControls.Reportes.Forms.Contabilidad.FrmRptRRC(Host.Acceso, Host.TraerFiltrado)),
-            Pantalla("Bancos", "UCBANCOS", Bancos),
+            Pantalla("Bancos", "UCBANCOS", () => Bancos(false)),
+            Pantalla("Bancos", "UCBANCOS (grupo económico)", () => Bancos(true)),
             Pantalla("Bancos", "InvokeChkAsi", Comprobante),
             Pantalla("Bancos", "InvokeConsil", () => Datos("Conciliación bancaria", Conciliacion())),
             Pantalla("Bancos", "InvokeSimulaConsil", Simulacion),
@@ -141,9 +142,9 @@ namespace Ejemplo
         }
 
         /// <summary>A payment crossing payables and receivables of one client; the host shows the cheque amount.</summary>
-        private static Form Bancos()
+        private static Form Bancos(bool grupo)
         {
-            var uc = new UserControls.UCBANCOS();
+            var uc = new UserControls.UCBANCOS { EsGrupoEconomico = grupo };
             var f = new FormaBancos();
             f.Controls.Add(uc);
             uc.Dock = DockStyle.Fill;
