@@ -62,11 +62,13 @@ namespace UserControls.Tests
             using (var f = new Host())
             {
                 var uc = Bancos(f);
-                Pantallas.PulsarPanel(Pantallas.Control<UltraStatusBar>(uc, "usbCXPFacturas"), "btonMas");
-                Pantallas.Elegir("Orden", "145");
+                Agregar(uc, "usbCXPFacturas", "Orden", "145");
                 var facturas = Pantallas.Control<UltraGrid>(uc, "uwgCXPFacturas");
                 Assert.Equal(1, facturas.Rows.Count);
                 Assert.Equal(500.0, Convert.ToDouble(Linea(uc, "FAC")["MOV_DEBITO"]));
+                // The same document picked again is skipped.
+                Agregar(uc, "usbCXPFacturas", "Orden", "145");
+                Assert.Equal(1, facturas.Rows.Count);
 
                 // A payment above the open balance falls back to the balance.
                 Editar(facturas.Rows[0].Cells["Este pago"], "650");
@@ -76,8 +78,7 @@ namespace UserControls.Tests
                 Assert.Equal(400.0, f.Cheque);
 
                 // The premium the client owes is crossed against the payment; the rest is surplus.
-                Pantallas.PulsarPanel(Pantallas.Control<UltraStatusBar>(uc, "usbBtonPolizas"), "btonMas");
-                Pantallas.Elegir("No Poliza", "IN-2026-77");
+                Agregar(uc, "usbBtonPolizas", "No Poliza", "IN-2026-77");
                 Assert.Equal(200.0, Convert.ToDouble(Linea(uc, "POL")["MOV_CREDITO"]));
                 Assert.Equal(200.0, uc.ValorPorPagarNeto - uc.ValorPorCobarNeto);
 
