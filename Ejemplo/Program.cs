@@ -168,7 +168,8 @@ namespace Ejemplo
         private static Form Comprobante()
         {
             var invoke = new UserControls.Reportes.Invokes.CajaBanco.InvokeChkAsi(new object[] { Host.Acceso.Empresa, 1, "000318", "110001" }, Host.TraerFiltrado, "COMPROBANTE DE EGRESO", Host.Acceso.Usuario);
-            Vista(invoke.GetComprobante());
+            // The invoke has laid both documents out already.
+            new DevExpress.XtraReports.UI.ReportPrintTool(invoke.GetComprobante()).ShowPreview();
             new DevExpress.XtraReports.UI.ReportPrintTool(invoke.GetDocumento()).ShowPreview();
             return null;
         }

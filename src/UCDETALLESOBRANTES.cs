@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -36,16 +35,14 @@ namespace UserControls
 
             uwgSaldoFavor = new UltraGrid { Name = "uwgSaldoFavor", Dock = DockStyle.Fill };
             uwgSaldoFavor.CellChange += (s, e) => { if (Sobrante != null) Sobrante.CellChangeComun(s, e); MostrarDevolucion(); };
-            uneSaldoFavor = Editor("Saldo a favor", 8);
+            var panel = new Panel { Dock = DockStyle.Bottom, Height = 32 };
+            uneSaldoFavor = Editor(panel, "Saldo a favor", 8);
             uneSaldoFavor.ReadOnly = true;
-            uneDevolucion = Editor("Devoluciones", 220);
+            uneDevolucion = Editor(panel, "Devoluciones", 220);
             uneDevolucion.ReadOnly = true;
-            uneUtilidad = Editor("Utilidad", 432);
+            uneUtilidad = Editor(panel, "Utilidad", 432);
             uneUtilidad.ValueChanged += (s, e) => { if (Sobrante != null) Sobrante.SobrantesUtilidad_ValueChanged(s, e); };
 
-            var panel = new Panel { Dock = DockStyle.Bottom, Height = 32 };
-            panel.Controls.AddRange(Controls.Cast<Control>().ToArray());
-            Controls.Clear();
             Controls.Add(uwgSaldoFavor);
             Controls.Add(panel);
             uwgSaldoFavor.DataSource = _sobrantes;
@@ -54,11 +51,11 @@ namespace UserControls
             uwgSaldoFavor.DisplayLayout.Bands[0].Columns["MOV_Prov"].Hidden = true;
         }
 
-        private UltraNumericEditor Editor(string titulo, int x)
+        private static UltraNumericEditor Editor(Panel panel, string titulo, int x)
         {
-            Controls.Add(new Label { Text = titulo, Location = new Point(x, 8), AutoSize = true });
+            panel.Controls.Add(new Label { Text = titulo, Location = new Point(x, 8), AutoSize = true });
             var une = new UltraNumericEditor { NumericType = NumericType.Double, Location = new Point(x + 90, 5), Width = 100 };
-            Controls.Add(une);
+            panel.Controls.Add(une);
             return une;
         }
 

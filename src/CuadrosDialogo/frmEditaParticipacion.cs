@@ -163,7 +163,7 @@ namespace UserControls.CuadrosDialogo
 
             // PrimaNeta stays the whole premium at the new rate: later calculations take the
             // participation's share of it.
-            PrimaNeta = SumaAsegurada * tasa * Prorrateo * (PrimaAnticipada && !Excepcion ? _factor : 1);
+            PrimaNeta = SumaAsegurada * tasa * Prorrateo * _factor;
 
             if (!EsCobertura)
             {

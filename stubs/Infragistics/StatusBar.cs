@@ -37,7 +37,6 @@ namespace Infragistics.Win.UltraWinStatusBar
         public bool Visible { get { return Etiqueta.Available; } set { Etiqueta.Available = value; } }
         public bool Enabled { get { return Etiqueta.Enabled; } set { Etiqueta.Enabled = value; } }
         public Appearance Appearance { get; set; } = new Appearance();
-        public object Tag { get; set; }
         public Control Control { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public string ToolTipText { get { return Etiqueta.ToolTipText; } set { Etiqueta.ToolTipText = value; } }
