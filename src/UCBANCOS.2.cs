@@ -1,4 +1,4 @@
-using DevExpress.XtraPivotGrid;
+﻿using DevExpress.XtraPivotGrid;
 using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -344,10 +344,10 @@ namespace UserControls
         #region EventosAplicacionDetalleContable
         public void SobrantesUtilidad_ValueChanged(object sender, EventArgs e)
         {
-            // The accounting detail for the surplus kept as profit is rebuilt only while the
-            // action is "NUEVO"; in any other action a change in this value leaves the entry as it
-            // is.
-            if (this._accionVar == "NUEVO") this.DetContSobrantesUtilidad(Math.Round(Convert.ToDouble(ucSobrantes.ValorSobranteUtilidad), 2));
+            // The surplus control's profit editor: the totals are summed first, then the
+            // accounting detail for the surplus kept as profit is rebuilt, only while the action
+            // is "NUEVO".
+            uneCXCSobrantesUtilidad_ValueChanged(sender, e);
         }
 
         #endregion

@@ -1,6 +1,6 @@
 // Stand-in for Infragistics.Win.UltraWinCalcManager, written from this project's calls: with a
-// calc manager on the grid, a column's Formula ([column] references, numbers, + - * / and
-// parentheses) gives each row's value.
+// calc manager on the grid, a column's Formula ([column] references, numbers, + - * /,
+// parentheses and ROUND(x, n)) gives each row's value.
 using System;
 using System.ComponentModel;
 using System.Globalization;
@@ -74,6 +74,17 @@ namespace Infragistics.Win.UltraWinCalcManager
                 return col(nombre);
             }
             if (f[i] == '-') { i++; return -Factor(f, ref i, col); }
+            if (string.Compare(f, i, "ROUND(", 0, 6, StringComparison.OrdinalIgnoreCase) == 0)
+            {
+                i += 6;
+                double x = Suma(f, ref i, col);
+                Espacios(f, ref i);
+                i++;
+                int n = (int)Suma(f, ref i, col);
+                Espacios(f, ref i);
+                i++;
+                return Math.Round(x, n);
+            }
             int ini = i;
             while (i < f.Length && (char.IsDigit(f[i]) || f[i] == '.')) i++;
             return double.Parse(f.Substring(ini, i - ini), CultureInfo.InvariantCulture);

@@ -76,6 +76,7 @@ namespace UserControls.Tests
                 Editar(facturas.Rows[0].Cells["Este pago"], "400");
                 Assert.Equal(400.0, Convert.ToDouble(Linea(uc, "FAC")["MOV_DEBITO"]));
                 Assert.Equal(400.0, f.Cheque);
+                Assert.Equal(100.0, Convert.ToDouble(facturas.Rows[0].Cells["Nuevo Saldo"].Value));
 
                 // The premium the client owes is crossed against the payment; the rest is surplus.
                 Agregar(uc, "usbBtonPolizas", "No Poliza", "IN-2026-77");
@@ -86,7 +87,12 @@ namespace UserControls.Tests
                 Assert.Equal("COMERCIAL ANDINA S.A.", sobrantes.Rows.Single().Cells["Cliente"].Text);
                 Editar(sobrantes.Rows[0].Cells["Mov_CtaContable"], "2101");
                 Editar(sobrantes.Rows[0].Cells["Valor"], "150");
+                var resumen = Pantallas.Control<UltraGrid>(uc, "uwgResumen").Rows[0];
+                Assert.Equal(50.0, Convert.ToDouble(resumen.Cells["DIFERENCIA"].Value));
                 uc.ValorSobranteUtilidad = 50;
+                Assert.Equal(50.0, Convert.ToDouble(resumen.Cells["MONTOUTILIDAD"].Value));
+                Assert.Equal(0.0, Convert.ToDouble(resumen.Cells["DIFERENCIA"].Value));
+                Assert.Equal(200.0, Convert.ToDouble(Pantallas.Control<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(uc, "uneCXCSobrantesDev").Value));
                 Assert.Equal(150.0, uc.ValorSobranteDevolucion);
                 Assert.True(uc.ExisteSaldoFavorDevoluciones);
                 Assert.Equal(50.0, Convert.ToDouble(Linea(uc, "UTILID")["MOV_CREDITO"]));
@@ -171,8 +177,9 @@ namespace UserControls.Tests
         {
             var ds = new Reportes.Invokes.CajaBanco.InvokeConsil(new object[] { "01", 1, "2026-12-14", null, "110102" }, Base.Traer_Filtrado).GetDataSet();
             var cabecera = ds.Tables["cabecera"].Rows[0];
-            Assert.Equal(10000 + 800 - 1250.5, Convert.ToDouble(cabecera["TOTAL1"]), 6);
-            Assert.Equal(10462.1 - 12.4, Convert.ToDouble(cabecera["TOTAL2"]), 6);
+            // The company's pending documents adjust the bank's balance, the bank's adjust the company's.
+            Assert.Equal(10000 - 12.4, Convert.ToDouble(cabecera["TOTAL1"]), 6);
+            Assert.Equal(10438.1 + 800 - 1250.5, Convert.ToDouble(cabecera["TOTAL2"]), 6);
             Assert.All(ds.Tables["SALDO"].Rows.Cast<DataRow>(), r => Assert.Equal(cabecera["TOTAL1"], r[5]));
             var pendientes = ds.Tables["PENCONCIL"].Rows.Cast<DataRow>().ToList();
             Assert.Equal(new[] { "000007", "000102", "000318" }, pendientes.Select(r => r["COD"].ToString()));
@@ -181,25 +188,33 @@ namespace UserControls.Tests
         }
 
         [Fact]
-        public void SimulaConsil_ReemplazaLosMontosPorTipoConLosPendientesElegidos()
+        public void SimulaConsil_ConTodosLosPendientesIgualaLaRealYSinElChequeLoQuitaDelBanco()
         {
             var real = new Reportes.Invokes.CajaBanco.InvokeConsil(new object[] { "01", 1, "2026-12-14", null, "110102" }, Base.Traer_Filtrado).GetDataSet();
-            var ds = new DataSet();
-            var cuenta = ds.Tables.Add("T0");
-            cuenta.Columns.Add("CTA");
-            cuenta.Columns.Add("FEC");
-            cuenta.Rows.Add("110102", "2026-12-14");
-            var conservados = real.Tables["PENCONCIL"].Copy();
-            conservados.Rows.RemoveAt(2);
-            ds.Tables.Add(conservados);
+            Func<int?, DataSet> simular = quitar =>
+            {
+                var ds = new DataSet();
+                var cuenta = ds.Tables.Add("T0");
+                cuenta.Columns.Add("CTA");
+                cuenta.Columns.Add("FEC");
+                cuenta.Rows.Add("110102", "2026-12-14");
+                var conservados = real.Tables["PENCONCIL"].Copy();
+                if (quitar.HasValue) conservados.Rows.RemoveAt(quitar.Value);
+                ds.Tables.Add(conservados);
+                return new Reportes.Invokes.CajaBanco.InvokeSimulaConsil(ds, Base.Traer_Filtrado, "01", 1).GetDataSet();
+            };
 
-            var simulada = new Reportes.Invokes.CajaBanco.InvokeSimulaConsil(ds, Base.Traer_Filtrado, "01", 1).GetDataSet();
+            var todos = simular(null).Tables["cabecera"].Rows[0];
+            Assert.Equal(Convert.ToDouble(real.Tables["cabecera"].Rows[0]["TOTAL1"]), Convert.ToDouble(todos["TOTAL1"]), 6);
+            Assert.Equal(Convert.ToDouble(real.Tables["cabecera"].Rows[0]["TOTAL2"]), Convert.ToDouble(todos["TOTAL2"]), 6);
+
+            var simulada = simular(2);
             Assert.Equal(2, simulada.Tables["PENCONCIL"].Rows.Count);
             var saldo = simulada.Tables["SALDO"].Rows;
             Assert.Equal(800.0, Convert.ToDouble(saldo[1][4]));
             Assert.Equal(12.4, Convert.ToDouble(saldo[4][2]));
-            Assert.Equal(0.0, Convert.ToDouble(saldo[3][2]));
-            Assert.Equal(10000 - 12.4, Convert.ToDouble(simulada.Tables["cabecera"].Rows[0]["TOTAL1"]), 6);
+            Assert.Equal(0.0, Convert.ToDouble(saldo[3][4]));
+            Assert.Equal(10438.1 + 800, Convert.ToDouble(simulada.Tables["cabecera"].Rows[0]["TOTAL2"]), 6);
         }
     }
 }

@@ -374,6 +374,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
+                if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid?.CalcManager != null)
+                    return UltraWinCalcManager.UltraCalcManager.Evaluar(Column.Formula, Numero);
                 if (Column.Enlazada)
                 {
                     if (Row.ListObject is DataRowView drv)
@@ -388,8 +390,6 @@ namespace Infragistics.Win.UltraWinGrid
                         if (p != null) return p.GetValue(Row.ListObject);
                     }
                 }
-                if (!string.IsNullOrEmpty(Column.Formula) && Row.Grid?.CalcManager != null)
-                    return UltraWinCalcManager.UltraCalcManager.Evaluar(Column.Formula, Numero);
                 object v;
                 return Row.SinEnlace.TryGetValue(Column.Key, out v) ? v : Column.DefaultCellValue;
             }
