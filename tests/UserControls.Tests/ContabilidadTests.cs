@@ -15,13 +15,13 @@ namespace UserControls.Tests
         private static readonly BaseDatos.BaseDatos Base = new BaseDatos.BaseDatos();
         private static readonly Acceso Acceso = new Acceso { Empresa = "01", Metodo = "1", Usuario = "ADMIN", Nombresuc = "MATRIZ" };
 
-        private static string Exportado(string prefijo, Action exportar)
+        private static string Exportado(string prefijo, Action exportar, string extension = ".xlsx")
         {
             var docs = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             Directory.CreateDirectory(docs);
-            var antes = Directory.GetFiles(docs, prefijo + "*.xlsx");
+            var antes = Directory.GetFiles(docs, prefijo + "*" + extension);
             exportar();
-            var nuevo = Directory.GetFiles(docs, prefijo + "*.xlsx").Except(antes).Single();
+            var nuevo = Directory.GetFiles(docs, prefijo + "*" + extension).Except(antes).Single();
             Assert.True(new FileInfo(nuevo).Length > 0);
             File.Delete(nuevo);
             return nuevo;
@@ -49,6 +49,24 @@ namespace UserControls.Tests
 
                 Exportado("BalanceComprobacion_", f.metExportarFormaBase);
                 Assert.Empty(vigia.Mensajes);
+            }
+        }
+
+        [Fact]
+        public void BalanceComprobacion_ClasificacionRechazadaQuitaLaEspera()
+        {
+            using (var vigia = new Vigia())
+            using (var f = new CON_BalanceComprobacion(Acceso, Base.Traer_Filtrado, "BC"))
+            {
+                Pantallas.Mostrar(f);
+                Pantallas.Control<RadioButton>(f, "rb_clasificacion").Checked = true;
+                foreach (var accion in new Action[] { f.metImprimirFormaBase, f.metExportarFormaBase })
+                {
+                    accion();
+                    Assert.False(Pantallas.Control<Control>(f, "progressPanel1").Visible);
+                    Assert.Equal(Cursors.Default, f.Cursor);
+                }
+                Assert.Equal(2, vigia.Mensajes.Count);
             }
         }
 
@@ -83,6 +101,7 @@ namespace UserControls.Tests
                 vista = Pantallas.Vista();
                 Assert.Contains("ESTADO DE RESULTADOS", vista);
                 Assert.Contains("UTILIDAD DEL EJERCICIO", vista);
+                Exportado("CON_GP_EJECUTIVO", f.metExportarFormaBase);
                 Assert.Empty(vigia.Mensajes);
             }
         }
@@ -106,11 +125,16 @@ namespace UserControls.Tests
         [Fact]
         public void CatalogoCuentas_ImprimeConYSinSaldos()
         {
+            object[] enviados = null;
             using (var vigia = new Vigia())
-            using (var f = new ConCatalogoCuentas(Acceso, Base.Traer_Filtrado))
+            using (var f = new ConCatalogoCuentas(Acceso, (n, p) => { if (n == "CON_CATCTA_I") enviados = p; return Base.Traer_Filtrado(n, p); }))
             {
                 Pantallas.Mostrar(f);
+                var anio = Pantallas.Control<UltraNumericEditor>(f, "txtAnio");
+                anio.Value = 2024;
+                typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(anio, new object[] { new System.ComponentModel.CancelEventArgs() });
                 f.metImprimirFormaBase();
+                Assert.Equal(2024, Convert.ToInt32(enviados[2]));
                 Assert.Contains("CAJA GENERAL", Pantallas.Vista());
                 Pantallas.Control<CheckBox>(f, "checkInclSald").Checked = true;
                 f.metImprimirFormaBase();
@@ -173,7 +197,8 @@ namespace UserControls.Tests
                 Assert.Equal(12, periodo.Rows.Count);
                 periodo.Value = 3;
                 Assert.Equal("MARZO", periodo.Text);
-                Pantallas.Control<Infragistics.Win.Misc.UltraButton>(f, "bton_geneRepo").PerformClick();
+                var archivo = Exportado("CostoXCuenta", () => Pantallas.Control<Infragistics.Win.Misc.UltraButton>(f, "bton_geneRepo").PerformClick(), ".xls");
+                Assert.EndsWith("_3.xls", archivo);
                 Assert.Empty(vigia.Mensajes);
             }
         }

@@ -77,6 +77,9 @@ namespace UserControls.Tests
         {
             _timer.Tick += (s, e) =>
             {
+                // A save dialog is accepted with the file name that the screen proposes.
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm" && f.AcceptButton != null).ToList())
+                    f.AcceptButton.PerformClick();
                 foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     Mensajes.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));

@@ -352,9 +352,12 @@ namespace UserControls.Reportes.Forms.Contabilidad
                 return;
             }
             var bandera = GenerarParametros(ref parametros);
-            // When validation fails this returns without OcultarSplash, unlike the range checks
-            // above, so the splash is left shown.
-            if (!bandera) return;
+            // A refused validation hides the splash, as the range checks above do.
+            if (!bandera)
+            {
+                OcultarSplash();
+                return;
+            }
             try
             {
                 var ds = _traerFiltrado("CON_BGC_I_2010", parametros);
@@ -461,7 +464,11 @@ namespace UserControls.Reportes.Forms.Contabilidad
                 return;
             }
             var bandera = GenerarParametros(ref parametros);
-            if (!bandera) return;
+            if (!bandera)
+            {
+                OcultarSplash();
+                return;
+            }
             try
             {
                 var ds = _traerFiltrado("CON_BGC_I_2010", parametros);

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Windows.Forms;
 using Common;
@@ -247,6 +247,28 @@ namespace UserControls.Reportes.Forms.Contabilidad
 
         public override void metExportarFormaBase()
         {
+            try
+            {
+                MostrarSplash(this);
+                var ds = Consultar();
+                if (ds == null)
+                {
+                    OcultarSplash();
+                    return;
+                }
+                // The same query as Imprimir; its first table, the balance or income statement
+                // rows, goes out through the grid, as DiarioGeneral exports.
+                gridControl1.DataSource = ds.Tables[0];
+                gridControl1.RefreshDataSource();
+                Utilidad.CargaDeExcel.ExportExcel(gridControl1, $"{ds.Tables[0].TableName}{DateTime.Now:ddMMyyyyHHmmss}.xlsx");
+                OcultarSplash();
+                Mensaje("Reporte Procesado");
+            }
+            catch (Exception ex)
+            {
+                OcultarSplash();
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void txt_anio_Validating(object sender, System.ComponentModel.CancelEventArgs e)

@@ -157,11 +157,33 @@ namespace UserControls.Reportes.Forms.Contabilidad
                 object[] obj={acceso.Empresa,acceso.Metodo,txt_anio.Value,cbo_periodo.Value,
                     rb_detalleCta.Checked,rb_nivelCta.Checked,txt_nivCta.Value,
                     rb_detalleCos.Checked, rb_nivelCos.Checked,txt_nivCos.Value};
+                ds = Traer_Filtrado("CON_COSTOXCUENTA_I", obj);
+                if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
+                    MessageBox.Show("No existen datos para el periodo escogido");
+                else
+                    exportar(ds.Tables[0]);
             }
             catch (Exception ex) {
                 MessageBox.Show(ex.Message);
             }
             Cursor = Cursors.Default;
+        }
+        /// <summary>
+        /// The report's rows go to the Excel file the user names, through a grid and the Excel
+        /// exporter, as CON_FormularioB32 exports its grid.
+        /// </summary>
+        void exportar(DataTable tabla)
+        {
+            using (var sfdExport = new SaveFileDialog())
+            using (var grid = new Infragistics.Win.UltraWinGrid.UltraGrid { BindingContext = BindingContext, DataSource = tabla })
+            {
+                sfdExport.DefaultExt = "xls";
+                sfdExport.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                sfdExport.FileName = "CostoXCuenta" + txt_anio.Value + "_" + cbo_periodo.Value + ".xls";
+                if (sfdExport.ShowDialog(this) == DialogResult.Cancel)
+                    return;
+                new UltraGridExcelExporter().Export(grid, sfdExport.FileName);
+            }
         }
         private void cbo_periodo_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {

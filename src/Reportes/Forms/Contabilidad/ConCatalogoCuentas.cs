@@ -262,8 +262,8 @@ namespace UserControls.Reportes.Forms.Contabilidad
                 }
             }
             // The server receives these values by position, so their order must not change. The
-            // year comes from _anoFiscal, not from txtAnio.
-            object[] objInst = { _acceso.Empresa, _acceso.Metodo, _anoFiscal, cboPeriodo.Value, checkInclAsieLiq.Checked, checkInclSald.Checked, _rbTipo.Checked, _rbClasificacion.Checked, cla1, cla2, claval1, claval2, "TODO" };
+            // year is the one typed, whose months the period combo holds.
+            object[] objInst = { _acceso.Empresa, _acceso.Metodo, txtAnio.Value, cboPeriodo.Value, checkInclAsieLiq.Checked, checkInclSald.Checked, _rbTipo.Checked, _rbClasificacion.Checked, cla1, cla2, claval1, claval2, "TODO" };
             System.Data.DataSet ds = _traerFiltrado("CON_CATCTA_I", objInst);
 
             return ds;
