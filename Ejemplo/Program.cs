@@ -33,7 +33,7 @@ namespace Ejemplo
             Pantalla("Asientos", "UCASIENTODETALLEFAC", AsientoDetalleFac),
             Pantalla("Asientos", "UCASIGNACIONCLASIFICACION", AsignacionClasificacion),
             Pantalla("Asientos", "UCLISTAENTIDAD", ListaEntidad),
-            Pantalla("Asientos", "FrmBuscador", () => new UserControls.FrmBuscador(Host.EjecutaString) { Tipo = new UserControls.Estilo { ObjTipo = UserControls.Estilo.TipoEstilo.Entidades, Paginado = true }, Paginado = true, TamanioPagina = 20 }),
+            Pantalla("Asientos", "FrmBuscador", Buscador),
             Pantalla("Asientos", "Busqueda_Inteligente", BusquedaCuentas),
             Pantalla("Emisión", "frmListadoNotasCreditoEmision", () => new UserControls.Reportes.Forms.Emision.frmListadoNotasCreditoEmision(Host.Conexion)),
             Pantalla("Emisión", "rptCPFianzas", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.rptCPFianzas())),
@@ -126,13 +126,32 @@ namespace Ejemplo
             });
         }
 
-        /// <summary>A control inside a plain form, as the host shows it.</summary>
-        private static Form EnForma(string titulo, Control control, Action<Form> preparar)
+        /// <summary>A control inside a plain form, as the host shows it; with aceptar, an Aceptar button shows what the host reads back.</summary>
+        private static Form EnForma(string titulo, Control control, Action<Form> preparar, Func<string> aceptar = null)
         {
             var f = new Form { Text = titulo, Size = new System.Drawing.Size(900, 450) };
             control.Dock = DockStyle.Fill;
             f.Controls.Add(control);
+            if (aceptar != null)
+            {
+                var boton = new Button { Text = "Aceptar", Dock = DockStyle.Bottom };
+                boton.Click += (s, e) => MessageBox.Show(f, aceptar(), titulo);
+                f.Controls.Add(boton);
+            }
             preparar(f);
+            return f;
+        }
+
+        private static string Filas(System.Data.DataTable tabla)
+        {
+            return string.Join(Environment.NewLine, tabla.Rows.Cast<System.Data.DataRow>().Select(r => string.Join(" | ", r.ItemArray)));
+        }
+
+        /// <summary>The paged entity search; the host reads the picked row.</summary>
+        private static Form Buscador()
+        {
+            var f = new UserControls.FrmBuscador(Host.EjecutaString) { Tipo = new UserControls.Estilo { ObjTipo = UserControls.Estilo.TipoEstilo.Entidades, Paginado = true }, Paginado = true, TamanioPagina = 20 };
+            f.FormClosed += (s, e) => { if (f.Selecciono) MessageBox.Show(string.Join(" | ", f.Row.ItemArray), "Entidad elegida"); };
             return f;
         }
 
@@ -221,7 +240,7 @@ namespace Ejemplo
                 uc.AccionVarUltima = "nuevo";
                 uc.Cuentas = Tabla("CON_CUENTAS_ASIENTO");
                 uc.CentrosDeCosto = Tabla("CON_COS_T");
-            });
+            }, () => Filas(uc.TablaContabilidad));
         }
 
         private static Form AsientoDetalleFac()
@@ -237,7 +256,7 @@ namespace Ejemplo
                 uc.AccionVarUltima = "nuevo";
                 uc.Cuentas = Tabla("CON_CUENTAS_ASIENTO");
                 uc.CentrosDeCosto = Tabla("CON_COS_T");
-            });
+            }, () => Filas(uc.tablaContabilidad));
         }
 
         private static Form AsignacionClasificacion()
@@ -251,7 +270,7 @@ namespace Ejemplo
                 uc.AccionVarUltima = "nuevo";
                 uc.Leer = Host.Transaction;
                 uc.Clasificaciones = Tabla("SOL_SEGURO_CLASIFICACIONES_C");
-            });
+            }, () => Filas(uc.tablaAsignacionClasificacion));
         }
 
         private static Form ListaEntidad()
@@ -263,7 +282,7 @@ namespace Ejemplo
                 uc.SucursalContable = 1;
                 uc.Leer = Host.Transaction;
                 uc.CargarListaEntidad();
-            });
+            }, uc.ObtenerCodigosEntidad);
         }
 
         /// <summary>The account search as the journal-entry controls open it; the picked rows are shown.</summary>

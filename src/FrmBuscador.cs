@@ -83,6 +83,7 @@ namespace UserControls
                 // A new search changes the result set, so paging restarts at page 1 and the page
                 // count is recounted with the same filter.
                 _pagina = 1;
+                BotonesPrimeraPagina();
                 var dt = _consultas.ConsultaEntidades(_pagina, TamanioPagina, valor);
                 var total = _consultas.TotalEntidades(valor);
                 TotalPaginas(total);
@@ -112,6 +113,7 @@ namespace UserControls
             if (Paginado)
             {
                 _pagina = 1;
+                BotonesPrimeraPagina();
                 var dt = _consultas.ConsultaEntidades(_pagina, TamanioPagina, valor);
                 var total = _consultas.TotalEntidades(valor);
                 TotalPaginas(total);
@@ -189,12 +191,17 @@ namespace UserControls
         }
         private void btnFirst_Click(object sender, EventArgs e)
         {
+            BotonesPrimeraPagina();
+            _pagina = 1;
+            Paginar();
+        }
+        /// <summary>The pager as on page 1: back disabled, forward enabled.</summary>
+        private void BotonesPrimeraPagina()
+        {
             btnPrev.Enabled = false;
             btnFirst.Enabled = false;
             btnNext.Enabled = true;
             btnLast.Enabled = true;
-            _pagina = 1;
-            Paginar();
         }
         #endregion
 

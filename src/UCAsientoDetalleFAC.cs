@@ -644,20 +644,7 @@ namespace UserControls
                         if (dsLocal.Tables[0].Rows[0]["MOVIMIENTO"].ToString().ToUpper() == "SI")
                         {
                             DataRow drConsulSP = dsLocal.Tables[0].Rows[0];
-                            DataRow l = _Cuentas.Rows.Find(dsLocal.Tables[0].Rows[0]["CODIGO"]);
-
-
-                            // An account not yet in _Cuentas is added so InitializeRow can find
-                            // its description and cost-center flag for the new line.
-                            if (l == null)
-                            {
-                                DataRow r = _Cuentas.NewRow();
-                                r["CODIGO"] = drConsulSP["CODIGO"].ToString();
-                                r["DESCRIPCION"] = drConsulSP["DESCRIPCION"].ToString();
-                                r["MOV"] = drConsulSP["MOVIMIENTO"].ToString() == "SI";
-                                r["MAN. COS."] = drConsulSP["COSTO"].ToString() == "SI";
-                                _Cuentas.Rows.Add(r);
-                            }
+                            registrarCuenta(drConsulSP);
 
                             DataTable Access = (DataTable)uwgContabilidad.DataSource;
 
@@ -699,6 +686,25 @@ namespace UserControls
         }
 
 
+        /// <summary>The account picked in the search, for a new line or a swapped one.</summary>
+        private void registrarCuenta(DataRow drConsulSP)
+        {
+            DataRow l = _Cuentas.Rows.Find(drConsulSP["CODIGO"]);
+
+
+            // An account not yet in _Cuentas is added so InitializeRow can find
+            // its description and cost-center flag for the new line.
+            if (l == null)
+            {
+                DataRow r = _Cuentas.NewRow();
+                r["CODIGO"] = drConsulSP["CODIGO"].ToString();
+                r["DESCRIPCION"] = drConsulSP["DESCRIPCION"].ToString();
+                r["MOV"] = drConsulSP["MOVIMIENTO"].ToString() == "SI";
+                r["MAN. COS."] = drConsulSP["COSTO"].ToString() == "SI";
+                _Cuentas.Rows.Add(r);
+            }
+        }
+
         public void cargarContabilidadFilaUpdate(DataSet dsLocal)
         {
             try
@@ -714,6 +720,7 @@ namespace UserControls
                                 {
                                     UltraGridRow Grupo = uwgContabilidad.ActiveRow;
                                     DataRow drConsulSP = dsLocal.Tables[0].Rows[0];
+                                    registrarCuenta(drConsulSP);
 
                                     //solo en las lineas de tipo CUENTA se cambian sucursal, documento y código
                                     if (uwgContabilidad.ActiveRow.Cells["MOV"].Text == "CUENTA")

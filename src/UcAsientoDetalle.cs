@@ -557,22 +557,7 @@ namespace UserControls
                     throw new Exception("La cuenta contable debe ser de movimiento");
 
                 var row = dsLocal.Tables[0].Rows[0];
-                var cta = _cuentas.Rows.Find(dsLocal.Tables[0].Rows[0]["CODIGO"]);
-
-                if (cta == null)
-                {
-                    //creamos una fila nueva
-                    var nvaFila = _cuentas.NewRow();
-
-                    nvaFila["CODIGO"] = row["CODIGO"].ToString();
-                    nvaFila["DESCRIPCION"] = row["DESCRIPCION"].ToString();
-                    // InitializeRow reads "MAN. COS." as "requires cost centre", so a new account
-                    // whose COSTO is "SI" gets one.
-                    nvaFila["MOV"] = (row["MOVIMIENTO"].ToString() == "SI");
-                    nvaFila["MAN. COS."] = (row["COSTO"].ToString() == "SI");
-                    
-                    _cuentas.Rows.Add(nvaFila);
-                }
+                RegistrarCuenta(row);
 
                 var dtContabilidad = (DataTable)uwgContabilidad.DataSource;
                 var filas = dtContabilidad.Select("MOV_SUC = " + SucursalContable + " AND MOV_DOC='COSTO" + row["COSTO"] + "' AND MOV_COD='" + row["CODIGO"] + "'");
@@ -600,6 +585,27 @@ namespace UserControls
                 MessageBox.Show(ex.Message);
             }
         }
+        /// <summary>The account picked in the search, for a new line or a swapped one.</summary>
+        private void RegistrarCuenta(DataRow row)
+        {
+            var cta = _cuentas.Rows.Find(row["CODIGO"]);
+
+            if (cta == null)
+            {
+                //creamos una fila nueva
+                var nvaFila = _cuentas.NewRow();
+
+                nvaFila["CODIGO"] = row["CODIGO"].ToString();
+                nvaFila["DESCRIPCION"] = row["DESCRIPCION"].ToString();
+                // InitializeRow reads "MAN. COS." as "requires cost centre", so a new account
+                // whose COSTO is "SI" gets one.
+                nvaFila["MOV"] = (row["MOVIMIENTO"].ToString() == "SI");
+                nvaFila["MAN. COS."] = (row["COSTO"].ToString() == "SI");
+                
+                _cuentas.Rows.Add(nvaFila);
+            }
+        }
+
         /// <summary>
         /// Replaces the account of the active row with the first search result. Only "CUENTA" rows
         /// also get new branch, document and code keys.
@@ -618,6 +624,7 @@ namespace UserControls
                 UltraGridRow fila;
                 fila = uwgContabilidad.ActiveRow;
                 var row = dsLocal.Tables[0].Rows[0];
+                RegistrarCuenta(row);
 
                 if (uwgContabilidad.ActiveRow.Cells["MOV"].Text == "CUENTA")
                 {

@@ -66,6 +66,27 @@ namespace UserControls.Tests
         }
 
         [Fact]
+        public void AsientoDetalle_CambiaLaCuentaDeUnaLineaPorUnaNuevaBuscada()
+        {
+            using (var vigia = new Vigia())
+            using (var f = Forma(new UCASIENTODETALLE()))
+            {
+                var uc = Asiento(f);
+                Pantallas.PulsarPanel(Pantallas.Control<UltraStatusBar>(uc, "usbContabilidad"), "btonMas");
+                Pantallas.Elegir("CODIGO", "110101");
+                var grid = Pantallas.Control<UltraGrid>(uc, "uwgContabilidad");
+                grid.Rows[0].Cells["MOV_DEBITO"].Value = 90.0;
+                // 5102 is in the search, not yet among the host's accounts.
+                Pantallas.Clic(grid, grid.Rows[0].Cells["MOV_CTA"]);
+                Pantallas.Elegir("CODIGO", "5102");
+                Assert.Equal("ARRIENDOS", grid.Rows[0].Cells["CuentaNombre"].Text);
+                grid.Rows[0].Cells["MOV_GAS"].Value = "01";
+                Assert.Equal("5102", uc.TablaContabilidad.Rows[0]["MOV_CTA"]);
+                Assert.Empty(vigia.Mensajes);
+            }
+        }
+
+        [Fact]
         public void AsientoDetalle_LineasDeDocumentoTotalesYDiferencia()
         {
             using (var vigia = new Vigia())
@@ -119,6 +140,16 @@ namespace UserControls.Tests
                 uc.detContAgregar(1, "FAC", "1", "110101", null, 80, false, "COBRO");
                 Assert.Equal(2, uc.tablaContabilidad.Rows.Count);
                 Assert.Equal(uc.AsientoTotalDebe, uc.AsientoTotalHaber);
+
+                // The searched line swapped to an account the host does not hold yet.
+                var linea = grid.Rows.Single(r => r.Cells["MOV_CTA"].Text == "5102");
+                grid.ActiveRow = linea;
+                ds.Tables[0].Rows[0]["CODIGO"] = "5103";
+                ds.Tables[0].Rows[0]["DESCRIPCION"] = "MANTENIMIENTO";
+                ds.Tables[0].Rows[0]["COSTO"] = "NO";
+                uc.cargarContabilidadFilaUpdate(ds);
+                Assert.Equal("MANTENIMIENTO", linea.Cells["CuentaNombre"].Text);
+                Assert.Equal(2, uc.tablaContabilidad.Rows.Count);
                 Assert.Empty(vigia.Mensajes);
             }
         }
@@ -139,10 +170,7 @@ namespace UserControls.Tests
                 Assert.Contains("REGION", Assert.Throws<Exception>(() => uc.tablaAsignacionClasificacion).Message);
 
                 var grid = Pantallas.Control<UltraGrid>(uc, "uwgAsignacionClasificacion");
-                grid.ActiveRow = grid.Rows[0];
-                var clic = typeof(UCASIGNACIONCLASIFICACION).GetMethod("uwgAsignacionClasificacion_ClickCellButton", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                clic.Invoke(uc, new object[] { grid, new CellEventArgs(grid.Rows[0].Cells["VALOR"]) });
-                Application.DoEvents();
+                Pantallas.Clic(grid, grid.Rows[0].Cells["VALOR"]);
                 Pantallas.Elegir("Valor", "COSTA");
                 var asignadas = uc.tablaAsignacionClasificacion;
                 Assert.Equal(1, asignadas.Rows.Count);
@@ -224,12 +252,36 @@ namespace UserControls.Tests
             using (var f = new FrmBuscador(ejecuta) { Tipo = new Estilo { ObjTipo = Estilo.TipoEstilo.Entidades, Paginado = true }, Paginado = true, TamanioPagina = 2 })
             {
                 Pantallas.Mostrar(f);
-                Assert.Contains("offset 0 rows fetch next 2 rows only", sql.Last());
-                Assert.Equal("Página 1 de 2", Pantallas.Control<DevExpress.XtraEditors.TextEdit>(f, "lblPagina").Text);
+                var vista = Pantallas.Control<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvBuscador");
+                var pagina = Pantallas.Control<DevExpress.XtraEditors.TextEdit>(f, "lblPagina");
+                Assert.Equal("Página 1 de 23", pagina.Text);
+                Assert.Equal(new[] { 10, 12 }, Enumerable.Range(0, vista.RowCount).Select(i => Convert.ToInt32(vista.GetDataRow(i)["ID"])));
                 Pantallas.Control<Button>(f, "btnNext").PerformClick();
                 Assert.Contains("offset 2 rows fetch next 2 rows only", sql.Last());
-                Pantallas.Control<Button>(f, "btnFirst").PerformClick();
+                Assert.Equal(new[] { 13, 14 }, Enumerable.Range(0, vista.RowCount).Select(i => Convert.ToInt32(vista.GetDataRow(i)["ID"])));
+                Pantallas.Control<Button>(f, "btnLast").PerformClick();
+                Assert.Equal(1, vista.RowCount);
+
+                // A new search after Last starts again on page 1, with the pager as on page 1.
+                var find = Pantallas.Control<DevExpress.XtraGrid.Controls.FindControl>(f, "_findControl");
+                find.FindEdit.Text = "zambrano";
+                typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(find.FindEdit, new object[] { new KeyEventArgs(Keys.Return) });
+                Assert.Equal("Página 1 de 3", pagina.Text);
+                Assert.False(Pantallas.Control<Button>(f, "btnPrev").Enabled);
+                Pantallas.Control<Button>(f, "btnNext").PerformClick();
+                Pantallas.Control<Button>(f, "btnNext").PerformClick();
+                Assert.Equal(116, Convert.ToInt32(vista.GetDataRow(0)["ID"]));
+                Pantallas.Control<Button>(f, "btnPrev").PerformClick();
+                Pantallas.Control<Button>(f, "btnPrev").PerformClick();
                 Assert.Contains("offset 0 rows fetch next 2 rows only", sql.Last());
+                Assert.Equal(new[] { 14, 19 }, Enumerable.Range(0, vista.RowCount).Select(i => Convert.ToInt32(vista.GetDataRow(i)["ID"])));
+
+                // A double click picks the focused row and closes the search.
+                var tabla = Pantallas.Control<DevExpress.XtraGrid.GridControl>(f, "gcBuscador").Controls.OfType<DataGridView>().Single();
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tabla, new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                Assert.True(f.IsDisposed);
+                Assert.Equal(14, Convert.ToInt32(f.Row["ID"]));
                 Assert.Empty(vigia.Mensajes);
             }
         }

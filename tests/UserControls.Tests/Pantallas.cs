@@ -31,6 +31,16 @@ namespace UserControls.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Clicks a grid cell where the user sees it.</summary>
+        public static void Clic(Infragistics.Win.UltraWinGrid.UltraGrid grid, Infragistics.Win.UltraWinGrid.UltraGridCell celda)
+        {
+            var vista = grid.Controls.OfType<DataGridView>().First();
+            var filas = (System.Collections.IList)typeof(Infragistics.Win.UltraWinGrid.UltraGridBase).GetField("_filasVista", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+            var columna = vista.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == celda.Column).Index;
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(vista, new object[] { new DataGridViewCellEventArgs(columna, filas.IndexOf(celda.Row)) });
+            Application.DoEvents();
+        }
+
         /// <summary>Clicks a button panel of a status bar.</summary>
         public static void PulsarPanel(Infragistics.Win.UltraWinStatusBar.UltraStatusBar barra, string clave)
         {

@@ -34,7 +34,8 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             Controls.Add(Vista);
-            Vista.DoubleClick += (s, e) => OnDoubleClick(e);
+            // Raised after the view's own handling, so a handler may close the form that holds the grid.
+            Vista.DoubleClick += (s, e) => BeginInvoke(new Action(() => OnDoubleClick(e)));
             Vista.KeyPress += (s, e) => OnKeyPress(e);
             Vista.CellFormatting += (s, e) => (MainView as GridView)?.Pintar(e);
         }

@@ -91,7 +91,7 @@ namespace Infragistics.Win.UltraWinGrid
                 var c = CeldaVista(e.RowIndex, e.ColumnIndex);
                 ActiveRow = r;
                 if (c != null) ActiveCell = c;
-                if (c != null && c.Column.Style == ColumnStyle.EditButton && c.Editable) ClickCellButton?.Invoke(this, new CellEventArgs(c));
+                if (c != null && c.Column.Style == ColumnStyle.EditButton && c.BotonActivo) ClickCellButton?.Invoke(this, new CellEventArgs(c));
             };
             Vista.SelectionChanged += (s, e) =>
             {

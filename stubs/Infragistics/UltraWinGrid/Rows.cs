@@ -418,6 +418,9 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Editable when the column, the row and the cell all allow it.</summary>
         internal bool Editable { get { return Column.Editable && Row.Activation == Activation.AllowEdit && Activation == Activation.AllowEdit; } }
 
+        /// <summary>A cell button answers unless the cell or its column is Disabled or NoEdit (ActivateOnly still clicks).</summary>
+        internal bool BotonActivo { get { return Column.CellActivation < Activation.NoEdit && Activation < Activation.NoEdit; } }
+
         internal void EditarPorUsuario(object texto)
         {
             object v = texto;
