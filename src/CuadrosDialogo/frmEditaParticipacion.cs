@@ -457,12 +457,14 @@ namespace UserControls.CuadrosDialogo
                                 {
                                     double primatotal = 0;
 
+                                    // While "Modificar Tasa" is checked the edited rate applies to
+                                    // every object, as it does to PrimaNeta.
                                     if (item?.SOL_SEGURO_ITEMS_OBJETOS != null)
                                         primatotal += item.SOL_SEGURO_ITEMS_OBJETOS
                                             .Where(objeto => objeto.prima > 0)
                                             .Sum(objeto => objeto.valorAsegurado.Value * (PorcParticip / 100) *
                                                            (double.Parse(txtPorcParticipacion.Value.ToString()) / 100) *
-                                                           (objeto.tasa.Value / 100) * Poliza.prorrateo);
+                                                           (ckbUpdTasa.Checked ? tasa : objeto.tasa.Value / 100) * Poliza.prorrateo);
 
                                     txtPrimaInc.Value = primatotal;
                                     txtParticipacionPrima.Value = primatotal;

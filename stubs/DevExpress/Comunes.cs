@@ -59,8 +59,12 @@ namespace DevExpress.Utils
 
     public class FormatInfo
     {
-        public FormatType FormatType { get; set; }
-        public string FormatString { get; set; }
+        private FormatType _formatType;
+        private string _formatString;
+        /// <summary>Raised when the format changes, so that what shows it redraws.</summary>
+        internal event EventHandler Cambiado;
+        public FormatType FormatType { get { return _formatType; } set { _formatType = value; Cambiado?.Invoke(this, EventArgs.Empty); } }
+        public string FormatString { get { return _formatString; } set { _formatString = value; Cambiado?.Invoke(this, EventArgs.Empty); } }
     }
 
     public struct PointFloat

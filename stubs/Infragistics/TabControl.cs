@@ -95,7 +95,9 @@ namespace Infragistics.Win.UltraWinTabControl
         public UltraTabSharedControlsPage SharedControlsPage { get; set; }
         /// <summary>Controls shown on every tab: they move to the selected page.</summary>
         public List<Control> SharedControls { get; } = new List<Control>();
-        public UltraTabControlStyle Style { get; set; }
+        private UltraTabControlStyle _style;
+        /// <summary>The Wizard style shows no tab buttons: the code picks the tab.</summary>
+        public UltraTabControlStyle Style { get { return _style; } set { _style = value; _cabecera.Visible = value != UltraTabControlStyle.Wizard; } }
         public ViewStyle ViewStyle { get; set; }
         public TabOrientation TabOrientation { get; set; }
         public TextOrientation TextOrientation { get; set; }
@@ -117,7 +119,12 @@ namespace Infragistics.Win.UltraWinTabControl
             get { return _selected; }
             set
             {
-                if (value == _selected) return;
+                if (value == _selected)
+                {
+                    // Selected again: the shared controls come back to its page.
+                    if (value?.TabPage != null) foreach (var c in SharedControls) value.TabPage.Controls.Add(c);
+                    return;
+                }
                 if (value != null && SelectedTabChanging != null)
                 {
                     var a = new SelectedTabChangingEventArgs(value);

@@ -24,6 +24,7 @@ namespace UserControls.Tests
             libro.SaveDocument(ruta);
             try
             {
+                using (var vigia = new Vigia())
                 using (var f = new frmExcel())
                 {
                     Pantallas.Mostrar(f);
@@ -37,6 +38,14 @@ namespace UserControls.Tests
                     var texto = barra.Controls.OfType<TextBox>().Single();
                     texto.Text = "=A2*3";
                     typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(texto, new object[] { new KeyEventArgs(Keys.Enter) });
+                    // A formula typed wrong is reported and the cell keeps what it had.
+                    hoja.SelectCell(1, 0);
+                    texto.Text = "=SUM(A1:A2";
+                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(texto, new object[] { new KeyEventArgs(Keys.Enter) });
+                    Assert.Single(vigia.Mensajes);
+                    Assert.Equal(100, hoja.ActiveWorksheet.Cells["A2"].Value.NumericValue);
+                    // Saved twice, as Guardar after Guardar como.
+                    Pantallas.Control<DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonItem>(f, "spreadsheetCommandBarButtonItem3").PerformClick();
                     Pantallas.Control<DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonItem>(f, "spreadsheetCommandBarButtonItem3").PerformClick();
                 }
                 var guardado = new Workbook();
@@ -135,8 +144,12 @@ namespace UserControls.Tests
                 typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(prima, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0) });
                 Opcion(menus[2].Menu, "Mostrar Totales", "Max").GenerateClickEvent();
                 Assert.Equal(4200m, pg.GetCellValue(0, 3));
+                // A format picked in the menu shows at once.
+                var celdas = pg.Controls.OfType<DataGridView>().Single();
                 Opcion(menus[2].Menu, "Formato", "Numeric").GenerateClickEvent();
-                Assert.Equal("N2", pg.Fields["Prima"].CellFormat.FormatString);
+                Assert.Equal(4200m.ToString("N2"), celdas.Rows[3].Cells[1].Value);
+                Opcion(menus[2].Menu, "Formato", "Percent").GenerateClickEvent();
+                Assert.Equal(4200m.ToString("P2"), celdas.Rows[3].Cells[1].Value);
             }
         }
     }

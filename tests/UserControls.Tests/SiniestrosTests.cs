@@ -95,6 +95,30 @@ namespace UserControls.Tests
         }
 
         [Fact]
+        public void EditaParticipacion_AbreConSusCamposYTomaLaTasaEditada()
+        {
+            var fila = Movimiento();
+            using (var vigia = new Vigia())
+            using (var f = Edicion(fila, 54))
+            {
+                // The shared fields stand on the selected page; the wizard shows no tab buttons.
+                var pestanas = Pantallas.Control<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "utcPrima");
+                Assert.Same(pestanas.SelectedTab.TabPage, Pantallas.Control<UltraNumericEditor>(f, "txtPorcParticipacion").Parent);
+                Assert.DoesNotContain(pestanas.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<Button>()), b => b.Visible);
+
+                Pantallas.Control<CheckBox>(f, "ckbUpdTasa").Checked = true;
+                Pantallas.Control<UltraNumericEditor>(f, "txtTasa").Value = 0.8;
+                Assert.Equal(500, Valor(f, "txtParticipacionPrima"), 2);
+                Pantallas.Control<UltraNumericEditor>(f, "txtPorcParticipacion").Value = 30;
+                Assert.Equal(600, Valor(f, "txtParticipacionPrima"), 2);
+                Pantallas.Control<DevExpress.XtraEditors.SimpleButton>(f, "btnAgregarReaseg").PerformClick();
+                Assert.Empty(vigia.Mensajes);
+            }
+            Assert.Equal(0.8, fila.tasaFacultativo);
+            Assert.Equal(600, fila.valor_prima_neta, 2);
+        }
+
+        [Fact]
         public void EditaParticipacion_ComisionDeCoaseguroEnAmbosSentidos()
         {
             var fila = Movimiento();

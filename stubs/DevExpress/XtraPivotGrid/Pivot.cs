@@ -40,8 +40,12 @@ namespace DevExpress.XtraPivotGrid
         private PivotTotalsVisibility _totals;
         private PivotSummaryType _summary = PivotSummaryType.Sum;
         internal PivotGridControl Owner;
-        public PivotGridField() { }
-        public PivotGridField(string fieldName, PivotArea area) { FieldName = fieldName; Area = area; }
+        public PivotGridField()
+        {
+            CellFormat.Cambiado += (s, e) => Owner?.RefreshData();
+            ValueFormat.Cambiado += (s, e) => Owner?.RefreshData();
+        }
+        public PivotGridField(string fieldName, PivotArea area) : this() { FieldName = fieldName; Area = area; }
         public string FieldName { get; set; }
         public string Name { get; set; }
         public string Caption { get; set; }

@@ -56,12 +56,22 @@ namespace DevExpress.XtraSpreadsheet
 
         public void SelectCell(int fila, int columna) { _vista.CurrentCell = _vista[columna, fila]; }
 
-        /// <summary>A text that starts with '=' is a formula; a number is stored as a number.</summary>
+        /// <summary>A text that starts with '=' is a formula (an invalid one is shown and leaves the cell as it was); a number is stored as a number.</summary>
         public void Escribir(Cell celda, string texto)
         {
             double n;
             if (string.IsNullOrEmpty(texto)) celda.Value = "";
-            else if (texto.StartsWith("=")) celda.Formula = texto;
+            else if (texto.StartsWith("="))
+            {
+                // Checked on the sheet first: ClosedXML leaves a cell that took an invalid formula unusable.
+                try { celda.Xl.Worksheet.Evaluate(texto.Substring(1)); }
+                catch (ClosedXML.Excel.CalcEngine.ExpressionParseException ex)
+                {
+                    MessageBox.Show(FindForm(), ex.Message, "Fórmula no válida", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                celda.Formula = texto;
+            }
             else if (double.TryParse(texto, NumberStyles.Any, CultureInfo.CurrentCulture, out n)) celda.Value = n;
             else celda.Value = texto;
             _vista.Invalidate();

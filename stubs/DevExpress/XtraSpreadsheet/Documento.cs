@@ -150,6 +150,12 @@ namespace DevExpress.Spreadsheet
         }
         public bool LoadDocument(string fileName) { using (var s = File.OpenRead(fileName)) return LoadDocument(s, DocumentFormat.Xlsx); }
         public void SaveDocument(string fileName) { using (var s = File.Create(fileName)) SaveDocument(s, DocumentFormat.Xlsx); }
-        public void SaveDocument(Stream stream, DocumentFormat format) { Xl.SaveAs(stream); }
+        /// <summary>Saved through a copy that stays alive: ClosedXML reads the previous save's stream on the next one.</summary>
+        public void SaveDocument(Stream stream, DocumentFormat format)
+        {
+            var copia = new MemoryStream();
+            Xl.SaveAs(copia);
+            copia.WriteTo(stream);
+        }
     }
 }
