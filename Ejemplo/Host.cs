@@ -1,5 +1,7 @@
+using System;
 using System.Configuration;
 using System.Data;
+using System.IO;
 using Common;
 using Utilidad_Vo;
 
@@ -29,8 +31,11 @@ namespace Ejemplo
             Transaction = Transaction
         };
 
-        static Host()
+        /// <summary>Run first by Main: the EF connection every screen reads, on Seguros.db next to the exe (created from the stand-in's Seguros.sql when missing).</summary>
+        public static void Iniciar()
         {
+            var archivo = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Seguros.db");
+            if (!File.Exists(archivo)) Base.CrearSeguros(archivo);
             Utilidad.VariablesGlobales.BaseEntities = ConfigurationManager.AppSettings["BaseEntities"];
             Utilidad.VariablesGlobales.ModoConexion = ConfigurationManager.AppSettings["ModoConexion"];
         }

@@ -87,14 +87,13 @@ namespace Ejemplo
             var item = new ModeloDeDatos.SOL_SEGURO_ITEMS { secuencia = 1 };
             item.SOL_SEGURO_ITEMS_OBJETOS.Add(new ModeloDeDatos.SOL_SEGURO_ITEMS_OBJETOS { objetoId = 1, valorAsegurado = 250000, tasa = 0.5, prima = 1250, primapactada = false });
             poliza.SOL_SEGURO_ITEMS.Add(item);
-            var cedido = new ModeloDeDatos.SOL_SEGURO_REASEGURO_CEDIDO { id_reaseguro_cedido = 7, ejercicio = "2026" };
-            cedido.SOL_SEGURO_REASEGURO_CEDIDO_SECURITY.Add(new ModeloDeDatos.SOL_SEGURO_REASEGURO_CEDIDO_SECURITY { id_reaseguradoraFK = 40, comision_incendio = 20 });
+            // The movement as the host reads it alone: its ceded contract's securities come from the database.
             var fila = new ModeloDeDatos.SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO
             {
                 id_reasegurador = 40, id_reaseguro_cedido = 7, ejercicio_reaseguro = "2026", participacion = 25, valor_participacion_suma = 62500,
                 valor_prima_neta = 312.5, tasaFacultativo = 0.5, sobreMil = false,
                 SOL_SEGURO_ENTIDAD = new ModeloDeDatos.SOL_SEGURO_ENTIDAD { codigo = 40, razonSocial = "REASEGURADORA DEL PACIFICO" },
-                SOL_SEGURO_REASEGURO_CEDIDO = cedido, SOL_SEGURO_POLIZAS = poliza
+                SOL_SEGURO_POLIZAS = poliza
             };
             var f = new UserControls.CuadrosDialogo.frmEditaParticipacion
             {
@@ -306,6 +305,7 @@ namespace Ejemplo
         [STAThread]
         public static void Main(string[] args)
         {
+            Host.Iniciar();
             Application.EnableVisualStyles();
             var principal = new Principal();
             if (args.Length > 0)

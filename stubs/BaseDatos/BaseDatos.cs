@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -160,6 +161,22 @@ namespace BaseDatos
                 var v = _fila[p.Trim('[', ']')];
                 if (v == DBNull.Value) return null;
                 return v is string || v is DateTime ? v : (object)Convert.ToDouble(v, CultureInfo.InvariantCulture);
+            }
+        }
+
+        /// <summary>Creates the SQLite database of the EF tables from Datos/Seguros.sql, through the provider the program's config registers.</summary>
+        public void CrearSeguros(string archivo)
+        {
+            var fabrica = DbProviderFactories.GetFactory("System.Data.SQLite");
+            using (var conexion = fabrica.CreateConnection())
+            {
+                conexion.ConnectionString = "data source=" + archivo;
+                conexion.Open();
+                using (var comando = conexion.CreateCommand())
+                {
+                    comando.CommandText = File.ReadAllText(Path.Combine(_carpeta, "Seguros.sql"));
+                    comando.ExecuteNonQuery();
+                }
             }
         }
 

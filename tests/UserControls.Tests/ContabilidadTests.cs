@@ -15,7 +15,7 @@ namespace UserControls.Tests
         private static readonly BaseDatos.BaseDatos Base = new BaseDatos.BaseDatos();
         private static readonly Acceso Acceso = new Acceso { Empresa = "01", Metodo = "1", Usuario = "ADMIN", Nombresuc = "MATRIZ" };
 
-        private static string Exportado(string prefijo, Action exportar, string extension = ".xlsx")
+        private static string Exportado(string prefijo, Action exportar, string extension = ".xlsx", Action<string> revisar = null)
         {
             var docs = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             Directory.CreateDirectory(docs);
@@ -23,6 +23,7 @@ namespace UserControls.Tests
             exportar();
             var nuevo = Directory.GetFiles(docs, prefijo + "*" + extension).Except(antes).Single();
             Assert.True(new FileInfo(nuevo).Length > 0);
+            revisar?.Invoke(nuevo);
             File.Delete(nuevo);
             return nuevo;
         }
@@ -255,18 +256,23 @@ namespace UserControls.Tests
         }
     
         [Fact]
-        public void FormularioB31_ExportaAunqueLaPlantillaFalle()
+        public void FormularioB31_LeeSuPlantillaYExportaLasCuentas()
         {
-            // No SQL Server runs here: the template query fails on a closed port of this machine.
-            Utilidad.VariablesGlobales.BaseEntities = "data source=127.0.0.1,9;initial catalog=Seguros;";
-            Utilidad.VariablesGlobales.ModoConexion = "user id=x;password=x;Connect Timeout=2;Pooling=false";
+            // The template is queried through EF; none is stored, so the rows fill a new workbook.
+            Pantallas.BaseEF();
             using (var vigia = new Vigia())
             using (var f = new CON_FormularioB31(Acceso, Base.Traer_Filtrado))
             {
                 Pantallas.Mostrar(f);
                 Pantallas.Control<UltraCombo>(f, "_cboPeriodoFin").Value = 11;
-                Exportado("BalanceGeneral_B31_", () => Pantallas.Control<Infragistics.Win.Misc.UltraButton>(f, "_btonGeneRepo").PerformClick());
-                Assert.Single(vigia.Mensajes);
+                Exportado("BalanceGeneral_B31_", () => Pantallas.Control<Infragistics.Win.Misc.UltraButton>(f, "_btonGeneRepo").PerformClick(), revisar: ruta =>
+                {
+                    var libro = new DevExpress.Spreadsheet.Workbook();
+                    libro.LoadDocument(ruta);
+                    Assert.Equal("CODIGO", libro.Worksheets[0].Cells["A1"].DisplayText);
+                    Assert.NotEqual("", libro.Worksheets[0].Cells["B2"].DisplayText);
+                });
+                Assert.Equal(new string[0], vigia.Mensajes);
             }
         }
     }

@@ -80,6 +80,7 @@ namespace UserControls.Tests
 
 namespace UserControls.Tests
 {
+    using System.Linq;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using Infragistics.Win.UltraWinEditors;
@@ -92,15 +93,14 @@ namespace UserControls.Tests
             var b = new BaseDatos.BaseDatos();
             var cn = new Common.ConnectionInformation { TraerFiltrado = b.Traer_Filtrado, Transaction = b.Transaction };
             cn.SeguroAcceso.Acceso = new Utilidad_Vo.Acceso { Empresa = "01", Metodo = "1", Usuario = "ADMIN", Nombresuc = "MATRIZ" };
-            // The host's EF connection; the screen is not loaded, so it is never opened.
-            Utilidad.VariablesGlobales.BaseEntities = "data source=127.0.0.1,9;initial catalog=Seguros;";
-            Utilidad.VariablesGlobales.ModoConexion = "user id=x;password=x;Pooling=false";
+            Pantallas.BaseEF();
             using (var vigia = new Vigia())
             using (var f = new UserControls.Reportes.Forms.Emision.frmListadoNotasCreditoEmision(cn))
             {
-                // The offices and lines come from the database through EF when the screen loads.
-                Pantallas.Control<CheckedListBoxControl>(f, "lstSucursales").Items.Add(new CheckedListBoxItem(1, "MATRIZ QUITO") { CheckState = System.Windows.Forms.CheckState.Checked });
-                Pantallas.Control<CheckedListBoxControl>(f, "lstRamos").Items.Add(new CheckedListBoxItem(3, "INCENDIO") { CheckState = System.Windows.Forms.CheckState.Checked });
+                // The offices and the active lines come from the database through EF when the screen loads.
+                Pantallas.Mostrar(f);
+                Assert.Equal(new[] { "MATRIZ QUITO", "GUAYAQUIL", "CUENCA" }, Pantallas.Control<CheckedListBoxControl>(f, "lstSucursales").Items.Cast<CheckedListBoxItem>().Select(i => i.Description));
+                Assert.Equal(new[] { "INCENDIO", "VEHICULOS", "FIANZAS", "EQUIPO ELECTRONICO" }, Pantallas.Control<CheckedListBoxControl>(f, "lstRamos").Items.Cast<CheckedListBoxItem>().Select(i => i.Description));
                 var situacion = Pantallas.Control<UltraOptionSet>(f, "uosTipoSituacion");
                 situacion.Value = "P";
                 f.metImprimirFormaBase();

@@ -60,6 +60,15 @@ namespace UserControls.Tests
             busqueda.Aceptar();
         }
 
+        /// <summary>The EF connection as the start sets it: Seguros.db next to the tests, made from the stand-in's script.</summary>
+        public static void BaseEF()
+        {
+            var archivo = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Seguros.db");
+            if (!System.IO.File.Exists(archivo)) new BaseDatos.BaseDatos().CrearSeguros(archivo);
+            Utilidad.VariablesGlobales.BaseEntities = "name=Seguros";
+            Utilidad.VariablesGlobales.ModoConexion = "";
+        }
+
         public static void Mostrar(Form f)
         {
             f.Show();

@@ -41,7 +41,7 @@ namespace UserControls.Tests
             }
         }
 
-        private static frmEditaParticipacion Edicion(SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO fila, int contrato)
+        private static frmEditaParticipacion Edicion(SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO fila, int contrato, bool conContrato = true)
         {
             var poliza = new SOL_SEGURO_POLIZAS { sucursal = 1, prorrateo = 1, SOL_SEGURO_REF_RAMOS = new SOL_SEGURO_REF_RAMOS { grupo = "IN" } };
             var item = new SOL_SEGURO_ITEMS { secuencia = 1 };
@@ -49,7 +49,7 @@ namespace UserControls.Tests
             poliza.SOL_SEGURO_ITEMS.Add(item);
             var cedido = new SOL_SEGURO_REASEGURO_CEDIDO { id_reaseguro_cedido = 7, ejercicio = "2026" };
             cedido.SOL_SEGURO_REASEGURO_CEDIDO_SECURITY.Add(new SOL_SEGURO_REASEGURO_CEDIDO_SECURITY { id_reaseguradoraFK = 40, comision_incendio = 20 });
-            fila.SOL_SEGURO_REASEGURO_CEDIDO = cedido;
+            if (conContrato) fila.SOL_SEGURO_REASEGURO_CEDIDO = cedido;
             fila.SOL_SEGURO_ENTIDAD = new SOL_SEGURO_ENTIDAD { codigo = 40, razonSocial = "REASEGURADORA DEL PACIFICO" };
             var f = new frmEditaParticipacion
             {
@@ -92,6 +92,20 @@ namespace UserControls.Tests
             Assert.Equal(20, fila.comision1, 2);
             // The rate is kept only with "Modificar Tasa".
             Assert.Null(fila.tasaFacultativo);
+        }
+
+        [Fact]
+        public void EditaParticipacion_SinContratoCargadoLeeLaComisionDeLaBase()
+        {
+            Pantallas.BaseEF();
+            var fila = Movimiento();
+            using (var vigia = new Vigia())
+            using (var f = Edicion(fila, 54, false))
+            {
+                Assert.Equal(22.5, Valor(f, "txtPorcComision1"), 2);
+                Assert.Equal(312.5 * 0.225, Valor(f, "txtComision1"), 2);
+                Assert.Empty(vigia.Mensajes);
+            }
         }
 
         [Fact]
