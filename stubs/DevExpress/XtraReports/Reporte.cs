@@ -61,6 +61,8 @@ namespace DevExpress.XtraReports.UI
     {
         private readonly XtraReport _reporte;
         private readonly List<string> _lineas = new List<string>();
+        /// <summary>The rows that the band being printed summarizes: its group's, or the report's.</summary>
+        private List<DataRow> _grupo;
         public Documento(XtraReport reporte) { _reporte = reporte; }
 
         public List<string> Generar()
@@ -73,33 +75,83 @@ namespace DevExpress.XtraReports.UI
 
         private void Informe(XtraReportBase informe, DataRow padre)
         {
-            var filas = Filas(informe, padre);
+            var grupos = informe.Bands.OfType<GroupHeaderBand>().OrderByDescending(g => g.Level).ToList();
+            var filas = Ordenar(Filas(informe, padre), grupos);
             informe.RowCount = filas.Count;
             informe.FilaActual = filas.FirstOrDefault();
+            var anterior = _grupo;
+            _grupo = filas;
             Banda<TopMarginBand>(informe);
             Banda<ReportHeaderBand>(informe);
             Banda<PageHeaderBand>(informe);
-            var grupos = informe.Bands.OfType<GroupHeaderBand>().OrderByDescending(g => g.Level).ToList();
             var claves = new string[grupos.Count];
+            var inicio = new int[grupos.Count];
             for (int i = 0; i < filas.Count; i++)
             {
                 informe.CurrentRowIndex = i;
-                informe.FilaActual = filas[i];
-                for (int g = 0; g < grupos.Count; g++)
+                var cambio = Enumerable.Range(0, grupos.Count).Where(g => Clave(grupos[g], filas[i]) != claves[g]).DefaultIfEmpty(-1).First();
+                if (cambio >= 0)
                 {
-                    var clave = string.Join("|", grupos[g].GroupFields.Select(f => Valor(filas[i], f.FieldName)));
-                    if (clave == claves[g]) continue;
-                    claves[g] = clave;
-                    for (int h = g + 1; h < grupos.Count; h++) claves[h] = null;
-                    Imprimir(grupos[g], informe);
+                    if (i > 0) Cerrar(informe, grupos, cambio, filas, inicio, i);
+                    informe.FilaActual = filas[i];
+                    for (int g = cambio; g < grupos.Count; g++)
+                    {
+                        claves[g] = Clave(grupos[g], filas[i]);
+                        inicio[g] = i;
+                        var h = g;
+                        _grupo = filas.Skip(i).TakeWhile(f => Enumerable.Range(0, h + 1).All(x => Clave(grupos[x], f) == claves[x])).ToList();
+                        Imprimir(grupos[g], informe);
+                    }
                 }
+                informe.FilaActual = filas[i];
+                _grupo = new List<DataRow> { filas[i] };
                 foreach (var b in informe.Bands.OfType<DetailBand>()) Imprimir(b, informe);
                 foreach (var d in informe.Bands.OfType<DetailReportBand>().OrderBy(d => d.Level)) if (d.AntesDeImprimir()) Informe(d, filas[i]);
             }
-            if (filas.Count > 0) foreach (var f in informe.Bands.OfType<GroupFooterBand>()) Imprimir(f, informe);
+            if (filas.Count > 0)
+            {
+                Cerrar(informe, grupos, 0, filas, inicio, filas.Count);
+                // Footers of no group close the rows once.
+                _grupo = filas;
+                foreach (var f in informe.Bands.OfType<GroupFooterBand>().Where(f => grupos.All(g => g.Level != f.Level))) Imprimir(f, informe);
+            }
+            _grupo = filas;
             Banda<ReportFooterBand>(informe);
             Banda<PageFooterBand>(informe);
             Banda<BottomMarginBand>(informe);
+            _grupo = anterior;
+        }
+
+        private static string Clave(GroupHeaderBand grupo, DataRow fila)
+        {
+            return string.Join("|", grupo.GroupFields.Select(f => Convert.ToString(Valor(fila, f.FieldName), CultureInfo.InvariantCulture)));
+        }
+
+        /// <summary>The rows in the order of the group fields, outer groups first (a stable sort).</summary>
+        private static List<DataRow> Ordenar(List<DataRow> filas, List<GroupHeaderBand> grupos)
+        {
+            var campos = grupos.SelectMany(g => g.GroupFields).Where(f => f.SortOrder != XRColumnSortOrder.None).ToList();
+            if (campos.Count == 0 || filas.Any(f => f == null)) return filas;
+            IOrderedEnumerable<DataRow> orden = null;
+            foreach (var c in campos)
+            {
+                Func<DataRow, object> clave = f => { var v = Valor(f, c.FieldName); return v == DBNull.Value ? null : v; };
+                var desc = c.SortOrder == XRColumnSortOrder.Descending;
+                orden = orden == null ? (desc ? filas.OrderByDescending(clave, Comparer<object>.Default) : filas.OrderBy(clave, Comparer<object>.Default))
+                                      : (desc ? orden.ThenByDescending(clave, Comparer<object>.Default) : orden.ThenBy(clave, Comparer<object>.Default));
+            }
+            return orden.ToList();
+        }
+
+        /// <summary>Prints the footers of the groups that end before row fin, inner groups first, each over its own rows.</summary>
+        private void Cerrar(XtraReportBase informe, List<GroupHeaderBand> grupos, int hasta, List<DataRow> filas, int[] inicio, int fin)
+        {
+            informe.FilaActual = filas[fin - 1];
+            for (int g = grupos.Count - 1; g >= hasta; g--)
+            {
+                _grupo = filas.GetRange(inicio[g], fin - inicio[g]);
+                foreach (var f in informe.Bands.OfType<GroupFooterBand>().Where(f => f.Level == grupos[g].Level)) Imprimir(f, informe);
+            }
         }
 
         private void Banda<T>(XtraReportBase informe) where T : Band
@@ -138,6 +190,7 @@ namespace DevExpress.XtraReports.UI
             foreach (var c in contenedor.Controls.OrderBy(c => c.TopF).ThenBy(c => c.LeftF))
             {
                 if (c is Band) continue;
+                Enlazar(c, informe);
                 if (!c.AntesDeImprimir()) continue;
                 if (c is XRSubreport sub && sub.ReportSource != null)
                 {
@@ -150,11 +203,11 @@ namespace DevExpress.XtraReports.UI
                 if (c is XRPanel || c is XRTable || c is XRTableRow)
                 {
                     Volcar(renglones);
-                    if (c is XRTableRow fila) _lineas.Add(string.Join(" | ", fila.Cells.Where(x => x.AntesDeImprimir()).Select(x => Texto(x, informe))));
+                    if (c is XRTableRow fila) _lineas.Add(string.Join(" | ", fila.Cells.Where(x => { Enlazar(x, informe); return x.AntesDeImprimir(); }).Select(x => Texto(x))));
                     else Controles(c, informe, c.TopF);
                     continue;
                 }
-                var texto = Texto(c, informe);
+                var texto = Texto(c);
                 if (string.IsNullOrEmpty(texto)) continue;
                 int y = (int)Math.Round(c.TopF / 5);
                 if (!renglones.ContainsKey(y)) renglones[y] = new List<Tuple<float, string>>();
@@ -178,60 +231,233 @@ namespace DevExpress.XtraReports.UI
             return null;
         }
 
-        private string Texto(XRControl c, XtraReportBase informe)
+        /// <summary>Before BeforePrint, as the engine does: the bound Text (and a label's Value), Rtf, Visible and Tag take the row's values.</summary>
+        private void Enlazar(XRControl c, XtraReportBase informe)
         {
             var fila = informe.FilaActual;
-            object valor = null;
-            bool enlazado = false;
-            var eb = c.ExpressionBindings.FirstOrDefault(b => b.PropertyName == "Text");
-            if (eb != null) { valor = Evaluar(eb.Expression, fila); enlazado = true; }
-            else
+            foreach (var b in c.DataBindings) Poner(c, b.PropertyName, Valor(fila, b.DataMember), b.FormatString);
+            foreach (var b in c.ExpressionBindings) Poner(c, b.PropertyName, new Expresion(b.Expression, fila, _grupo, _reporte.Parameters, c).Evaluar(), null);
+        }
+
+        private static void Poner(XRControl c, string propiedad, object valor, string formato)
+        {
+            if (valor == DBNull.Value) valor = null;
+            switch (propiedad)
             {
-                var db = c.DataBindings.FirstOrDefault(b => b.PropertyName == "Text");
-                if (db != null) { valor = Valor(fila, db.DataMember); enlazado = true; }
+                case "Text":
+                    if (c is XRLabel l) l.Value = valor;
+                    formato = formato ?? c.TextFormatString;
+                    var texto = Convert.ToString(valor, CultureInfo.CurrentCulture) ?? "";
+                    if (valor != null && !string.IsNullOrEmpty(formato))
+                    {
+                        try { texto = string.Format(CultureInfo.CurrentCulture, formato, valor); } catch (FormatException) { }
+                    }
+                    c.Text = texto;
+                    break;
+                case "Rtf":
+                    if (c is XRRichText r) r.Rtf = Convert.ToString(valor, CultureInfo.CurrentCulture);
+                    break;
+                case "Visible":
+                    if (valor is bool v) c.Visible = v;
+                    break;
+                case "Tag":
+                    c.Tag = valor;
+                    break;
             }
+        }
+
+        private static string Texto(XRControl c)
+        {
             if (c is XRPageInfo pi)
                 return pi.PageInfo == PageInfo.DateTime ? DateTime.Now.ToString(string.IsNullOrEmpty(pi.Format) ? "g" : pi.Format.Replace("{0:", "").TrimEnd('}')) : "";
-            if (!enlazado) return c.Text ?? "";
-            if (valor == null || valor == DBNull.Value) return "";
-            if (!string.IsNullOrEmpty(c.TextFormatString))
-            {
-                try { return string.Format(CultureInfo.CurrentCulture, c.TextFormatString, valor); } catch (FormatException) { }
-            }
-            return Convert.ToString(valor, CultureInfo.CurrentCulture);
+            return c.Text ?? "";
         }
 
-        /// <summary>A column of the row; "[rel].[col]" and "rel.col" read the column after the last dot.</summary>
-        private static object Valor(DataRow fila, string campo)
+        /// <summary>
+        /// A field of the row by its path: "[col]", "[rel].[col]", "table.rel.col". A relation from the
+        /// row's table leads to its first child row, one to it to its parent, a table above it to
+        /// that parent row, any other table to its first row; a column the row lacks is read from
+        /// its parent rows.
+        /// </summary>
+        internal static object Valor(DataRow fila, string campo)
         {
             if (fila == null || string.IsNullOrEmpty(campo)) return null;
-            var nombre = campo.Contains('.') ? campo.Substring(campo.LastIndexOf('.') + 1) : campo;
-            nombre = nombre.Trim('[', ']');
-            if (fila.Table.Columns.Contains(nombre)) return fila[nombre];
-            var padre = fila.Table.ParentRelations.Cast<DataRelation>().Select(r => fila.GetParentRow(r)).FirstOrDefault(p => p != null && p.Table.Columns.Contains(nombre));
-            return padre?[nombre];
+            var partes = campo.Split('.').Select(p => p.Trim().Trim('[', ']')).Where(p => p.Length > 0).ToList();
+            var columna = partes[partes.Count - 1];
+            var ds = fila.Table.DataSet;
+            // A path that passes through the row's own table starts at the row.
+            int desde = 0;
+            for (int i = 0; i < partes.Count - 1; i++)
+                if (partes[i] == fila.Table.TableName || (ds != null && ds.Relations.Contains(partes[i]) && ds.Relations[partes[i]].ChildTable == fila.Table)) desde = i + 1;
+            var actual = fila;
+            for (int i = desde; i < partes.Count - 1 && actual != null; i++)
+            {
+                var p = partes[i];
+                var rel = ds != null && ds.Relations.Contains(p) ? ds.Relations[p] : null;
+                if (rel != null && rel.ParentTable == actual.Table) actual = actual.GetChildRows(rel).FirstOrDefault();
+                else if (rel != null && rel.ChildTable == actual.Table) actual = actual.GetParentRow(rel);
+                else if (actual.Table.TableName != p) actual = Ancestro(actual, p) ?? (ds != null && ds.Tables.Contains(p) ? ds.Tables[p].Rows.Cast<DataRow>().FirstOrDefault() : actual);
+            }
+            if (actual == null) return null;
+            if (actual.Table.Columns.Contains(columna)) return actual[columna];
+            foreach (DataRelation r in actual.Table.ParentRelations)
+            {
+                var padre = actual.GetParentRow(r);
+                if (padre != null && padre.Table.Columns.Contains(columna)) return padre[columna];
+            }
+            return null;
         }
 
-        /// <summary>Column references, ?parameters, 'texts' and numbers joined by +; other expressions give nothing.</summary>
-        private object Evaluar(string expresion, DataRow fila)
+        private static DataRow Ancestro(DataRow fila, string tabla)
         {
-            var partes = Regex.Matches(expresion.Trim(), @"\s*(\[[^\]]+\](?:\.\[[^\]]+\])*|\?\w+|'(?:[^']|'')*'|-?\d+(?:\.\d+)?)\s*(\+|$)");
-            if (partes.Count == 0 || partes.Cast<Match>().Sum(m => m.Length) != expresion.Trim().Length) return null;
-            object resultado = null;
-            foreach (Match m in partes)
+            foreach (DataRelation r in fila.Table.ParentRelations)
             {
-                var t = m.Groups[1].Value;
-                object v;
-                if (t.StartsWith("[")) v = Valor(fila, t.Replace("].[", "."));
-                else if (t.StartsWith("?")) v = _reporte.Parameters[t.Substring(1)].Value;
-                else if (t.StartsWith("'")) v = t.Substring(1, t.Length - 2).Replace("''", "'");
-                else v = double.Parse(t, CultureInfo.InvariantCulture);
-                if (resultado == null) resultado = v;
-                else if (resultado is string || v is string) resultado = Convert.ToString(resultado, CultureInfo.CurrentCulture) + Convert.ToString(v, CultureInfo.CurrentCulture);
-                else resultado = Convert.ToDouble(resultado) + Convert.ToDouble(v == DBNull.Value ? 0 : v);
+                var padre = fila.GetParentRow(r);
+                if (padre == null) continue;
+                if (padre.Table.TableName == tabla) return padre;
+                var arriba = Ancestro(padre, tabla);
+                if (arriba != null) return arriba;
             }
-            return resultado;
+            return null;
         }
+    }
+
+    /// <summary>
+    /// The expressions of the layouts' bindings: fields, ?parameters, ? (the property as it is),
+    /// 'texts', numbers, True/False, + - * /, comparisons, And/Or/Not, Is [Not] Null, and the
+    /// functions Iif, IsNull, IsNullOrEmpty, Trim, FormatString and sumSum (over the rows the band
+    /// summarizes).
+    /// </summary>
+    internal class Expresion
+    {
+        private readonly List<string> _t;
+        private readonly DataRow _fila;
+        private readonly List<DataRow> _grupo;
+        private readonly ParameterCollection _parametros;
+        private readonly XRControl _control;
+        private int _i;
+
+        public Expresion(string texto, DataRow fila, List<DataRow> grupo, ParameterCollection parametros, XRControl control)
+            : this(Regex.Matches(texto ?? "", @"\[[^\]]*\](?:\.\[[^\]]*\])*|'(?:[^']|'')*'|\d+(?:\.\d+)?|\?\w*|[A-Za-z_][\w.]*|<>|!=|>=|<=|==|[-+*/=<>(),]").Cast<Match>().Select(m => m.Value).ToList(), fila, grupo, parametros, control) { }
+
+        private Expresion(List<string> t, DataRow fila, List<DataRow> grupo, ParameterCollection parametros, XRControl control)
+        {
+            _t = t; _fila = fila; _grupo = grupo; _parametros = parametros; _control = control;
+        }
+
+        public object Evaluar()
+        {
+            _i = 0;
+            var v = O();
+            return _i == _t.Count ? v : null;
+        }
+
+        private string Actual { get { return _i < _t.Count ? _t[_i] : ""; } }
+        private bool Es(string s) { if (!Actual.Equals(s, StringComparison.OrdinalIgnoreCase)) return false; _i++; return true; }
+
+        private object O() { var a = Y(); while (Es("or")) { var b = Y(); a = Verdad(a) || Verdad(b); } return a; }
+        private object Y() { var a = No(); while (Es("and")) { var b = No(); a = Verdad(a) && Verdad(b); } return a; }
+        private object No() { return Es("not") ? !Verdad(No()) : Comparacion(); }
+
+        private object Comparacion()
+        {
+            var a = Suma();
+            if (Es("is")) { var no = Es("not"); Es("null"); return (a == null) != no; }
+            foreach (var op in new[] { "=", "==", "<>", "!=", ">=", "<=", ">", "<" })
+            {
+                if (!Es(op)) continue;
+                var b = Suma();
+                if (a == null || b == null) return op == "<>" || op == "!=" ? (a == null) != (b == null) : op.Contains("=") && a == null && b == null;
+                int c = EsNumero(a) && EsNumero(b) ? Convert.ToDecimal(a).CompareTo(Convert.ToDecimal(b)) : string.CompareOrdinal(Convert.ToString(a, CultureInfo.InvariantCulture), Convert.ToString(b, CultureInfo.InvariantCulture));
+                switch (op)
+                {
+                    case "=": case "==": return c == 0;
+                    case "<>": case "!=": return c != 0;
+                    case ">=": return c >= 0;
+                    case "<=": return c <= 0;
+                    case ">": return c > 0;
+                    default: return c < 0;
+                }
+            }
+            return a;
+        }
+
+        private object Suma()
+        {
+            var a = Producto();
+            while (Actual == "+" || Actual == "-")
+            {
+                var op = _t[_i++];
+                var b = Producto();
+                if (op == "+" && (a is string || b is string)) a = Convert.ToString(a, CultureInfo.CurrentCulture) + Convert.ToString(b, CultureInfo.CurrentCulture);
+                else if (a == null || b == null) a = null;
+                else a = op == "+" ? Convert.ToDecimal(a) + Convert.ToDecimal(b) : Convert.ToDecimal(a) - Convert.ToDecimal(b);
+            }
+            return a;
+        }
+
+        private object Producto()
+        {
+            var a = Unario();
+            while (Actual == "*" || Actual == "/")
+            {
+                var op = _t[_i++];
+                var b = Unario();
+                a = a == null || b == null ? null : op == "*" ? (object)(Convert.ToDecimal(a) * Convert.ToDecimal(b)) : Convert.ToDecimal(b) == 0 ? null : (object)(Convert.ToDecimal(a) / Convert.ToDecimal(b));
+            }
+            return a;
+        }
+
+        private object Unario() { return Es("-") ? (object)(-Convert.ToDecimal(Unario() ?? 0m)) : Primario(); }
+
+        private object Primario()
+        {
+            var t = Actual;
+            _i++;
+            if (t == "(") { var v = O(); Es(")"); return v; }
+            if (t.StartsWith("[")) { var v = Documento.Valor(_fila, t); return v == DBNull.Value ? null : v; }
+            if (t.StartsWith("'")) return t.Substring(1, t.Length - 2).Replace("''", "'");
+            if (t == "?") return _control?.Visible;
+            if (t.StartsWith("?")) return _parametros[t.Substring(1)]?.Value;
+            if (char.IsDigit(t[0])) return decimal.Parse(t, CultureInfo.InvariantCulture);
+            if (t.Equals("true", StringComparison.OrdinalIgnoreCase)) return true;
+            if (t.Equals("false", StringComparison.OrdinalIgnoreCase)) return false;
+            if (!Es("(")) return null;
+            if (t.Equals("sumSum", StringComparison.OrdinalIgnoreCase))
+            {
+                var desde = _i;
+                O();
+                var cuerpo = _t.GetRange(desde, _i - desde);
+                Es(")");
+                decimal total = 0;
+                foreach (var f in _grupo ?? new List<DataRow>())
+                {
+                    var v = new Expresion(cuerpo, f, _grupo, _parametros, _control).Evaluar();
+                    if (v != null && EsNumero(v)) total += Convert.ToDecimal(v);
+                }
+                return total;
+            }
+            var args = new List<object>();
+            if (!Es(")"))
+            {
+                do args.Add(O()); while (Es(","));
+                Es(")");
+            }
+            switch (t.ToLowerInvariant())
+            {
+                case "iif":
+                    for (int k = 0; k + 1 < args.Count; k += 2) if (Verdad(args[k])) return args[k + 1];
+                    return args.Count % 2 == 1 ? args[args.Count - 1] : null;
+                case "isnull": return args.Count == 1 ? (object)(args[0] == null) : args[0] ?? args[1];
+                case "isnullorempty": return args[0] == null || Convert.ToString(args[0], CultureInfo.InvariantCulture).Length == 0;
+                case "trim": return args[0] == null ? null : Convert.ToString(args[0], CultureInfo.CurrentCulture).Trim();
+                case "formatstring": return string.Format(CultureInfo.CurrentCulture, Convert.ToString(args[0], CultureInfo.InvariantCulture), args.Skip(1).ToArray());
+                default: return null;
+            }
+        }
+
+        private static bool Verdad(object v) { return v is bool b && b; }
+        private static bool EsNumero(object v) { return v is decimal || v is double || v is float || v is int || v is long || v is short || v is byte; }
     }
 
     /// <summary>Shows a report's pages in a window.</summary>

@@ -29,12 +29,13 @@ namespace UserControls.Reportes.Datos.EFact
                 Relacion("FACTURA", t, "codigo_poliza");
             foreach (var t in new[] { "dtCoberturasAdicionalesItem", "dtCoberturasItem", "dtItemObjetos" })
                 Relacion("dtItem", t, "codigo_poliza", "secuencia");
-            Relacion("dtItemObjetosSubRubro", "dtItemObjetos", "codigo_poliza", "secuencia", "objetoId");
+            // The layouts name it dtItemObjetosSubRubro_dtItemObjetos: an object's sub-items.
+            Relacion("dtItemObjetos", "dtItemObjetosSubRubro", "codigo_poliza", "secuencia", "objetoId").RelationName = "dtItemObjetosSubRubro_dtItemObjetos";
         }
 
-        private void Relacion(string padre, string hijo, params string[] claves)
+        private DataRelation Relacion(string padre, string hijo, params string[] claves)
         {
-            Relations.Add(padre + "_" + hijo, System.Array.ConvertAll(claves, c => Tables[padre].Columns[c]), System.Array.ConvertAll(claves, c => Tables[hijo].Columns[c]), false);
+            return Relations.Add(padre + "_" + hijo, System.Array.ConvertAll(claves, c => Tables[padre].Columns[c]), System.Array.ConvertAll(claves, c => Tables[hijo].Columns[c]), false);
         }
     }
 }
