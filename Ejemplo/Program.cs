@@ -41,9 +41,9 @@ namespace Ejemplo
             Pantalla("Emisión", "rptCPFidelidad", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.rptCPFidelidad())),
             Pantalla("Emisión", "rpt_cp_it_poliza", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.IT.rpt_cp_it_poliza())),
             Pantalla("Emisión", "rpt_cp_rc_poliza", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.RC.rpt_cp_rc_poliza())),
-            Pantalla("Emisión", "rptCPAdicionalGA", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.rptCPAdicionalGA("GA"))),
+            Pantalla("Emisión", "rptCPAdicionalGA", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.rptCPAdicionalGA("GEN"))),
             Pantalla("Emisión", "rptCPEqElect", () => Condiciones(new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.rptCPEqElect(true))),
-            Pantalla("Emisión", "rptFirmas", () => Vista(new UserControls.Reportes.Rpt.Emision.rptFirmas(17, "PU", Host.Acceso.Nombresuc))),
+            Pantalla("Emisión", "rptFirmas", () => Vista(new UserControls.Reportes.Rpt.Emision.rptFirmas(17, "PU", Tabla("EMI_CONDICIONES_PARTICULARES", "dtEmpresa").Rows[0]["seguri_nombrecomercial"].ToString()))),
             Pantalla("Siniestros y reaseguros", "rptInvReservas", InventarioReservas),
             Pantalla("Siniestros y reaseguros", "FrmParticipantes", () => new UserControls.FrmParticipantes()),
             Pantalla("Siniestros y reaseguros", "frmEditaParticipacion", EditaParticipacion),
@@ -77,6 +77,11 @@ namespace Ejemplo
             var rpt = new UserControls.Reportes.Rpt.Siniestros.rptInvReservas();
             ((UserControls.Reportes.Datos.Siniestros.InventarioReserva)rpt.DataSource).Merge(Host.TraerFiltrado("SIN_INVENTARIO_RESERVAS", new object[] { Host.Acceso.Empresa, Host.Acceso.Metodo }));
             rpt.lblUsuario.Text = Host.Acceso.Usuario;
+            // The filter the host asked the procedure for: claims reported this year, in every state.
+            rpt.lblTipoFecha.Text = "DENUNCIA";
+            rpt.lblDesde.Text = new DateTime(DateTime.Today.Year, 1, 1).ToShortDateString();
+            rpt.lblHasta.Text = DateTime.Today.ToShortDateString();
+            rpt.lblEstados.Text = "R, L";
             return Vista(rpt);
         }
 
@@ -154,9 +159,10 @@ namespace Ejemplo
             return f;
         }
 
-        private static System.Data.DataTable Tabla(string nombre)
+        private static System.Data.DataTable Tabla(string nombre, string tabla = null)
         {
-            return Host.TraerFiltrado(nombre, new object[] { Host.Acceso.Empresa, Host.Acceso.Metodo }).Tables[0];
+            var ds = Host.TraerFiltrado(nombre, new object[] { Host.Acceso.Empresa, Host.Acceso.Metodo });
+            return tabla == null ? ds.Tables[0] : ds.Tables[tabla];
         }
 
         /// <summary>A payment crossing payables and receivables of one client; the host shows the cheque amount.</summary>

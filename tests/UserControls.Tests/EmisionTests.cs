@@ -63,6 +63,31 @@ namespace UserControls.Tests
             }
         }
 
+        /// <summary>Each layout prints the lists of the policy's data: items with their objects and sub-items, limits, totals, coinsurers.</summary>
+        [Theory]
+        [InlineData("Incendio", "COMPRESOR DE AIRE   $ 15,000.00\nTotal   $ 225,000.00", "LATINA SEGUROS C.A.   20%")]
+        [InlineData("EqElect", "ROTURA DE MAQUINARIA   $ 45,000.00", "MERCADERIAS   $ 25,000.00\nTotal   $ 25,000.00")]
+        [InlineData("RC", "Dirección :   KM 12 VIA A DAULE", "$ 45,000.00 Límite Único")]
+        [InlineData("IT", "Giro del Negocio :   ALMACENAMIENTO", "Total   $ 225,000.00")]
+        [InlineData("Fidelidad", "Límite Individual y/o Colusorio   $ 45,000.00", "HONORARIOS PROFESIONALES   3,000.00")]
+        [InlineData("AdicionalGA", "se extiende la cobertura por 250,000.00", "CONSTRUCTORA DEL VALLE")]
+        public void Condiciones_ImprimenLasListasDeLaPoliza(string reporte, string texto, string otro)
+        {
+            DevExpress.XtraReports.UI.XtraReport rpt;
+            switch (reporte)
+            {
+                case "Incendio": rpt = new rptCPIncendio(); break;
+                case "EqElect": rpt = new rptCPEqElect(true); break;
+                case "RC": rpt = new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.RC.rpt_cp_rc_poliza(); break;
+                case "IT": rpt = new UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.IT.rpt_cp_it_poliza(); break;
+                case "Fidelidad": rpt = new rptCPFidelidad(); break;
+                default: rpt = new rptCPAdicionalGA("GEN"); break;
+            }
+            var impreso = Imprimir(rpt);
+            Assert.Contains(texto, impreso);
+            Assert.Contains(otro, impreso);
+        }
+
         [Theory]
         [InlineData(16, "", "EL AFIANZADO")]
         [InlineData(19, "PU", "PROPONENTE")]

@@ -26,6 +26,10 @@ namespace UserControls.Tests
             Assert.Contains("ADMIN", texto);
             int quito = texto.IndexOf("MATRIZ QUITO"), reclamo = texto.IndexOf("PEREZ LOPEZ JUAN"), guayaquil = texto.IndexOf("GUAYAQUIL"), vehiculos = texto.IndexOf("SEGUROS ANDINOS");
             Assert.True(quito >= 0 && quito < reclamo && reclamo < guayaquil && guayaquil < vehiculos);
+            // Each line and office closes with its totals; a released reserve (L) is left out of the reserve.
+            Assert.Contains("TOTAL RAMO ->   7,700.00   2,000.00\nRamo   VEHICULOS", texto);
+            Assert.Contains("TOTAL SUCURSAL ->   9,200.00   2,500.00\nSucursal   GUAYAQUIL", texto);
+            Assert.Contains("TOTAL SUCURSAL ->   6,400.00   350.00", texto);
         }
 
         [Fact]

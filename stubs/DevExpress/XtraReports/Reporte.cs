@@ -106,7 +106,12 @@ namespace DevExpress.XtraReports.UI
                 informe.FilaActual = filas[i];
                 _grupo = new List<DataRow> { filas[i] };
                 foreach (var b in informe.Bands.OfType<DetailBand>()) Imprimir(b, informe);
-                foreach (var d in informe.Bands.OfType<DetailReportBand>().OrderBy(d => d.Level)) if (d.AntesDeImprimir()) Informe(d, filas[i]);
+                foreach (var d in informe.Bands.OfType<DetailReportBand>().OrderBy(d => d.Level))
+                {
+                    // Its rows are counted before its BeforePrint, which may read RowCount.
+                    d.RowCount = Filas(d, filas[i]).Count;
+                    if (d.AntesDeImprimir()) Informe(d, filas[i]);
+                }
             }
             if (filas.Count > 0)
             {
@@ -159,9 +164,10 @@ namespace DevExpress.XtraReports.UI
             foreach (var b in informe.Bands.OfType<T>()) Imprimir(b, informe);
         }
 
-        /// <summary>The rows of a report: its table, or the child rows of the parent row through the relation its DataMember names.</summary>
+        /// <summary>The rows of a report: its table, or the child rows of the parent row through the relation its DataMember names; a detail report with no data of its own prints once over the parent row.</summary>
         private List<DataRow> Filas(XtraReportBase informe, DataRow padre)
         {
+            if (padre != null && informe.DataSource == null && string.IsNullOrEmpty(informe.DataMember)) return new List<DataRow> { padre };
             object ds = informe.DataSource;
             for (var c = informe.Parent; ds == null && c != null; c = c.Parent) if (c is XtraReportBase r) ds = r.DataSource;
             var miembro = informe.DataMember ?? "";
