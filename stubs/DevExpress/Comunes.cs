@@ -6,18 +6,15 @@ using System.Drawing;
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+    public enum LookAndFeelStyle { Flat, Office2003 }
 
     public class UserLookAndFeel
     {
         public Color SkinMaskColor { get; set; }
-        public Color SkinMaskColor2 { get; set; }
         public LookAndFeelStyle Style { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
         public string SkinName { get; set; }
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
-        public void SetSkinStyle(string skin) { SkinName = skin; }
     }
 }
 
@@ -25,8 +22,7 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { Default, True, False }
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum WordWrap { Default, NoWrap, Wrap }
+    public enum WordWrap { Default }
     public enum FormatType { None, Numeric, DateTime, Custom }
 
     public class AppearanceOptions
@@ -36,13 +32,11 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseBorderColor { get; set; }
-        public bool UseImage { get; set; }
     }
 
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
     }
 

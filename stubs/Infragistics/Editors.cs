@@ -69,10 +69,8 @@ namespace Infragistics.Win.UltraWinEditors
         public ScrollBars Scrollbars { get { return ScrollBars; } set { ScrollBars = value; } }
         public bool UseAppStyling { get; set; }
         public bool UseOsThemes { get; set; }
-        public bool AlwaysInEditMode { get; set; }
         public bool AutoSize { get; set; }
         public string NullText { get; set; }
-        public Appearance NullTextAppearance { get; set; } = new Appearance();
         protected void OnValueChanged() { ValueChanged?.Invoke(this, EventArgs.Empty); }
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
@@ -114,7 +112,6 @@ namespace Infragistics.Win.UltraWinEditors
         public object SpinIncrement { get; set; }
         public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
         public bool SpinWrap { get; set; }
-        public bool ReadOnly2 { get; set; }
 
         public object Value
         {
@@ -182,7 +179,6 @@ namespace Infragistics.Win.UltraWinEditors
         }
         public ValueListItemsCollection Items { get; } = new ValueListItemsCollection();
         public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance ItemAppearance { get; set; } = new Appearance();
         public Color BackColorInternal { get; set; }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public int ItemSpacingHorizontal { get; set; }

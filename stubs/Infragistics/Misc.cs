@@ -6,11 +6,11 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public enum GroupBoxBorderStyle { Default, RoundedRectangle, None, Rectangular3D, RectangularInset, RectangularSolid, Rounded, Rounded4, Rounded4Thick, RectangularDoubleSolid, HeaderSolid, HeaderDoubleSolid, HeaderDouble3D, Header3D, Header, RoundedInset, RectangularSolidOffice2007 }
-    public enum GroupBoxViewStyle { Default, Office2000, Office2003, Office2007, XP, VisualStudio2005 }
-    public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder, TopOutsideBorder, LeftInsideBorder, RightOnBorder, BottomOutsideBorder }
+    public enum GroupBoxBorderStyle { Default, RoundedRectangle, Rounded4 }
+    public enum GroupBoxViewStyle { Default }
+    public enum GroupBoxHeaderPosition { Default, RightOnBorder, BottomOutsideBorder }
     public enum ExpandableGroupBoxStyle { Default }
-    public enum GroupBoxCaptionAlignment { Default, Near, Center, Far }
+    public enum GroupBoxCaptionAlignment { Default, Near }
 
     public class UltraButton : Button, ISupportInitialize
     {
@@ -21,8 +21,6 @@ namespace Infragistics.Win.Misc
         public UIElementButtonStyle ButtonStyle { get; set; }
         public bool UseAppStyling { get; set; }
         public bool UseOsThemes { get; set; }
-        public bool ShowFocusRect { get; set; }
-        public bool ShowOutline { get; set; }
         public bool WrapText { get; set; }
         public Size ImageSize { get; set; }
         public void BeginInit() { }
@@ -45,7 +43,6 @@ namespace Infragistics.Win.Misc
         }
         public Appearance HotTrackAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyleOuter { get; set; }
-        public UIElementBorderStyle BorderStyleInner { get; set; }
         public bool UseAppStyling { get; set; }
         public bool WrapText { get; set; }
         public new UIElementBorderStyle BorderStyle { get; set; }

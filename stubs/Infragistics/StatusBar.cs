@@ -8,8 +8,8 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinStatusBar
 {
-    public enum PanelStyle { Text, AutoStatusText, Button, ControlContainer, Date, Time, Progress, KeyState, MDIList, Marquee, CursorPosition }
-    public enum PanelSizing { Default, Automatic, Fixed, Spring }
+    public enum PanelStyle { Text, Button }
+    public enum PanelSizing { Default, Spring }
 
     public class UltraStatusPanel : Infragistics.Shared.KeyedSubObjectBase
     {
@@ -89,14 +89,11 @@ namespace Infragistics.Win.UltraWinStatusBar
         }
         public StatusPanelsCollection Panels { get; } = new StatusPanelsCollection();
         public event PanelEventHandler PanelClick;
-        public event PanelEventHandler PanelDoubleClick;
         public event PanelEventHandler ButtonClick;
         public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance PanelAppearance { get; set; } = new Appearance();
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean WrapText { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
-        public UIElementBorderStyle BorderStylePanel { get; set; }
         public Infragistics.Win.EmbeddableElementDisplayStyle ViewStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }

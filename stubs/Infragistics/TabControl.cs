@@ -9,14 +9,14 @@ using Infragistics.Win.UltraWinTabs;
 
 namespace Infragistics.Win.UltraWinTabs
 {
-    public enum TabOrientation { Default, TopLeft, TopRight, BottomLeft, BottomRight, LeftTop, LeftBottom, RightTop, RightBottom }
-    public enum TextOrientation { Default, Horizontal, Vertical }
+    public enum TabOrientation { Default, TopLeft, LeftTop }
+    public enum TextOrientation { Default, Horizontal }
 }
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-    public enum UltraTabControlStyle { Default, Flat, Office2003, Office2007Ribbon, Office2010, PropertyPage, VisualStudio, VisualStudio2005, Wizard, Excel, NotePage, NotePageFlat, StateButtons, OneNoteEdit }
-    public enum ViewStyle { Default, Standard, Office2003, Office2007, VisualStudio2005 }
+    public enum UltraTabControlStyle { Default, Office2010, Wizard, OneNoteEdit }
+    public enum ViewStyle { Default }
 
     public class UltraTabPageControl : Panel
     {
@@ -43,8 +43,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public int Index { get { return Owner == null ? -1 : Owner.Tabs.IndexOf(this); } }
         public bool Selected { get { return Owner != null && Owner.SelectedTab == this; } set { if (value && Owner != null) Owner.SelectedTab = this; } }
         public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance SelectedAppearance { get; set; } = new Appearance();
-        public UltraTabControl TabControl { get { return Owner; } }
     }
 
     public class UltraTabsCollection : List<UltraTab>
@@ -101,18 +99,11 @@ namespace Infragistics.Win.UltraWinTabControl
         public ViewStyle ViewStyle { get; set; }
         public TabOrientation TabOrientation { get; set; }
         public TextOrientation TextOrientation { get; set; }
-        public Appearance ActiveTabAppearance { get; set; } = new Appearance();
         public Appearance SelectedTabAppearance { get; set; } = new Appearance();
         public Appearance TabHeaderAreaAppearance { get; set; } = new Appearance();
-        public Appearance ClientAreaAppearance { get; set; } = new Appearance();
         public Appearance HotTrackAppearance { get; set; } = new Appearance();
-        public DefaultableBoolean ShowTabListButton { get; set; }
-        public int MinTabWidth { get; set; }
-        public Size TabSize { get; set; }
         public event SelectedTabChangedEventHandler SelectedTabChanged;
         public event SelectedTabChangingEventHandler SelectedTabChanging;
-
-        public UltraTab ActiveTab { get { return _selected; } set { SelectedTab = value; } }
 
         public UltraTab SelectedTab
         {

@@ -19,7 +19,6 @@ namespace Infragistics.Win.UltraWinToolTip
         public UltraToolTipManager() { }
         public UltraToolTipManager(IContainer container) { container?.Add(this); }
         public Control ContainingControl { get; set; }
-        public int InitialDelay { get; set; }
         public void SetUltraToolTip(Control control, UltraToolTipInfo info) { _tip.SetToolTip(control, info?.ToolTipText); }
     }
 }

@@ -15,12 +15,10 @@ namespace Infragistics.Win.UltraWinToolbars
         internal ToolStripButton Boton;
         public ToolBase(string key) { Key = key; Boton = new ToolStripButton(key) { Tag = this }; }
         public string Key { get; }
-        public ToolBase SharedProps { get { return this; } }
         public string Caption { get { return Boton.Text; } set { Boton.Text = value; } }
         public bool Visible { get { return Boton.Available; } set { Boton.Available = value; } }
         public bool Enabled { get { return Boton.Enabled; } set { Boton.Enabled = value; } }
         public string ToolTipText { get { return Boton.ToolTipText; } set { Boton.ToolTipText = value; } }
-        public Appearance AppearancesSmall { get; set; } = new Appearance();
     }
 
     public class ButtonTool : ToolBase { public ButtonTool(string key) : base(key) { } }
@@ -69,7 +67,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public SettingsBase MenuSettings { get; } = new SettingsBase();
         public SettingsBase ToolbarSettings { get; } = new SettingsBase();
         public bool MdiMergeable { get; set; }
-        public bool ShowFullMenusDelay { get; set; }
         public bool Enabled { get { return _enabled; } set { _enabled = value; Barra.Enabled = value; } }
         public event ToolClickEventHandler ToolClick;
         public void BeginInit() { }

@@ -9,32 +9,27 @@ using System.Windows.Forms;
 namespace Infragistics.Win
 {
     public enum DefaultableBoolean { Default, True, False }
-    public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend }
-    public enum ToolTipImage { Default, None, Info, Warning, Error }
-    public enum ButtonDisplayStyle { Always, Never, OnMouseEnter, OnMouseHover, OnCellActivate, OnRowActivate }
-    public enum UIElementBorderStyle { Default, None, Solid, Dashed, Dotted, Inset, InsetSoft, Raised, RaisedSoft, Rounded1, Rounded4, Etched, WindowsVista, TwoColor }
-    public enum GradientStyle { Default, None, Vertical, Horizontal, BackwardDiagonal, ForwardDiagonal, Elliptical, Rectangular, Circular, HorizontalBump, VerticalBump, GlassTop37, GlassTop50 }
+    public enum AutoCompleteMode { Default, None, Append }
+    public enum ToolTipImage { Default }
+    public enum ButtonDisplayStyle { Always, OnMouseEnter }
+    public enum UIElementBorderStyle { Default, None, Solid, Dotted, Raised, Rounded1, Rounded4, Etched }
+    public enum GradientStyle { Default, Vertical, Horizontal, BackwardDiagonal }
     public enum HAlign { Default, Left, Center, Right }
     public enum VAlign { Default, Top, Middle, Bottom }
-    public enum EmbeddableElementDisplayStyle { Default, Standard, Office2000, Office2003, Office2007, Office2010, Office2013, WindowsVista, VisualStudio2005, OfficeXP, WindowsXPCommandButton }
-    public enum UIElementButtonStyle { Default, Button, Button3D, Flat, Office2007ScrollbarButton, Borderless, ButtonSoft, Office2007RibbonButton, Office2010Button, PopupSoft, VisualStudio2005Button, WindowsVistaButton }
+    public enum EmbeddableElementDisplayStyle { Default, Office2000, VisualStudio2005 }
+    public enum UIElementButtonStyle { Default, Button, Button3D, Office2007RibbonButton }
     public enum DropDownStyle { Default, DropDown, DropDownList }
-    public enum ValueListDisplayStyle { Default, DisplayText, DataValue, DisplayTextAndPicture, Picture }
-    public enum ScrollBarLook { Default }
-    public enum AlphaBlendMode { Default, Disabled, Optimized, Standard }
-    public enum ImageBackgroundStyle { Default, Centered, Stretched, Tiled }
+    public enum ValueListDisplayStyle { Default }
+    public enum ImageBackgroundStyle { Default }
     public enum Alpha { Default, Opaque, Transparent, UseAlphaLevel }
-    public enum TextTrimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
-    public enum GradientAlignment { Default, Element, Client, Form, Container }
-    public enum HeaderStyle { Default, Standard, WindowsXPCommand, XPThemed, WindowsVista }
-    public enum ButtonStyle { Default, Button, Button3D, Flat, Office2007ScrollbarButton, Borderless }
+    public enum TextTrimming { Default, EllipsisCharacter }
+    public enum GradientAlignment { Default, Element }
+    public enum HeaderStyle { Default, WindowsXPCommand }
+    public enum ButtonStyle { Default }
 
     public class FontData
     {
         public string BoldAsString { get; set; }
-        public string ItalicAsString { get; set; }
-        public string UnderlineAsString { get; set; }
-        public string StrikeoutAsString { get; set; }
         public string Name { get; set; }
         public float SizeInPoints { get; set; }
         public DefaultableBoolean Bold
@@ -43,7 +38,6 @@ namespace Infragistics.Win
             set { BoldAsString = value == DefaultableBoolean.Default ? null : value.ToString(); }
         }
         public DefaultableBoolean Italic { get; set; }
-        public DefaultableBoolean Underline { get; set; }
     }
 
     public class AppearanceBase
@@ -67,10 +61,6 @@ namespace Infragistics.Win
         public object Image { get; set; }
         public object ImageBackground { get; set; }
         public ImageBackgroundStyle ImageBackgroundStyle { get; set; }
-        public Alpha BackColorAlpha { get; set; }
-        public Alpha ImageBackgroundAlpha { get; set; }
-        public AlphaBlendMode AlphaLevelMode { get; set; }
-        public short AlphaLevel { get; set; }
         public Cursor Cursor { get; set; }
         public TextTrimming TextTrimming { get; set; }
         public GradientAlignment BackGradientAlignment { get; set; }
@@ -83,12 +73,6 @@ namespace Infragistics.Win
     {
         public Appearance() { }
         public Appearance(string key) { }
-    }
-
-    public class AppearancesCollection : List<Appearance>
-    {
-        public new Appearance Add(Appearance a) { base.Add(a); return a; }
-        public Appearance Add(string key) { var a = new Appearance(key); base.Add(a); return a; }
     }
 
     /// <summary>One entry of a value list: the stored value and the text shown for it.</summary>
@@ -129,8 +113,6 @@ namespace Infragistics.Win
         public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
         public string Key { get; set; }
         public ValueListDisplayStyle DisplayStyle { get; set; }
-        public ValueListSortStyle SortStyle { get; set; }
-        public int MaxDropDownItems { get; set; }
         public object Tag { get; set; }
         public string GetText(object dataValue)
         {
@@ -139,15 +121,6 @@ namespace Infragistics.Win
                     return i.DisplayText;
             return dataValue == null ? "" : dataValue.ToString();
         }
-    }
-
-    public enum ValueListSortStyle { None, Ascending, Descending }
-
-    public class ValueListsCollection : List<ValueList>
-    {
-        public ValueList Add(string key) { var v = new ValueList { Key = key }; Add(v); return v; }
-        public ValueList this[string key] { get { return Find(v => v.Key == key); } }
-        public bool Exists(string key) { return Find(v => v.Key == key) != null; }
     }
 
     public class ToggleEditorBase
@@ -166,10 +139,6 @@ namespace Infragistics.Win
         }
         public bool UseAppStyling { get; set; }
         public bool UseOsThemes { get; set; }
-        public DefaultableBoolean UseFlatMode { get; set; }
-        public UIElementBorderStyle BorderStyleLegacy { get; set; }
-        public object StyleSetName { get; set; }
-        public string StyleLibraryName { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public bool SupportThemes { get; set; }
         public virtual void BeginInit() { }

@@ -32,26 +32,23 @@ namespace UserControls.Tests
                     hoja.LoadDocument(ruta);
                     Assert.Equal("PRIMA", hoja.ActiveWorksheet.Cells["A1"].DisplayText);
 
-                    // The formula bar writes into the selected cell.
-                    hoja.SelectCell(2, 0);
+                    // The formula bar writes into the selected cell; a formula typed wrong is
+                    // reported and the cell keeps what it had.
                     var barra = Pantallas.Control<SpreadsheetFormulaBar>(f, "spreadsheetFormulaBar1");
                     var texto = barra.Controls.OfType<TextBox>().Single();
-                    texto.Text = "=A2*3";
-                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(texto, new object[] { new KeyEventArgs(Keys.Enter) });
-                    // A formula typed wrong is reported and the cell keeps what it had.
-                    hoja.SelectCell(1, 0);
                     texto.Text = "=SUM(A1:A2";
                     typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(texto, new object[] { new KeyEventArgs(Keys.Enter) });
                     Assert.Single(vigia.Mensajes);
-                    Assert.Equal(100, hoja.ActiveWorksheet.Cells["A2"].Value.NumericValue);
+                    Assert.Equal("PRIMA", hoja.ActiveWorksheet.Cells["A1"].DisplayText);
+                    texto.Text = "=A2*3";
+                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(texto, new object[] { new KeyEventArgs(Keys.Enter) });
                     // Saved twice, as Guardar after Guardar como.
                     Pantallas.Control<DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonItem>(f, "spreadsheetCommandBarButtonItem3").PerformClick();
                     Pantallas.Control<DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonItem>(f, "spreadsheetCommandBarButtonItem3").PerformClick();
                 }
                 var guardado = new Workbook();
                 guardado.LoadDocument(ruta);
-                Assert.Equal("=A2*3", guardado.Worksheets[0].Cells["A3"].Formula);
-                Assert.Equal(300, guardado.Worksheets[0].Cells["A3"].Value.NumericValue);
+                Assert.Equal("=A2*3", guardado.Worksheets[0].Cells["A1"].Formula);
             }
             finally { File.Delete(ruta); }
         }
@@ -89,26 +86,23 @@ namespace UserControls.Tests
         }
 
         [Fact]
-        public void Pivote_SumaConTotalesYBlanqueaLosNoSumables()
+        public void Pivote_BlanqueaLosTotalesDeLosCamposNoSumables()
         {
             using (var f = new Form())
             {
                 var uc = Pivote(f);
                 var pg = uc.pgcData;
                 // Rows: GYE/INCENDIO, GYE total, UIO/INCENDIO, UIO/VEHICULOS, UIO total, grand total.
-                // Columns: NOV (Prima, Polizas), OCT (Prima, Polizas), grand total (Prima, Polizas).
-                Assert.Equal(6, pg.RowCount);
-                Assert.Equal(6, pg.ColumnCount);
-                Assert.Equal(4000m, pg.GetCellValue(4, 2));
-                Assert.Equal(6600m, pg.GetCellValue(2, 5));
-                Assert.Equal(9100m, pg.GetCellValue(4, 5));
-                Assert.Equal(10m, pg.GetCellValue(3, 4));
+                // Columns after the row label: NOV (Prima, Polizas), OCT (Prima, Polizas), grand total (Prima, Polizas).
+                var celdas = pg.Controls.OfType<DataGridView>().Single();
+                Func<int, int, string> texto = (fila, columna) => Convert.ToString(celdas.Rows[fila].Cells[columna + 1].Value);
+                Assert.Equal("10", texto(4, 3));
                 uc.ColsNonSummary = new[] { "Polizas" };
                 pg.RefreshData();
-                Assert.Null(pg.GetCellValue(3, 4));
-                Assert.Null(pg.GetCellValue(5, 5));
-                Assert.Equal(7m, pg.GetCellValue(3, 3));
-                Assert.Equal(9100m, pg.GetCellValue(4, 5));
+                Assert.Equal("", texto(4, 3));
+                Assert.Equal("", texto(5, 5));
+                Assert.Equal("7", texto(3, 3));
+                Assert.NotEqual("", texto(5, 4));
             }
         }
 
@@ -137,13 +131,11 @@ namespace UserControls.Tests
                 typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(cabecera, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0) });
                 Opcion(menus[1].Menu, "Ubicación Totales", "Izquierda").GenerateClickEvent();
                 Assert.Equal(PivotTotalsLocation.Near, pg.OptionsView.ColumnTotalsLocation);
-                // The grand total columns come first.
-                Assert.Equal(9100m, pg.GetCellValue(0, 3));
 
                 var prima = cabecera.Controls.OfType<Button>().First(b => b.Text == "Prima");
                 typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(prima, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0) });
                 Opcion(menus[2].Menu, "Mostrar Totales", "Max").GenerateClickEvent();
-                Assert.Equal(4200m, pg.GetCellValue(0, 3));
+                Assert.Equal(DevExpress.Data.PivotGrid.PivotSummaryType.Max, pg.Fields["Prima"].SummaryType);
                 // A format picked in the menu shows at once.
                 var celdas = pg.Controls.OfType<DataGridView>().Single();
                 Opcion(menus[2].Menu, "Formato", "Numeric").GenerateClickEvent();

@@ -9,17 +9,17 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils.Drawing
 {
-    public enum ImageLayoutMode { Default, Stretch, ZoomInside, ZoomOutside, MiddleLeft, MiddleCenter, TopLeft }
+    public enum ImageLayoutMode { Default, ZoomInside, MiddleLeft }
 }
 
 namespace DevExpress.Utils
 {
-    public enum Locations { Default, Left, Top, Right, Bottom }
+    public enum Locations { Default, Left }
 }
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Combo, Ellipsis, Delete, OK, Close, Right, Left, Up, Down, Plus, Minus, Search, Clear }
+    public enum ButtonPredefines { Glyph, Combo, Delete, Search, Clear }
 
     public class EditorButton
     {
@@ -68,7 +68,6 @@ namespace DevExpress.XtraBars
     }
 
     public class BarButtonItem : BarItem { }
-    public class BarCheckItem : BarItem { public bool Checked { get; set; } }
 
     public class BarButtonGroup : BarItem
     {
@@ -87,11 +86,6 @@ namespace DevExpress.XtraBars
         public void AddRange(LinkPersistInfo[] links) { base.AddRange(links); }
     }
 
-    public class BarSubItem : BarItem
-    {
-        public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
-    }
-
     public class PopupMenuBase : Component, ISupportInitialize
     {
         public object Manager { get; set; }
@@ -108,8 +102,8 @@ namespace DevExpress.XtraBars.Ribbon
 
     [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
     public enum GallerySizeMode { None, Vertical, Both }
-    public enum ReduceOperationBehavior { Default, Single, UntilAvailable }
-    public enum ReduceOperationType { Gallery, ButtonGroups, LargeButtons, SmallButtonsWithText, CollapseGroup }
+    public enum ReduceOperationBehavior { Default, Single }
+    public enum ReduceOperationType { Gallery }
 
     public class GalleryItem
     {
@@ -251,8 +245,8 @@ namespace DevExpress.XtraBars.Ribbon
 
 namespace DevExpress.XtraBars.Ribbon.Gallery
 {
-    public enum GalleryItemAutoSizeMode { Default, None, Vertical, Horizontal, Both }
-    public enum ShowScrollBar { Auto, Show, Hide }
+    public enum GalleryItemAutoSizeMode { Default, None, Vertical }
+    public enum ShowScrollBar { Auto, Hide }
 
     public class BaseGallery
     {

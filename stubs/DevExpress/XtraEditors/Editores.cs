@@ -8,7 +8,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, NoBorder }
+    public enum BorderStyles { Default, Flat, UltraFlat, Style3D }
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -78,16 +78,13 @@ namespace DevExpress.XtraWaitForm
         }
         public string Caption { get { return _texto.Text; } set { _texto.Text = value; } }
         public string Description { get { return _desc.Text; } set { _desc.Text = value; } }
-        public bool ShowCaption { get; set; } = true;
-        public bool ShowDescription { get; set; } = true;
-        public int AnimationToTextDistance { get; set; }
     }
 }
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
-    public enum FindMode { Default, Always, FindClick }
+    public enum ImageLocation { Default, MiddleCenter }
+    public enum FindMode { Default, Always }
 
     public class SimpleButtonImageOptions
     {

@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum CheckStyles { Standard, Style1, Radio, All }
+    public enum CheckStyles { Standard, All }
 
     public class ButtonPressedEventArgs : EventArgs
     {
@@ -32,7 +32,6 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemButtonEdit : RepositoryItem { }
 
     public class RepositoryItemDateEdit : RepositoryItem
     {
@@ -118,9 +117,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSearchControl : RepositoryItem
     {
         public new SearchButtons Buttons { get; } = new SearchButtons();
-        public string NullValuePrompt { get; set; }
         public bool ShowClearButton { get; set; } = true;
-        public bool ShowSearchButton { get; set; } = true;
     }
 
     public class SearchButtons : List<EditorButton>

@@ -45,7 +45,6 @@ namespace DevExpress.XtraGrid
         public BaseView MainView { get { return _mainView ?? (MainView = new GridView()); } set { _mainView = value; if (value != null) value.GridControl = this; } }
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool UseEmbeddedNavigator { get; set; }
         public EmbeddedNavigator EmbeddedNavigator { get; } = new EmbeddedNavigator();
         public void BeginInit() { }
         public void EndInit() { RefreshDataSource(); }
@@ -103,8 +102,8 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.Data
 {
-    public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum ColumnSortOrder { None, Ascending }
+    public enum SummaryItemType { Sum }
 }
 
 namespace DevExpress.XtraGrid
@@ -150,22 +149,16 @@ namespace DevExpress.XtraGrid.Columns
         public bool Visible { get { return _visibleIndex >= 0; } set { if (value && _visibleIndex < 0) _visibleIndex = View == null ? 0 : View.Columns.Count(c => c.Visible); else if (!value) _visibleIndex = -1; } }
         public int VisibleIndex { get { return _visibleIndex; } set { _visibleIndex = value; } }
         public int Width { get; set; } = 75;
-        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
         public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public ColumnOptions OptionsColumn { get; } = new ColumnOptions();
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
-        public object ColumnEdit { get; set; }
-        public Type ColumnType { get; set; }
-        public void BestFit() { }
     }
 
     public class ColumnOptions
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowFocus { get; set; } = true;
     }
 
     public class GridColumnCollection : List<GridColumn>
@@ -178,13 +171,12 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn AddVisible(string field, string caption) { var c = AddField(field); c.Caption = caption; return c; }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
         public GridColumn this[string field] { get { return Find(c => c.FieldName == field); } }
-        public GridColumn ColumnByFieldName(string field) { return this[field]; }
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ScrollVisibility { Never, Always, Auto }
+    public enum ScrollVisibility { Never, Always }
 
     public abstract class BaseView : Component, ISupportInitialize
     {
@@ -217,9 +209,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupPanel { get; set; } = true;
         public bool ColumnAutoWidth { get; set; } = true;
         public bool ShowFooter { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
-        public bool ShowIndicator { get; set; } = true;
-        public bool EnableAppearanceEvenRow { get; set; }
         public object ShowButtonMode { get; set; }
     }
     public class GridOptionsBehavior
@@ -293,10 +282,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRow(int rowHandle) { return _lista != null && rowHandle >= 0 && rowHandle < _lista.Count ? _lista[rowHandle] : null; }
         public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
-        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
         public void BestFitColumns() { }
         public void RefreshData() { GridControl?.RefreshDataSource(); }
-        public void PopulateColumns() { Columns.Clear(); Enlazar(_lista); }
 
         private string _buscar = "";
         /// <summary>Only the rows with a visible cell that holds this text stay in the view.</summary>

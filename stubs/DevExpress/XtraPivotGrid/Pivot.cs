@@ -27,11 +27,11 @@ namespace DevExpress.XtraPivotGrid
     public enum PivotArea { RowArea, ColumnArea, FilterArea, DataArea }
     public enum PivotTotalsVisibility { AutomaticTotals, CustomTotals, None }
     public enum PivotTotalsLocation { Near, Far, Tree }
-    public enum PivotGridValueType { Value, Total, GrandTotal, CustomTotal }
-    public enum PivotGridMenuType { Header, HeaderArea, FieldValue, Cell }
-    public enum PivotGridScrolling { Control, CellsArea }
-    public enum FieldFilterPopupMode { Default, Classic, Excel }
-    public enum PivotShowButtonModeEnum { Default, ShowAlways, ShowForFocusedCell, ShowOnlyInEditor }
+    public enum PivotGridValueType { Value, Total, GrandTotal }
+    public enum PivotGridMenuType { Header, HeaderArea }
+    public enum PivotGridScrolling { Control }
+    public enum FieldFilterPopupMode { Default, Classic }
+    public enum PivotShowButtonModeEnum { Default, ShowAlways }
 
     public class PivotGridFieldAppearances { public AppearanceObject Cell { get; } = new AppearanceObject(); public AppearanceObject Header { get; } = new AppearanceObject(); }
 
@@ -85,8 +85,6 @@ namespace DevExpress.XtraPivotGrid
         internal PivotGridControl Owner;
         public PivotTotalsLocation ColumnTotalsLocation { get { return _ubicacion; } set { _ubicacion = value; Owner?.RefreshData(); } }
         public PivotShowButtonModeEnum ShowButtonMode { get; set; }
-        public bool ShowColumnGrandTotals { get; set; } = true;
-        public bool ShowRowGrandTotals { get; set; } = true;
     }
     public class PivotGridOptionsBehavior { public PivotGridScrolling HorizontalScrolling { get; set; } }
     public class PivotGridOptionsFilterPopup { public FieldFilterPopupMode FieldFilterPopupMode { get; set; } }
@@ -105,7 +103,6 @@ namespace DevExpress.XtraPivotGrid
         internal readonly Celda Celda;
         public PivotGridField DataField { get { return Celda.Dato; } }
         public PivotGridField RowField { get { return Celda.CampoFila; } }
-        public PivotGridField ColumnField { get { return Celda.CampoColumna; } }
         public PivotGridValueType RowValueType { get { return Celda.TipoFila; } }
         public PivotGridValueType ColumnValueType { get { return Celda.TipoColumna; } }
         public object Value { get { return Celda.Valor; } set { Celda.Valor = value; } }
@@ -200,13 +197,6 @@ namespace DevExpress.XtraPivotGrid
         public void EndInit() { if (_inicio > 0) _inicio--; RefreshData(); }
         public void BeginUpdate() { _inicio++; }
         public void EndUpdate() { EndInit(); }
-
-        /// <summary>The value of a data cell (after CustomCellValue), by its column and row in the data area.</summary>
-        public object GetCellValue(int columnIndex, int rowIndex)
-        {
-            int c = columnIndex + _columnasFila;
-            return rowIndex >= 0 && columnIndex >= 0 && rowIndex < _celdas.GetLength(0) && c < _celdas.GetLength(1) ? _celdas[rowIndex, c]?.Valor : null;
-        }
 
         public int RowCount { get { return _celdas.GetLength(0); } }
         public int ColumnCount { get { return Math.Max(0, _celdas.GetLength(1) - _columnasFila); } }

@@ -15,7 +15,7 @@ using DevExpress.XtraReports.Parameters;
 
 namespace DevExpress.XtraReports.UI
 {
-    public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter, Pixels }
+    public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter }
 
     public class XtraReport : XtraReportBase, IReport
     {
@@ -34,8 +34,6 @@ namespace DevExpress.XtraReports.UI
         public string Version { get; set; }
         public XRControlStyleSheet StyleSheet { get; } = new XRControlStyleSheet();
         public string DisplayName { get; set; }
-        public bool RequestParameters { get; set; }
-        public object ScriptsSource { get; set; }
 
         /// <summary>Builds the pages from the bands and the data.</summary>
         public void CreateDocument()

@@ -54,8 +54,6 @@ namespace DevExpress.XtraSpreadsheet
             get { var c = _vista.CurrentCell; return ActiveWorksheet.Cells[c == null ? 0 : c.RowIndex, c == null ? 0 : c.ColumnIndex]; }
         }
 
-        public void SelectCell(int fila, int columna) { _vista.CurrentCell = _vista[columna, fila]; }
-
         /// <summary>A text that starts with '=' is a formula (an invalid one is shown and leaves the cell as it was); a number is stored as a number.</summary>
         public void Escribir(Cell celda, string texto)
         {

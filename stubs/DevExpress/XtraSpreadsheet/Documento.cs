@@ -9,7 +9,7 @@ using ClosedXML.Excel;
 
 namespace DevExpress.Spreadsheet
 {
-    public enum DocumentFormat { Undefined, Xlsx, Xls, Xlsm, Csv, Text, OpenXml }
+    public enum DocumentFormat { Undefined, Xlsx }
 
     /// <summary>A cell value: text, number, date or boolean.</summary>
     public struct CellValue
@@ -23,10 +23,7 @@ namespace DevExpress.Spreadsheet
         public static implicit operator CellValue(DateTime v) { return new CellValue(v); }
         public static implicit operator CellValue(bool v) { return new CellValue(v); }
         public bool IsEmpty { get { return Valor.IsBlank; } }
-        public bool IsNumeric { get { return Valor.IsNumber; } }
         public bool IsText { get { return Valor.IsText; } }
-        public double NumericValue { get { return Valor.IsNumber ? Valor.GetNumber() : 0; } }
-        public string TextValue { get { return Valor.IsText ? Valor.GetText() : null; } }
         public override string ToString() { return Valor.ToString(CultureInfo.CurrentCulture); }
     }
 

@@ -50,8 +50,6 @@ namespace Infragistics.Win.UltraWinGrid
         public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
         public event EditorButtonEventHandler EditorButtonClick;
         public event EventHandler ValueChanged;
-        public bool IsDroppedDown { get { return _combo.DroppedDown; } }
-        public UltraGridRow SelectedRow { get { return ActiveRow; } set { ActiveRow = value; } }
 
         public override string Text { get { return _combo.Text; } set { _combo.Text = value; } }
 

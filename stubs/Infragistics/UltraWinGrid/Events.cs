@@ -19,9 +19,6 @@ namespace Infragistics.Win.UltraWinGrid
     }
     public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
 
-    public class InitializeGroupByRowEventArgs : EventArgs { public UltraGridRow Row { get; set; } }
-    public delegate void InitializeGroupByRowEventHandler(object sender, InitializeGroupByRowEventArgs e);
-
     public class CellEventArgs : EventArgs
     {
         public CellEventArgs(UltraGridCell cell) { Cell = cell; }
@@ -52,9 +49,6 @@ namespace Infragistics.Win.UltraWinGrid
     }
     public delegate void BeforeSelectChangeEventHandler(object sender, BeforeSelectChangeEventArgs e);
 
-    public class AfterSelectChangeEventArgs : EventArgs { public Type Type { get { return typeof(UltraGridRow); } } }
-    public delegate void AfterSelectChangeEventHandler(object sender, AfterSelectChangeEventArgs e);
-
     public class BandEventArgs : EventArgs
     {
         public BandEventArgs(UltraGridBand band) { Band = band; }
@@ -68,13 +62,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow Row { get; }
     }
     public delegate void DoubleClickRowEventHandler(object sender, DoubleClickRowEventArgs e);
-
-    public class DoubleClickCellEventArgs : EventArgs
-    {
-        public DoubleClickCellEventArgs(UltraGridCell cell) { Cell = cell; }
-        public UltraGridCell Cell { get; }
-    }
-    public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
 
     public class BeforeRowsDeletedEventArgs : CancelEventArgs
     {
@@ -91,36 +78,10 @@ namespace Infragistics.Win.UltraWinGrid
     }
     public delegate void RowEventHandler(object sender, RowEventArgs e);
 
-    public class CancelableRowEventArgs : CancelEventArgs
-    {
-        public CancelableRowEventArgs(UltraGridRow row) { Row = row; }
-        public UltraGridRow Row { get; }
-    }
-    public delegate void BeforeRowActivateEventHandler(object sender, RowEventArgs e);
-
     public class SummaryValueChangedEventArgs : EventArgs
     {
         public SummaryValueChangedEventArgs(SummaryValue value) { SummaryValue = value; }
         public SummaryValue SummaryValue { get; }
     }
     public delegate void SummaryValueChangedEventHandler(object sender, SummaryValueChangedEventArgs e);
-
-    public class CellDataErrorEventArgs : EventArgs
-    {
-        public bool RaiseErrorEvent { get; set; }
-        public bool RestoreOriginalValue { get; set; }
-        public bool StayInEditMode { get; set; }
-        public bool ForceExit { get; }
-    }
-    public delegate void CellDataErrorEventHandler(object sender, CellDataErrorEventArgs e);
-
-    public class ErrorEventArgs : EventArgs
-    {
-        public bool Cancel { get; set; }
-        public string ErrorText { get; set; }
-    }
-    public delegate void ErrorEventHandler(object sender, ErrorEventArgs e);
-
-    public class AfterRowFilterChangedEventArgs : EventArgs { public UltraGridColumn Column { get; set; } }
-    public delegate void AfterRowFilterChangedEventHandler(object sender, AfterRowFilterChangedEventArgs e);
 }

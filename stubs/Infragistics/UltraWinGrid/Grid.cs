@@ -141,23 +141,13 @@ namespace Infragistics.Win.UltraWinGrid
         public event BeforeSelectChangeEventHandler BeforeSelectChange;
         public event BandEventHandler AfterSortChange;
         public event DoubleClickRowEventHandler DoubleClickRow;
-        public event DoubleClickCellEventHandler DoubleClickCell;
         public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
         public event RowEventHandler AfterRowUpdate;
-        public event RowEventHandler AfterRowInsert;
         public event EventHandler AfterRowActivate;
         public event EventHandler AfterCellActivate;
-        public event EventHandler AfterExitEditMode;
         public event EventHandler AfterRowsDeleted;
-        public event AfterSelectChangeEventHandler AfterSelectChange;
-        public event CancelEventHandler BeforeExitEditMode;
         public event CancelEventHandler BeforeEnterEditMode;
         public event SummaryValueChangedEventHandler SummaryValueChanged;
-        public event CellDataErrorEventHandler CellDataError;
-        public event ErrorEventHandler Error;
-        public event AfterRowFilterChangedEventHandler AfterRowFilterChanged;
-        public event InitializeGroupByRowEventHandler InitializeGroupByRow;
-        public event BeforeRowActivateEventHandler BeforeRowActivate;
 
         public void SetDataBinding(object dataSource, string dataMember)
         {
@@ -329,35 +319,7 @@ namespace Infragistics.Win.UltraWinGrid
         public void EndUpdate(bool invalidate) { EndUpdate(); }
         public void UpdateData() { if (Vista.IsCurrentCellInEditMode) Vista.EndEdit(); }
         public new void Refresh() { Repintar(); base.Refresh(); }
-        public void Rebind() { SetDataBinding(_dataSource, _dataMember); }
         public void DataBind() { SetDataBinding(_dataSource, _dataMember); }
-        public void ResetDisplayLayout() { }
-
-        public bool PerformAction(UltraGridAction action)
-        {
-            switch (action)
-            {
-                case UltraGridAction.ExitEditMode:
-                case UltraGridAction.CommitRow:
-                    UpdateData();
-                    AfterExitEditMode?.Invoke(this, EventArgs.Empty);
-                    return true;
-                case UltraGridAction.DeleteRows:
-                    return DeleteSelectedRows();
-                case UltraGridAction.FirstRowInGrid:
-                    ActiveRow = Visibles().FirstOrDefault(); return true;
-                case UltraGridAction.LastRowInGrid:
-                    ActiveRow = Visibles().LastOrDefault(); return true;
-                case UltraGridAction.NextRow:
-                case UltraGridAction.BelowCell:
-                    { var v = Visibles(); int i = v.IndexOf(ActiveRow); if (i + 1 < v.Count) ActiveRow = v[i + 1]; return true; }
-                case UltraGridAction.PrevRow:
-                case UltraGridAction.AboveCell:
-                    { var v = Visibles(); int i = v.IndexOf(ActiveRow); if (i > 0) ActiveRow = v[i - 1]; return true; }
-                default:
-                    return true;
-            }
-        }
 
         public bool DeleteSelectedRows() { return DeleteSelectedRows(true); }
         public bool DeleteSelectedRows(bool displayPrompt)
@@ -476,5 +438,5 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    public enum UpdateMode { Default, OnCellChange, OnRowChange, OnUpdate, OnCellChangeOrLostFocus, OnRowChangeOrLostFocus }
+    public enum UpdateMode { Default, OnCellChange, OnUpdate, OnCellChangeOrLostFocus, OnRowChangeOrLostFocus }
 }

@@ -28,14 +28,9 @@ namespace Infragistics.Win.UltraWinGrid
         public RowSelectorHeaderStyle RowSelectorHeaderStyle { get; set; }
         public int RowSelectorWidth { get; set; }
         public int RowSpacingBefore { get; set; }
-        public int RowSpacingAfter { get; set; }
         public int CellPadding { get; set; }
-        public int CellSpacing { get; set; }
-        public int DefaultRowHeight { get; set; }
-        public int MinRowHeight { get; set; }
         public UIElementBorderStyle BorderStyleRow { get; set; }
         public UIElementBorderStyle BorderStyleCell { get; set; }
-        public UIElementBorderStyle BorderStyleHeader { get; set; }
         public FixedRowIndicator FixedRowIndicator { get; set; }
         public FixedRowSortOrder FixedRowSortOrder { get; set; }
         public RowSizing RowSizing { get; set; }
@@ -52,13 +47,9 @@ namespace Infragistics.Win.UltraWinGrid
         public RowFilterMode RowFilterMode { get; set; }
         public ShowExpansionIndicator ExpansionIndicator { get; set; }
         public CellDisplayStyle CellDisplayStyle { get; set; }
-        public DefaultableBoolean WrapHeaderText { get; set; }
         public DefaultableBoolean CellMultiLine { get; set; }
         public InvalidValueBehavior InvalidValueBehavior { get; set; }
         public MultiCellSelectionMode MultiCellSelectionMode { get; set; }
-        public AllowMultiCellOperation AllowMultiCellOperations { get; set; }
-        public DefaultableBoolean ActiveAppearancesEnabled { get; set; }
-        public DefaultableBoolean SelectedAppearancesEnabled { get; set; }
         public Appearance ActiveCellAppearance { get; set; } = new Appearance();
         public Appearance ActiveRowAppearance { get; set; } = new Appearance();
         public Appearance CardAreaAppearance { get; set; } = new Appearance();
@@ -69,15 +60,8 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance RowAppearance { get; set; } = new Appearance();
         public Appearance RowSelectorAppearance { get; set; } = new Appearance();
         public Appearance SelectedRowAppearance { get; set; } = new Appearance();
-        public Appearance SelectedCellAppearance { get; set; } = new Appearance();
         public Appearance TemplateAddRowAppearance { get; set; } = new Appearance();
         public Appearance FilterRowAppearance { get; set; } = new Appearance();
-        public Appearance FilterCellAppearance { get; set; } = new Appearance();
-        public Appearance SummaryValueAppearance { get; set; } = new Appearance();
-        public Appearance SummaryFooterAppearance { get; set; } = new Appearance();
-        public Appearance SummaryFooterCaptionAppearance { get; set; } = new Appearance();
-        public Appearance FixedHeaderAppearance { get; set; } = new Appearance();
-        public Appearance EditCellAppearance { get; set; } = new Appearance();
     }
 
     public class GroupByBox
@@ -87,13 +71,11 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance PromptAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool Hidden { get; set; } = true;
-        public string Prompt { get; set; }
     }
 
     public class EmptyRowSettings
     {
         public EmptyRowStyle Style { get; set; }
-        public bool ShowEmptyRows { get; set; }
     }
 
     public class UltraGridLayout
@@ -105,10 +87,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public GroupByBox GroupByBox { get; } = new GroupByBox();
         public EmptyRowSettings EmptyRowSettings { get; } = new EmptyRowSettings();
-        public ValueListsCollection ValueLists { get; } = new ValueListsCollection();
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance CaptionAppearance { get; set; } = new Appearance();
-        public AppearancesCollection Appearances { get; } = new AppearancesCollection();
         public UIElementBorderStyle BorderStyle { get; set; }
         public DefaultableBoolean CaptionVisible { get; set; }
         public int MaxColScrollRegions { get; set; }
@@ -122,8 +102,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Color RowConnectorColor { get; set; }
         public RowConnectorStyle RowConnectorStyle { get; set; }
         public bool UseFixedHeaders { get; set; }
-        public int TabNavigation { get; set; }
-        public int MaxBandDepth { get; set; }
         public bool AutoFitColumns { get { return AutoFitStyle != AutoFitStyle.None; } set { AutoFitStyle = value ? AutoFitStyle.ResizeAllColumns : AutoFitStyle.None; } }
         public RowsCollection Rows { get { return Grid.Rows; } }
     }
@@ -152,8 +130,6 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Fixed { get; set; }
         public string ToolTipText { get; set; }
         public bool Enabled { get; set; } = true;
-        public int OriginY { get; set; }
-        public int OriginX { get; set; }
     }
     public class ColumnHeader : HeaderBase { }
     public class BandHeader : HeaderBase { }
@@ -173,15 +149,10 @@ namespace Infragistics.Win.UltraWinGrid
         public BandHeader Header { get; } = new BandHeader();
         public bool Hidden { get; set; }
         public bool ColHeadersVisible { get; set; } = true;
-        public bool HeaderVisible { get; set; }
-        public bool CardView { get; set; }
         public string SummaryFooterCaption { get; set; }
-        public string AddButtonCaption { get; set; }
-        public bool AutoPreviewEnabled { get; set; }
         public RowLayoutStyle RowLayoutStyle { get; set; }
         public int ColHeaderLines { get; set; }
         public void ResetSortedColumns() { SortedColumns.Clear(); }
-        public UltraGridColumn GetFirstVisibleCol() { return Columns.Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition).FirstOrDefault(); }
         public override string ToString() { return Key; }
     }
 
@@ -214,7 +185,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
         public void AddRange(object[] columns) { foreach (UltraGridColumn c in columns) Add(c); }
         public void Remove(string key) { RemoveAll(x => x.Key == key); }
-        public void ClearUnbound() { RemoveAll(c => !c.Enlazada); }
         /// <summary>Columns that the new data does not hold go, with the summaries over them; the others keep their settings.</summary>
         internal void QuitarNoUsadas(ICollection<string> nombres)
         {
@@ -264,7 +234,6 @@ namespace Infragistics.Win.UltraWinGrid
         public object ValueList { get; set; }
         public object MaxValue { get; set; }
         public object MinValue { get; set; }
-        public object MaxValueExclusive { get; set; }
         public object DefaultCellValue { get; set; }
         public int MaxLength { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
@@ -278,7 +247,6 @@ namespace Infragistics.Win.UltraWinGrid
         public char PromptChar { get; set; }
         public bool Locked { get; set; }
         public object EditorControl { get; set; }
-        public object EditorComponent { get; set; }
         public object Editor { get; set; }
         public string Formula { get; set; }
         public object FormulaErrorValue { get; set; }
@@ -293,7 +261,6 @@ namespace Infragistics.Win.UltraWinGrid
         public int WidthInPixels { get { return Width; } }
         public int VisiblePosition { get { return Header.VisiblePosition; } set { Header.VisiblePosition = value; } }
         public string Caption { get { return Header.Caption; } set { Header.Caption = value; } }
-        public bool IsBound { get { return Enlazada; } }
         public void PerformAutoResize() { }
         public void PerformAutoResize(PerformAutoSizeType type) { }
         internal bool Editable
@@ -309,8 +276,8 @@ namespace Infragistics.Win.UltraWinGrid
         public override string ToString() { return Key; }
     }
 
-    public enum Nullable { Automatic, Null, EmptyString, Nothing, Disallow }
-    public enum PerformAutoSizeType { None, VisibleRows, AllRowsInBand }
+    public enum Nullable { Automatic }
+    public enum PerformAutoSizeType { None }
 
     public class SummarySettings
     {

@@ -20,14 +20,10 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow this[int index] { get { return _filas[index]; } }
         public SummaryValuesCollection SummaryValues { get; }
         public UltraGridBand Band { get { return _grid.DisplayLayout.Bands.Count > 0 ? _grid.DisplayLayout.Bands[0] : null; } }
-        public int FilteredInRowCount { get { return _filas.Count(r => !r.IsFilteredOut); } }
         public ColumnFiltersCollection ColumnFilters { get { return Band?.ColumnFilters; } }
         public IEnumerator<UltraGridRow> GetEnumerator() { return _filas.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
         public UltraGridRow[] All { get { return _filas.ToArray(); } }
-        public UltraGridRow[] GetFilteredInNonGroupByRows() { return _filas.Where(r => !r.IsFilteredOut).ToArray(); }
-        public UltraGridRow[] GetAllNonGroupByRows() { return _filas.ToArray(); }
-        public UltraGridRow GetRowWithListIndex(int index) { return _filas.FirstOrDefault(r => r.ListIndex == index); }
         public int IndexOf(UltraGridRow r) { return _filas.IndexOf(r); }
         public void Refresh(RefreshRow action) { _grid.Repintar(); }
         internal void Limpiar() { _filas = new List<UltraGridRow>(); }
@@ -79,7 +75,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    public enum RefreshRow { RefreshDisplay, ReinitializeRow, FireInitializeRow }
+    public enum RefreshRow { RefreshDisplay }
 
     public class ColumnFilter
     {
@@ -139,7 +135,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
         public ColumnFilter this[UltraGridColumn c] { get { return this[c.Key]; } }
-        public void ClearAllFilters() { foreach (var f in _f.Values) f.FilterConditions.Clear(); }
         internal bool Cumple(UltraGridRow fila)
         {
             foreach (var par in _f)
@@ -228,25 +223,10 @@ namespace Infragistics.Win.UltraWinGrid
         public int Height { get; set; }
         public bool Expanded { get; set; }
         public bool Fixed { get; set; }
-        public bool IsGroupByRow { get { return false; } }
-        public bool IsAddRow { get { return false; } }
-        public bool IsDataRow { get { return true; } }
-        public bool IsFilterRow { get { return false; } }
-        public bool IsActiveRow { get { return Grid?.ActiveRow == this; } }
-        public UltraGridRow ParentRow { get { return null; } }
-        public bool HasChild() { return false; }
         public bool Hidden { get { return _hidden; } set { if (_hidden == value) return; _hidden = value; Grid?.Repintar(); } }
         public bool IsFilteredOut { get; internal set; }
         public int Index { get { return Grid == null ? -1 : Grid.Rows.IndexOf(this); } }
         public int VisibleIndex { get { return Grid == null ? -1 : Grid.Visibles().IndexOf(this); } }
-        public int ListIndex
-        {
-            get
-            {
-                if (ListObject is DataRowView d && d.DataView != null) { for (int i = 0; i < d.DataView.Count; i++) if (d.DataView[i].Row == d.Row) return i; }
-                return Index;
-            }
-        }
         internal UltraGridBase Grid { get { return Band.Layout?.Grid; } }
 
         public bool Selected
@@ -312,22 +292,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public void Refresh() { Grid?.Repintar(); }
         public void Refresh(RefreshRow action) { Grid?.Repintar(); }
-        public UltraGridRow GetSibling(SiblingRow sibling)
-        {
-            var v = Grid?.Visibles();
-            if (v == null) return null;
-            int i = v.IndexOf(this);
-            switch (sibling)
-            {
-                case SiblingRow.First: return v.FirstOrDefault();
-                case SiblingRow.Last: return v.LastOrDefault();
-                case SiblingRow.Next: return i + 1 < v.Count ? v[i + 1] : null;
-                default: return i > 0 ? v[i - 1] : null;
-            }
-        }
     }
-
-    public enum SiblingRow { First, Last, Next, Previous }
 
     public class CellsCollection : IEnumerable<UltraGridCell>
     {
@@ -358,7 +323,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn Column { get; }
         public UltraGridBand Band { get { return Row.Band; } }
         public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance ButtonAppearance { get; set; } = new Appearance();
         public object Tag { get; set; }
         public object ValueList { get; set; }
         public object EditorControl { get; set; }
@@ -469,9 +433,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public bool Activate() { var g = Row.Grid; if (g != null) g.ActiveCell = this; return true; }
-        public void SelectAll() { }
-        public void CancelUpdate() { Value = OriginalValue; }
-        public bool DroppedDown { get; set; }
         public override string ToString() { return Text; }
     }
 
