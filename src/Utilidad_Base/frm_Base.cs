@@ -18,7 +18,7 @@ namespace Utilidad_Base
     /// </summary>
     public class frm_Base : Form
     {
-        public enum AccionEnum { Nuevo, Guardar, Modificar, Eliminar, Buscar, Limpiar }
+        public enum AccionEnum { Nuevo, Modificar, Limpiar }
 
         private static readonly string[] Botones = { "Nuevo", "Guardar", "Modificar", "Eliminar", "Buscar", "Imprimir", "Exportar", "Limpiar", "Ayuda", "Salir" };
 
@@ -65,14 +65,10 @@ namespace Utilidad_Base
             switch (clave)
             {
                 case "Nuevo": metNuevoFormaBase(); break;
-                case "Guardar": metGuardarFormaBase(); break;
-                case "Modificar": metModificarFormaBase(); break;
-                case "Eliminar": metEliminarFormaBase(); break;
                 case "Buscar": metBuscarFormaBase(); break;
                 case "Imprimir": metImprimirFormaBase(); break;
                 case "Exportar": metExportarFormaBase(); break;
                 case "Limpiar": metLimpiarFormaBase(); break;
-                case "Ayuda": metAyudaFormaBase(); break;
                 case "Salir": metSalirFormaBase(); break;
             }
         }
@@ -85,21 +81,16 @@ namespace Utilidad_Base
         public bool VerBtonModificar { get { return Ver("Modificar"); } set { Ver("Modificar", value); } }
         public bool VerBtonEliminar { get { return Ver("Eliminar"); } set { Ver("Eliminar", value); } }
         public bool VerBtonBuscar { get { return Ver("Buscar"); } set { Ver("Buscar", value); } }
-        public bool VerBtonImprimir { get { return Ver("Imprimir"); } set { Ver("Imprimir", value); } }
         public bool VerBtonExportar { get { return Ver("Exportar"); } set { Ver("Exportar", value); } }
         public bool VerBtonLimpiar { get { return Ver("Limpiar"); } set { Ver("Limpiar", value); } }
         public bool VerBtonAyuda { get { return Ver("Ayuda"); } set { Ver("Ayuda", value); } }
         public bool VerBtonSalir { get { return Ver("Salir"); } set { Ver("Salir", value); } }
 
         public virtual void metNuevoFormaBase() { }
-        public virtual void metGuardarFormaBase() { }
-        public virtual void metModificarFormaBase() { }
-        public virtual void metEliminarFormaBase() { }
         public virtual void metBuscarFormaBase() { }
         public virtual void metImprimirFormaBase() { }
         public virtual void metExportarFormaBase() { }
         public virtual void metLimpiarFormaBase() { }
-        public virtual void metAyudaFormaBase() { }
         public virtual void metSalirFormaBase() { Close(); }
 
         /// <summary>Shows the message in the status bar.</summary>

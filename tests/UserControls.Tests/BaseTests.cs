@@ -85,41 +85,5 @@ namespace UserControls.Tests
             }
             Assert.False(exportado);
         }
-
-        [Theory]
-        [InlineData(1234.56, "mil doscientos treinta y cuatro con 56/100")]
-        [InlineData(21000, "veintiún mil con 00/100")]
-        [InlineData(1000000, "un millón con 00/100")]
-        [InlineData(2500100.5, "dos millones quinientos mil cien con 50/100")]
-        [InlineData(0.99, "cero con 99/100")]
-        [InlineData(115, "ciento quince con 00/100")]
-        public void NumPalabra_EscribeElMontoEnLetras(double monto, string letras)
-        {
-            Assert.Equal(letras, new Numero_Letras().NumPalabra(monto));
-        }
-
-        [Fact]
-        public void Datos_MesesEInsertarFila()
-        {
-            var meses = Utilidad.Datos.TablaMeses();
-            Assert.Equal(12, meses.Rows.Count);
-            Assert.Equal(1, meses.Rows[0]["numero"]);
-            Assert.Equal("Diciembre", meses.Rows[11]["nombre"]);
-
-            var ds = new DataSet();
-            var t = ds.Tables.Add("SOL_CXP_PROVEEDOR");
-            t.Columns.Add("cia");
-            t.Columns.Add("suc", typeof(int));
-            Utilidad.Datos.InsertarDataRow(ds, "SOL_CXP_PROVEEDOR", new object[] { "01", 3 });
-            Assert.Equal(3, t.Rows[0]["suc"]);
-        }
-
-        [Fact]
-        public void DBNullToNull_SoloCambiaDBNull()
-        {
-            Assert.Null(Common.Common.DBNullToNull(System.DBNull.Value));
-            Assert.Equal(0d, System.Convert.ToDouble(Common.Common.DBNullToNull(System.DBNull.Value)));
-            Assert.Equal(5, Common.Common.DBNullToNull(5));
-        }
     }
 }

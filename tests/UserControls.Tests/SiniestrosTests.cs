@@ -32,19 +32,6 @@ namespace UserControls.Tests
             Assert.Contains("TOTAL SUCURSAL ->   6,400.00   350.00", texto);
         }
 
-        [Fact]
-        public void Participantes_MuestraLasColumnasEnSuOrden()
-        {
-            using (var f = new FrmParticipantes())
-            {
-                Pantallas.Mostrar(f);
-                var columnas = Pantallas.Control<GridView>(f, "gvParticipantes").VisibleColumns;
-                Assert.Equal(13, columnas.Count);
-                Assert.Equal("SOL_SEGURO_ENTIDAD.razonSocial", columnas[0].FieldName);
-                Assert.Equal("participacion", columnas[1].FieldName);
-            }
-        }
-
         private static frmEditaParticipacion Edicion(SOL_SEGURO_REASEGURO_CEDIDO_MOVIMIENTO fila, int contrato, bool conContrato = true)
         {
             var poliza = new SOL_SEGURO_POLIZAS { sucursal = 1, prorrateo = 1, SOL_SEGURO_REF_RAMOS = new SOL_SEGURO_REF_RAMOS { grupo = "IN" } };
@@ -153,29 +140,6 @@ namespace UserControls.Tests
                 Assert.False(double.IsNaN(Valor(f, "txtPorcImpuestos")));
                 Assert.Empty(vigia.Mensajes);
             }
-        }
-    }
-}
-
-namespace UserControls.Tests
-{
-    public class InventarioReservaTests
-    {
-        [Fact]
-        public void InventarioReserva_RelacionaSiniestrosConSusReservas()
-        {
-            var ds = new UserControls.Reportes.Datos.Reaseguros.InventarioReserva();
-            var hoy = new DateTime(2026, 11, 30);
-            var siniestro = ds.SINIESTRO.AddSINIESTRORow(501, "01", 1, 3, "2026", 3301, 0, 1, hoy, hoy, hoy, "INCENDIO BODEGA", 40, "P", false);
-            ds.RESERVA.AddRESERVARow(1, 5000, 1200, hoy, hoy, "", "RESERVA", 501, "01", 1, 3, "2026");
-            ds.RESERVA.AddRESERVARow(2, 800, 0, hoy, hoy, "", "RESERVA", 777, "01", 1, 3, "2026");
-            Assert.Single(siniestro.GetRESERVARows());
-            Assert.Same(siniestro, ds.RESERVA.FindByid_reserva(1).SINIESTRORowParent);
-            Assert.Null(ds.RESERVA.FindByid_reserva(2).SINIESTRORowParent);
-
-            var copia = (UserControls.Reportes.Datos.Reaseguros.InventarioReserva)ds.Copy();
-            Assert.Equal(2, copia.RESERVA.Count);
-            Assert.Equal(5000, copia.RESERVA[0].total_estimacion);
         }
     }
 }

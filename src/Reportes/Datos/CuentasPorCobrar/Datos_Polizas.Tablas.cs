@@ -4,9 +4,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) this.InitVars();
         }
-        private bool ShouldSerializeRAMOS() { return false; }
-        private bool ShouldSerializeREF_RAMOS() { return false; }
-        private bool ShouldSerializeTIPODOCUMENTO() { return false; }
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
             Datos_Polizas ds = new Datos_Polizas();
             global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
@@ -136,8 +133,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
                 base.Columns.Add(this.columntipoEntidadDefault);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ASEGURADORow NewASEGURADORow() { return ((ASEGURADORow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ASEGURADORow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(ASEGURADORow); }
@@ -162,8 +157,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
                 if ((this.ASEGURADORowDeleting != null)) this.ASEGURADORowDeleting(this, new ASEGURADORowChangeEvent(((ASEGURADORow)(e.Row)), e.Action));
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveASEGURADORow(ASEGURADORow row) { this.Rows.Remove(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
@@ -173,7 +166,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             public ASEGURADORow Row { get; }
             public global::System.Data.DataRowAction Action { get; }
         }
-        public delegate void BENEFICIARIORowChangeEventHandler(object sender, BENEFICIARIORowChangeEvent e);
         public partial class BENEFICIARIODataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columncodigo;
             private global::System.Data.DataColumn columnapellidoPaterno;
@@ -288,19 +280,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BENEFICIARIORow this[int index] { get { return ((BENEFICIARIORow)(this.Rows[index])); } }
-            public event BENEFICIARIORowChangeEventHandler BENEFICIARIORowChanging;
-            public event BENEFICIARIORowChangeEventHandler BENEFICIARIORowChanged;
-            public event BENEFICIARIORowChangeEventHandler BENEFICIARIORowDeleting;
-            public event BENEFICIARIORowChangeEventHandler BENEFICIARIORowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddBENEFICIARIORow(BENEFICIARIORow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public BENEFICIARIORow AddBENEFICIARIORow(int codigo, string apellidoPaterno, string apellidoMaterno, string nombres, int tipo_Id, string num_Id, global::System.DateTime fch_Ingreso, int profesion, int estadoCivil, int sexo, int nacionalidad, global::System.DateTime fch_Nacimiento, short numeroDependientes, int sectorPublicoPrivado, int cod_Intermediario, int cod_Cobrador, int sectorCobro, string email1, string email2, string razonSocial, string nombreComercial, string actividadEconomica, string representLegal, int grupoEconomico, string contacto, global::System.DateTime fch_InicioActividad, bool tieneTrabajo, string cod_Usuario, global::System.DateTime fch_UltimaModificacion, string status, int tipoEntidadDefault) {
-                BENEFICIARIORow rowBENEFICIARIORow = ((BENEFICIARIORow)(this.NewRow()));
-                rowBENEFICIARIORow.ItemArray = new object[] { codigo, apellidoPaterno, apellidoMaterno, nombres, tipo_Id, num_Id, fch_Ingreso, profesion, estadoCivil, sexo, nacionalidad, fch_Nacimiento, numeroDependientes, sectorPublicoPrivado, cod_Intermediario, cod_Cobrador, sectorCobro, email1, email2, razonSocial, nombreComercial, actividadEconomica, representLegal, grupoEconomico, contacto, fch_InicioActividad, tieneTrabajo, cod_Usuario, fch_UltimaModificacion, status, tipoEntidadDefault };
-                this.Rows.Add(rowBENEFICIARIORow);
-                return rowBENEFICIARIORow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -411,44 +390,14 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
                 base.Columns.Add(this.columntipoEntidadDefault);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public BENEFICIARIORow NewBENEFICIARIORow() { return ((BENEFICIARIORow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new BENEFICIARIORow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(BENEFICIARIORow); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.BENEFICIARIORowChanged != null)) this.BENEFICIARIORowChanged(this, new BENEFICIARIORowChangeEvent(((BENEFICIARIORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.BENEFICIARIORowChanging != null)) this.BENEFICIARIORowChanging(this, new BENEFICIARIORowChangeEvent(((BENEFICIARIORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.BENEFICIARIORowDeleted != null)) this.BENEFICIARIORowDeleted(this, new BENEFICIARIORowChangeEvent(((BENEFICIARIORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.BENEFICIARIORowDeleting != null)) this.BENEFICIARIORowDeleting(this, new BENEFICIARIORowChangeEvent(((BENEFICIARIORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveBENEFICIARIORow(BENEFICIARIORow row) { this.Rows.Remove(row); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
         }
-        public class BENEFICIARIORowChangeEvent : global::System.EventArgs {
-            public BENEFICIARIORowChangeEvent(BENEFICIARIORow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public BENEFICIARIORow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
-        }
-        public delegate void BROKERSRowChangeEventHandler(object sender, BROKERSRowChangeEvent e);
         public partial class BROKERSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnapellidoPaterno;
             private global::System.Data.DataColumn columnapellidoMaterno;
@@ -563,19 +512,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BROKERSRow this[int index] { get { return ((BROKERSRow)(this.Rows[index])); } }
-            public event BROKERSRowChangeEventHandler BROKERSRowChanging;
-            public event BROKERSRowChangeEventHandler BROKERSRowChanged;
-            public event BROKERSRowChangeEventHandler BROKERSRowDeleting;
-            public event BROKERSRowChangeEventHandler BROKERSRowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddBROKERSRow(BROKERSRow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public BROKERSRow AddBROKERSRow(string apellidoPaterno, string apellidoMaterno, string nombres, string num_Id, global::System.DateTime fch_Ingreso, int profesion, int estadoCivil, int sexo, int nacionalidad, global::System.DateTime fch_Nacimiento, short numeroDependientes, int sectorPublicoPrivado, int cod_Intermediario, int cod_Cobrador, int sectorCobro, string email1, string email2, string razonSocial, string nombreComercial, string actividadEconomica, string representLegal, int grupoEconomico, string contacto, global::System.DateTime fch_InicioActividad, bool tieneTrabajo, string cod_Usuario, global::System.DateTime fch_UltimaModificacion, string status, int tipoEntidadDefault, string codigo, string tipo_Id) {
-                BROKERSRow rowBROKERSRow = ((BROKERSRow)(this.NewRow()));
-                rowBROKERSRow.ItemArray = new object[] { apellidoPaterno, apellidoMaterno, nombres, num_Id, fch_Ingreso, profesion, estadoCivil, sexo, nacionalidad, fch_Nacimiento, numeroDependientes, sectorPublicoPrivado, cod_Intermediario, cod_Cobrador, sectorCobro, email1, email2, razonSocial, nombreComercial, actividadEconomica, representLegal, grupoEconomico, contacto, fch_InicioActividad, tieneTrabajo, cod_Usuario, fch_UltimaModificacion, status, tipoEntidadDefault, codigo, tipo_Id };
-                this.Rows.Add(rowBROKERSRow);
-                return rowBROKERSRow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -686,44 +622,14 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
                 base.Columns.Add(this.columntipo_Id);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public BROKERSRow NewBROKERSRow() { return ((BROKERSRow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new BROKERSRow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(BROKERSRow); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.BROKERSRowChanged != null)) this.BROKERSRowChanged(this, new BROKERSRowChangeEvent(((BROKERSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.BROKERSRowChanging != null)) this.BROKERSRowChanging(this, new BROKERSRowChangeEvent(((BROKERSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.BROKERSRowDeleted != null)) this.BROKERSRowDeleted(this, new BROKERSRowChangeEvent(((BROKERSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.BROKERSRowDeleting != null)) this.BROKERSRowDeleting(this, new BROKERSRowChangeEvent(((BROKERSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveBROKERSRow(BROKERSRow row) { this.Rows.Remove(row); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
         }
-        public class BROKERSRowChangeEvent : global::System.EventArgs {
-            public BROKERSRowChangeEvent(BROKERSRow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public BROKERSRow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
-        }
-        public delegate void EMPRESARowChangeEventHandler(object sender, EMPRESARowChangeEvent e);
         public partial class EMPRESADataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnseguri_registro;
             private global::System.Data.DataColumn columnseguri_nombrecomercial;
@@ -769,19 +675,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EMPRESARow this[int index] { get { return ((EMPRESARow)(this.Rows[index])); } }
-            public event EMPRESARowChangeEventHandler EMPRESARowChanging;
-            public event EMPRESARowChangeEventHandler EMPRESARowChanged;
-            public event EMPRESARowChangeEventHandler EMPRESARowDeleting;
-            public event EMPRESARowChangeEventHandler EMPRESARowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddEMPRESARow(EMPRESARow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EMPRESARow AddEMPRESARow(global::System.DateTime seguri_registro, string seguri_nombrecomercial, string seguri_nombrecompleto, string seguri_correo, string seguri_ruc, bool seguri_estado, string imagen, string seguri_codigo) {
-                EMPRESARow rowEMPRESARow = ((EMPRESARow)(this.NewRow()));
-                rowEMPRESARow.ItemArray = new object[] { seguri_registro, seguri_nombrecomercial, seguri_nombrecompleto, seguri_correo, seguri_ruc, seguri_estado, imagen, seguri_codigo };
-                this.Rows.Add(rowEMPRESARow);
-                return rowEMPRESARow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -823,33 +716,9 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
                 base.Columns.Add(this.columnseguri_codigo);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EMPRESARow NewEMPRESARow() { return ((EMPRESARow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new EMPRESARow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(EMPRESARow); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.EMPRESARowChanged != null)) this.EMPRESARowChanged(this, new EMPRESARowChangeEvent(((EMPRESARow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.EMPRESARowChanging != null)) this.EMPRESARowChanging(this, new EMPRESARowChangeEvent(((EMPRESARow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.EMPRESARowDeleted != null)) this.EMPRESARowDeleted(this, new EMPRESARowChangeEvent(((EMPRESARow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.EMPRESARowDeleting != null)) this.EMPRESARowDeleting(this, new EMPRESARowChangeEvent(((EMPRESARow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveEMPRESARow(EMPRESARow row) { this.Rows.Remove(row); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
@@ -860,12 +729,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             internal EMPRESARow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableEMPRESA = ((EMPRESADataTable)(this.Table)); }
             public string seguri_codigo { get { return ((string)(this[this.tableEMPRESA.seguri_codigoColumn])); } set { this[this.tableEMPRESA.seguri_codigoColumn] = value; } }
         }
-        public class EMPRESARowChangeEvent : global::System.EventArgs {
-            public EMPRESARowChangeEvent(EMPRESARow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public EMPRESARow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
-        }
-        public delegate void IMAGENRowChangeEventHandler(object sender, IMAGENRowChangeEvent e);
         public partial class IMAGENDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnciaId;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -890,19 +753,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IMAGENRow this[int index] { get { return ((IMAGENRow)(this.Rows[index])); } }
-            public event IMAGENRowChangeEventHandler IMAGENRowChanging;
-            public event IMAGENRowChangeEventHandler IMAGENRowChanged;
-            public event IMAGENRowChangeEventHandler IMAGENRowDeleting;
-            public event IMAGENRowChangeEventHandler IMAGENRowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddIMAGENRow(IMAGENRow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public IMAGENRow AddIMAGENRow(string ciaId) {
-                IMAGENRow rowIMAGENRow = ((IMAGENRow)(this.NewRow()));
-                rowIMAGENRow.ItemArray = new object[] { ciaId };
-                this.Rows.Add(rowIMAGENRow);
-                return rowIMAGENRow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -923,33 +773,9 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
                 base.Columns.Add(this.columnciaId);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public IMAGENRow NewIMAGENRow() { return ((IMAGENRow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new IMAGENRow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(IMAGENRow); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.IMAGENRowChanged != null)) this.IMAGENRowChanged(this, new IMAGENRowChangeEvent(((IMAGENRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.IMAGENRowChanging != null)) this.IMAGENRowChanging(this, new IMAGENRowChangeEvent(((IMAGENRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.IMAGENRowDeleted != null)) this.IMAGENRowDeleted(this, new IMAGENRowChangeEvent(((IMAGENRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.IMAGENRowDeleting != null)) this.IMAGENRowDeleting(this, new IMAGENRowChangeEvent(((IMAGENRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveIMAGENRow(IMAGENRow row) { this.Rows.Remove(row); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
@@ -960,12 +786,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             internal IMAGENRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableIMAGEN = ((IMAGENDataTable)(this.Table)); }
             public string ciaId { get { return ((string)(this[this.tableIMAGEN.ciaIdColumn])); } set { this[this.tableIMAGEN.ciaIdColumn] = value; } }
         }
-        public class IMAGENRowChangeEvent : global::System.EventArgs {
-            public IMAGENRowChangeEvent(IMAGENRow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public IMAGENRow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
-        }
-        public delegate void PARAMETROSRowChangeEventHandler(object sender, PARAMETROSRowChangeEvent e);
         public partial class PARAMETROSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnciaId;
             private global::System.Data.DataColumn columnsucursal;
@@ -1020,19 +840,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PARAMETROSRow this[int index] { get { return ((PARAMETROSRow)(this.Rows[index])); } }
-            public event PARAMETROSRowChangeEventHandler PARAMETROSRowChanging;
-            public event PARAMETROSRowChangeEventHandler PARAMETROSRowChanged;
-            public event PARAMETROSRowChangeEventHandler PARAMETROSRowDeleting;
-            public event PARAMETROSRowChangeEventHandler PARAMETROSRowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddPARAMETROSRow(PARAMETROSRow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PARAMETROSRow AddPARAMETROSRow(string ciaId, int sucursal, int tablaCodigo, int id, string codigo, bool registroEsEliminable, bool descripcionEsEditable, bool valorEsEditable, string estado, string descripcion, string valor) {
-                PARAMETROSRow rowPARAMETROSRow = ((PARAMETROSRow)(this.NewRow()));
-                rowPARAMETROSRow.ItemArray = new object[] { ciaId, sucursal, tablaCodigo, id, codigo, registroEsEliminable, descripcionEsEditable, valorEsEditable, estado, descripcion, valor };
-                this.Rows.Add(rowPARAMETROSRow);
-                return rowPARAMETROSRow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1083,42 +890,13 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
                 base.Columns.Add(this.columnvalor);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PARAMETROSRow NewPARAMETROSRow() { return ((PARAMETROSRow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new PARAMETROSRow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(PARAMETROSRow); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.PARAMETROSRowChanged != null)) this.PARAMETROSRowChanged(this, new PARAMETROSRowChangeEvent(((PARAMETROSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.PARAMETROSRowChanging != null)) this.PARAMETROSRowChanging(this, new PARAMETROSRowChangeEvent(((PARAMETROSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.PARAMETROSRowDeleted != null)) this.PARAMETROSRowDeleted(this, new PARAMETROSRowChangeEvent(((PARAMETROSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.PARAMETROSRowDeleting != null)) this.PARAMETROSRowDeleting(this, new PARAMETROSRowChangeEvent(((PARAMETROSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemovePARAMETROSRow(PARAMETROSRow row) { this.Rows.Remove(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
-        }
-        public class PARAMETROSRowChangeEvent : global::System.EventArgs {
-            public PARAMETROSRowChangeEvent(PARAMETROSRow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public PARAMETROSRow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
         }
         public delegate void POLIZASRowChangeEventHandler(object sender, POLIZASRowChangeEvent e);
         public partial class POLIZASDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -1403,7 +1181,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             public POLIZASRow Row { get; }
             public global::System.Data.DataRowAction Action { get; }
         }
-        public delegate void POLIZAS_BROKERSRowChangeEventHandler(object sender, POLIZAS_BROKERSRowChangeEvent e);
         public partial class POLIZAS_BROKERSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnsucursal;
             private global::System.Data.DataColumn columnramo;
@@ -1452,19 +1229,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public POLIZAS_BROKERSRow this[int index] { get { return ((POLIZAS_BROKERSRow)(this.Rows[index])); } }
-            public event POLIZAS_BROKERSRowChangeEventHandler POLIZAS_BROKERSRowChanging;
-            public event POLIZAS_BROKERSRowChangeEventHandler POLIZAS_BROKERSRowChanged;
-            public event POLIZAS_BROKERSRowChangeEventHandler POLIZAS_BROKERSRowDeleting;
-            public event POLIZAS_BROKERSRowChangeEventHandler POLIZAS_BROKERSRowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddPOLIZAS_BROKERSRow(POLIZAS_BROKERSRow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public POLIZAS_BROKERSRow AddPOLIZAS_BROKERSRow(int sucursal, int ramo, int poliza, int anexo, double tasa1, double comision2, string broker, string ciaId, double comision1) {
-                POLIZAS_BROKERSRow rowPOLIZAS_BROKERSRow = ((POLIZAS_BROKERSRow)(this.NewRow()));
-                rowPOLIZAS_BROKERSRow.ItemArray = new object[] { sucursal, ramo, poliza, anexo, tasa1, comision2, broker, ciaId, comision1 };
-                this.Rows.Add(rowPOLIZAS_BROKERSRow);
-                return rowPOLIZAS_BROKERSRow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1509,42 +1273,13 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
                 base.Columns.Add(this.columncomision1);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public POLIZAS_BROKERSRow NewPOLIZAS_BROKERSRow() { return ((POLIZAS_BROKERSRow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new POLIZAS_BROKERSRow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(POLIZAS_BROKERSRow); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.POLIZAS_BROKERSRowChanged != null)) this.POLIZAS_BROKERSRowChanged(this, new POLIZAS_BROKERSRowChangeEvent(((POLIZAS_BROKERSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.POLIZAS_BROKERSRowChanging != null)) this.POLIZAS_BROKERSRowChanging(this, new POLIZAS_BROKERSRowChangeEvent(((POLIZAS_BROKERSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.POLIZAS_BROKERSRowDeleted != null)) this.POLIZAS_BROKERSRowDeleted(this, new POLIZAS_BROKERSRowChangeEvent(((POLIZAS_BROKERSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.POLIZAS_BROKERSRowDeleting != null)) this.POLIZAS_BROKERSRowDeleting(this, new POLIZAS_BROKERSRowChangeEvent(((POLIZAS_BROKERSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemovePOLIZAS_BROKERSRow(POLIZAS_BROKERSRow row) { this.Rows.Remove(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
-        }
-        public class POLIZAS_BROKERSRowChangeEvent : global::System.EventArgs {
-            public POLIZAS_BROKERSRowChangeEvent(POLIZAS_BROKERSRow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public POLIZAS_BROKERSRow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
         }
         public delegate void RAMOSRowChangeEventHandler(object sender, RAMOSRowChangeEvent e);
         public partial class RAMOSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -1567,8 +1302,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
                 base.Columns.Add(this.columnestado);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] { this.columnid }, true));
             }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RAMOSRow NewRAMOSRow() { return ((RAMOSRow)(this.NewRow())); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new RAMOSRow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1594,8 +1327,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
                 if ((this.RAMOSRowDeleting != null)) this.RAMOSRowDeleting(this, new RAMOSRowChangeEvent(((RAMOSRow)(e.Row)), e.Action));
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveRAMOSRow(RAMOSRow row) { this.Rows.Remove(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
@@ -1605,7 +1336,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             public RAMOSRow Row { get; }
             public global::System.Data.DataRowAction Action { get; }
         }
-        public delegate void REF_RAMOSRowChangeEventHandler(object sender, REF_RAMOSRowChangeEvent e);
         public partial class REF_RAMOSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnid;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1630,19 +1360,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public REF_RAMOSRow this[int index] { get { return ((REF_RAMOSRow)(this.Rows[index])); } }
-            public event REF_RAMOSRowChangeEventHandler REF_RAMOSRowChanging;
-            public event REF_RAMOSRowChangeEventHandler REF_RAMOSRowChanged;
-            public event REF_RAMOSRowChangeEventHandler REF_RAMOSRowDeleting;
-            public event REF_RAMOSRowChangeEventHandler REF_RAMOSRowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddREF_RAMOSRow(REF_RAMOSRow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public REF_RAMOSRow AddREF_RAMOSRow(int id) {
-                REF_RAMOSRow rowREF_RAMOSRow = ((REF_RAMOSRow)(this.NewRow()));
-                rowREF_RAMOSRow.ItemArray = new object[] { id };
-                this.Rows.Add(rowREF_RAMOSRow);
-                return rowREF_RAMOSRow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1663,42 +1380,13 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
                 base.Columns.Add(this.columnid);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public REF_RAMOSRow NewREF_RAMOSRow() { return ((REF_RAMOSRow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new REF_RAMOSRow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(REF_RAMOSRow); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.REF_RAMOSRowChanged != null)) this.REF_RAMOSRowChanged(this, new REF_RAMOSRowChangeEvent(((REF_RAMOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.REF_RAMOSRowChanging != null)) this.REF_RAMOSRowChanging(this, new REF_RAMOSRowChangeEvent(((REF_RAMOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.REF_RAMOSRowDeleted != null)) this.REF_RAMOSRowDeleted(this, new REF_RAMOSRowChangeEvent(((REF_RAMOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.REF_RAMOSRowDeleting != null)) this.REF_RAMOSRowDeleting(this, new REF_RAMOSRowChangeEvent(((REF_RAMOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveREF_RAMOSRow(REF_RAMOSRow row) { this.Rows.Remove(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
-        }
-        public class REF_RAMOSRowChangeEvent : global::System.EventArgs {
-            public REF_RAMOSRowChangeEvent(REF_RAMOSRow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public REF_RAMOSRow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
         }
         public delegate void SOLICITANTERowChangeEventHandler(object sender, SOLICITANTERowChangeEvent e);
         public partial class SOLICITANTEDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -1758,7 +1446,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             public SOLICITANTERow Row { get; }
             public global::System.Data.DataRowAction Action { get; }
         }
-        public delegate void SUCURSALRowChangeEventHandler(object sender, SUCURSALRowChangeEvent e);
         public partial class SUCURSALDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnseguri_empresa;
             private global::System.Data.DataColumn columnseguri_codigo;
@@ -1804,19 +1491,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SUCURSALRow this[int index] { get { return ((SUCURSALRow)(this.Rows[index])); } }
-            public event SUCURSALRowChangeEventHandler SUCURSALRowChanging;
-            public event SUCURSALRowChangeEventHandler SUCURSALRowChanged;
-            public event SUCURSALRowChangeEventHandler SUCURSALRowDeleting;
-            public event SUCURSALRowChangeEventHandler SUCURSALRowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSUCURSALRow(SUCURSALRow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SUCURSALRow AddSUCURSALRow(string seguri_empresa, int seguri_codigo, string seguri_descripcion, string seguri_direccion, string seguri_tel1, string seguri_tel2, string seguri_cel, string seguri_fax) {
-                SUCURSALRow rowSUCURSALRow = ((SUCURSALRow)(this.NewRow()));
-                rowSUCURSALRow.ItemArray = new object[] { seguri_empresa, seguri_codigo, seguri_descripcion, seguri_direccion, seguri_tel1, seguri_tel2, seguri_cel, seguri_fax };
-                this.Rows.Add(rowSUCURSALRow);
-                return rowSUCURSALRow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1858,44 +1532,14 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
                 base.Columns.Add(this.columnseguri_fax);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SUCURSALRow NewSUCURSALRow() { return ((SUCURSALRow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SUCURSALRow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(SUCURSALRow); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SUCURSALRowChanged != null)) this.SUCURSALRowChanged(this, new SUCURSALRowChangeEvent(((SUCURSALRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SUCURSALRowChanging != null)) this.SUCURSALRowChanging(this, new SUCURSALRowChangeEvent(((SUCURSALRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SUCURSALRowDeleted != null)) this.SUCURSALRowDeleted(this, new SUCURSALRowChangeEvent(((SUCURSALRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SUCURSALRowDeleting != null)) this.SUCURSALRowDeleting(this, new SUCURSALRowChangeEvent(((SUCURSALRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveSUCURSALRow(SUCURSALRow row) { this.Rows.Remove(row); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
         }
-        public class SUCURSALRowChangeEvent : global::System.EventArgs {
-            public SUCURSALRowChangeEvent(SUCURSALRow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public SUCURSALRow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
-        }
-        public delegate void TIPODOCUMENTORowChangeEventHandler(object sender, TIPODOCUMENTORowChangeEvent e);
         public partial class TIPODOCUMENTODataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnid;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1920,19 +1564,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TIPODOCUMENTORow this[int index] { get { return ((TIPODOCUMENTORow)(this.Rows[index])); } }
-            public event TIPODOCUMENTORowChangeEventHandler TIPODOCUMENTORowChanging;
-            public event TIPODOCUMENTORowChangeEventHandler TIPODOCUMENTORowChanged;
-            public event TIPODOCUMENTORowChangeEventHandler TIPODOCUMENTORowDeleting;
-            public event TIPODOCUMENTORowChangeEventHandler TIPODOCUMENTORowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddTIPODOCUMENTORow(TIPODOCUMENTORow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TIPODOCUMENTORow AddTIPODOCUMENTORow(int id) {
-                TIPODOCUMENTORow rowTIPODOCUMENTORow = ((TIPODOCUMENTORow)(this.NewRow()));
-                rowTIPODOCUMENTORow.ItemArray = new object[] { id };
-                this.Rows.Add(rowTIPODOCUMENTORow);
-                return rowTIPODOCUMENTORow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1953,33 +1584,9 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
                 base.Columns.Add(this.columnid);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TIPODOCUMENTORow NewTIPODOCUMENTORow() { return ((TIPODOCUMENTORow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TIPODOCUMENTORow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(TIPODOCUMENTORow); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.TIPODOCUMENTORowChanged != null)) this.TIPODOCUMENTORowChanged(this, new TIPODOCUMENTORowChangeEvent(((TIPODOCUMENTORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.TIPODOCUMENTORowChanging != null)) this.TIPODOCUMENTORowChanging(this, new TIPODOCUMENTORowChangeEvent(((TIPODOCUMENTORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.TIPODOCUMENTORowDeleted != null)) this.TIPODOCUMENTORowDeleted(this, new TIPODOCUMENTORowChangeEvent(((TIPODOCUMENTORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.TIPODOCUMENTORowDeleting != null)) this.TIPODOCUMENTORowDeleting(this, new TIPODOCUMENTORowChangeEvent(((TIPODOCUMENTORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveTIPODOCUMENTORow(TIPODOCUMENTORow row) { this.Rows.Remove(row); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
@@ -1989,11 +1596,6 @@ namespace UserControls.Reportes.Datos.CuentasPorCobrar {
             private TIPODOCUMENTODataTable tableTIPODOCUMENTO;
             internal TIPODOCUMENTORow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableTIPODOCUMENTO = ((TIPODOCUMENTODataTable)(this.Table)); }
             public int id { get { return ((int)(this[this.tableTIPODOCUMENTO.idColumn])); } set { this[this.tableTIPODOCUMENTO.idColumn] = value; } }
-        }
-        public class TIPODOCUMENTORowChangeEvent : global::System.EventArgs {
-            public TIPODOCUMENTORowChangeEvent(TIPODOCUMENTORow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public TIPODOCUMENTORow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
         }
     }
 }

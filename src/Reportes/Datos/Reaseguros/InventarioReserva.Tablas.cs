@@ -168,22 +168,9 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             this.relationFK_SOL_SEGURO_REASEGURO_CEDIDO_SECURITY_SOL_SEGURO_REASEGURO_CEDIDO = new global::System.Data.DataRelation("FK_SOL_SEGURO_REASEGURO_CEDIDO_SECURITY_SOL_SEGURO_REASEGURO_CEDIDO", new global::System.Data.DataColumn[] { this.tableREASEGURO_CEDIDO.ciaIdColumn, this.tableREASEGURO_CEDIDO.sucursalColumn, this.tableREASEGURO_CEDIDO.ejercicioColumn, this.tableREASEGURO_CEDIDO.id_reaseguro_cedidoColumn }, new global::System.Data.DataColumn[] { this.tableSECURITY.ciaIdFKColumn, this.tableSECURITY.sucursalFKColumn, this.tableSECURITY.ejercicioFKColumn, this.tableSECURITY.id_reaseguro_cedidoFKColumn }, false);
             this.Relations.Add(this.relationFK_SOL_SEGURO_REASEGURO_CEDIDO_SECURITY_SOL_SEGURO_REASEGURO_CEDIDO);
         }
-        private bool ShouldSerializeASEGURADO() { return false; }
-        private bool ShouldSerializeEMPRESA() { return false; }
-        private bool ShouldSerializePOLIZAS() { return false; }
-        private bool ShouldSerializeRAMOS() { return false; }
-        private bool ShouldSerializeRAMOSCUBIERTOS() { return false; }
-        private bool ShouldSerializeREASEGURO() { return false; }
-        private bool ShouldSerializeREASEGURO_CEDIDO() { return false; }
-        private bool ShouldSerializeREF_RAMOS() { return false; }
-        private bool ShouldSerializeRESERVA() { return false; }
-        private bool ShouldSerializeSECURITY() { return false; }
-        private bool ShouldSerializeSINIESTRO() { return false; }
-        private bool ShouldSerializeSUCURSAL() { return false; }
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) this.InitVars();
         }
-        public delegate void ASEGURADORowChangeEventHandler(object sender, ASEGURADORowChangeEvent e);
         public partial class ASEGURADODataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columncodigo;
             private global::System.Data.DataColumn columnapellidoPaterno;
@@ -298,19 +285,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ASEGURADORow this[int index] { get { return ((ASEGURADORow)(this.Rows[index])); } }
-            public event ASEGURADORowChangeEventHandler ASEGURADORowChanging;
-            public event ASEGURADORowChangeEventHandler ASEGURADORowChanged;
-            public event ASEGURADORowChangeEventHandler ASEGURADORowDeleting;
-            public event ASEGURADORowChangeEventHandler ASEGURADORowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddASEGURADORow(ASEGURADORow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ASEGURADORow AddASEGURADORow(int codigo, string apellidoPaterno, string apellidoMaterno, string nombres, int tipo_Id, string num_Id, global::System.DateTime fch_Ingreso, int profesion, int estadoCivil, int sexo, int nacionalidad, global::System.DateTime fch_Nacimiento, short numeroDependientes, int sectorPublicoPrivado, int cod_Intermediario, int cod_Cobrador, int sectorCobro, string email1, string email2, string razonSocial, string nombreComercial, int actividadEconomica, string representLegal, int grupoEconomico, string contacto, global::System.DateTime fch_InicioActividad, bool tieneTrabajo, string cod_Usuario, global::System.DateTime fch_UltimaModificacion, string status, int tipoEntidadDefault) {
-                ASEGURADORow rowASEGURADORow = ((ASEGURADORow)(this.NewRow()));
-                rowASEGURADORow.ItemArray = new object[] { codigo, apellidoPaterno, apellidoMaterno, nombres, tipo_Id, num_Id, fch_Ingreso, profesion, estadoCivil, sexo, nacionalidad, fch_Nacimiento, numeroDependientes, sectorPublicoPrivado, cod_Intermediario, cod_Cobrador, sectorCobro, email1, email2, razonSocial, nombreComercial, actividadEconomica, representLegal, grupoEconomico, contacto, fch_InicioActividad, tieneTrabajo, cod_Usuario, fch_UltimaModificacion, status, tipoEntidadDefault };
-                this.Rows.Add(rowASEGURADORow);
-                return rowASEGURADORow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -421,44 +395,14 @@ namespace UserControls.Reportes.Datos.Reaseguros {
                 base.Columns.Add(this.columntipoEntidadDefault);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ASEGURADORow NewASEGURADORow() { return ((ASEGURADORow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ASEGURADORow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(ASEGURADORow); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ASEGURADORowChanged != null)) this.ASEGURADORowChanged(this, new ASEGURADORowChangeEvent(((ASEGURADORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ASEGURADORowChanging != null)) this.ASEGURADORowChanging(this, new ASEGURADORowChangeEvent(((ASEGURADORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ASEGURADORowDeleted != null)) this.ASEGURADORowDeleted(this, new ASEGURADORowChangeEvent(((ASEGURADORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ASEGURADORowDeleting != null)) this.ASEGURADORowDeleting(this, new ASEGURADORowChangeEvent(((ASEGURADORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveASEGURADORow(ASEGURADORow row) { this.Rows.Remove(row); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
         }
-        public class ASEGURADORowChangeEvent : global::System.EventArgs {
-            public ASEGURADORowChangeEvent(ASEGURADORow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public ASEGURADORow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
-        }
-        public delegate void EMPRESARowChangeEventHandler(object sender, EMPRESARowChangeEvent e);
         public partial class EMPRESADataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnseguri_codigo;
             private global::System.Data.DataColumn columnseguri_registro;
@@ -504,19 +448,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EMPRESARow this[int index] { get { return ((EMPRESARow)(this.Rows[index])); } }
-            public event EMPRESARowChangeEventHandler EMPRESARowChanging;
-            public event EMPRESARowChangeEventHandler EMPRESARowChanged;
-            public event EMPRESARowChangeEventHandler EMPRESARowDeleting;
-            public event EMPRESARowChangeEventHandler EMPRESARowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddEMPRESARow(EMPRESARow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EMPRESARow AddEMPRESARow(string seguri_codigo, global::System.DateTime seguri_registro, string seguri_nombrecomercial, string seguri_nombrecompleto, string seguri_correo, string seguri_ruc, bool seguri_estado, string imagen) {
-                EMPRESARow rowEMPRESARow = ((EMPRESARow)(this.NewRow()));
-                rowEMPRESARow.ItemArray = new object[] { seguri_codigo, seguri_registro, seguri_nombrecomercial, seguri_nombrecompleto, seguri_correo, seguri_ruc, seguri_estado, imagen };
-                this.Rows.Add(rowEMPRESARow);
-                return rowEMPRESARow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -558,42 +489,13 @@ namespace UserControls.Reportes.Datos.Reaseguros {
                 base.Columns.Add(this.columnimagen);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EMPRESARow NewEMPRESARow() { return ((EMPRESARow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new EMPRESARow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(EMPRESARow); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.EMPRESARowChanged != null)) this.EMPRESARowChanged(this, new EMPRESARowChangeEvent(((EMPRESARow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.EMPRESARowChanging != null)) this.EMPRESARowChanging(this, new EMPRESARowChangeEvent(((EMPRESARow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.EMPRESARowDeleted != null)) this.EMPRESARowDeleted(this, new EMPRESARowChangeEvent(((EMPRESARow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.EMPRESARowDeleting != null)) this.EMPRESARowDeleting(this, new EMPRESARowChangeEvent(((EMPRESARow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveEMPRESARow(EMPRESARow row) { this.Rows.Remove(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
-        }
-        public class EMPRESARowChangeEvent : global::System.EventArgs {
-            public EMPRESARowChangeEvent(EMPRESARow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public EMPRESARow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
         }
         public delegate void POLIZASRowChangeEventHandler(object sender, POLIZASRowChangeEvent e);
         public partial class POLIZASDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -794,8 +696,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] { this.columnciaId, this.columnsucursal, this.columnramo, this.columnpoliza, this.columnanexo }, true));
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public POLIZASRow NewPOLIZASRow() { return ((POLIZASRow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new POLIZASRow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(POLIZASRow); }
@@ -820,8 +720,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
                 if ((this.POLIZASRowDeleting != null)) this.POLIZASRowDeleting(this, new POLIZASRowChangeEvent(((POLIZASRow)(e.Row)), e.Action));
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemovePOLIZASRow(POLIZASRow row) { this.Rows.Remove(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
@@ -831,7 +729,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             public POLIZASRow Row { get; }
             public global::System.Data.DataRowAction Action { get; }
         }
-        public delegate void RAMOSRowChangeEventHandler(object sender, RAMOSRowChangeEvent e);
         public partial class RAMOSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnciaId;
             private global::System.Data.DataColumn columnsucursal;
@@ -865,19 +762,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RAMOSRow this[int index] { get { return ((RAMOSRow)(this.Rows[index])); } }
-            public event RAMOSRowChangeEventHandler RAMOSRowChanging;
-            public event RAMOSRowChangeEventHandler RAMOSRowChanged;
-            public event RAMOSRowChangeEventHandler RAMOSRowDeleting;
-            public event RAMOSRowChangeEventHandler RAMOSRowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddRAMOSRow(RAMOSRow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RAMOSRow AddRAMOSRow(string ciaId, long sucursal, int id, string estado) {
-                RAMOSRow rowRAMOSRow = ((RAMOSRow)(this.NewRow()));
-                rowRAMOSRow.ItemArray = new object[] { ciaId, sucursal, id, estado };
-                this.Rows.Add(rowRAMOSRow);
-                return rowRAMOSRow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -907,44 +791,14 @@ namespace UserControls.Reportes.Datos.Reaseguros {
                 base.Columns.Add(this.columnestado);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RAMOSRow NewRAMOSRow() { return ((RAMOSRow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new RAMOSRow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(RAMOSRow); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.RAMOSRowChanged != null)) this.RAMOSRowChanged(this, new RAMOSRowChangeEvent(((RAMOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.RAMOSRowChanging != null)) this.RAMOSRowChanging(this, new RAMOSRowChangeEvent(((RAMOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.RAMOSRowDeleted != null)) this.RAMOSRowDeleted(this, new RAMOSRowChangeEvent(((RAMOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.RAMOSRowDeleting != null)) this.RAMOSRowDeleting(this, new RAMOSRowChangeEvent(((RAMOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveRAMOSRow(RAMOSRow row) { this.Rows.Remove(row); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
         }
-        public class RAMOSRowChangeEvent : global::System.EventArgs {
-            public RAMOSRowChangeEvent(RAMOSRow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public RAMOSRow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
-        }
-        public delegate void RAMOSCUBIERTOSRowChangeEventHandler(object sender, RAMOSCUBIERTOSRowChangeEvent e);
         public partial class RAMOSCUBIERTOSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnciaIdFK;
             private global::System.Data.DataColumn columnsucursalFK;
@@ -987,19 +841,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RAMOSCUBIERTOSRow this[int index] { get { return ((RAMOSCUBIERTOSRow)(this.Rows[index])); } }
-            public event RAMOSCUBIERTOSRowChangeEventHandler RAMOSCUBIERTOSRowChanging;
-            public event RAMOSCUBIERTOSRowChangeEventHandler RAMOSCUBIERTOSRowChanged;
-            public event RAMOSCUBIERTOSRowChangeEventHandler RAMOSCUBIERTOSRowDeleting;
-            public event RAMOSCUBIERTOSRowChangeEventHandler RAMOSCUBIERTOSRowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddRAMOSCUBIERTOSRow(RAMOSCUBIERTOSRow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RAMOSCUBIERTOSRow AddRAMOSCUBIERTOSRow(string ciaIdFK, long sucursalFK, string ejercicioFK, int id_reaseguro_cedidoFK, int id_ramoFK, int id_tipo_limiteFK, double limite) {
-                RAMOSCUBIERTOSRow rowRAMOSCUBIERTOSRow = ((RAMOSCUBIERTOSRow)(this.NewRow()));
-                rowRAMOSCUBIERTOSRow.ItemArray = new object[] { ciaIdFK, sucursalFK, ejercicioFK, id_reaseguro_cedidoFK, id_ramoFK, id_tipo_limiteFK, limite };
-                this.Rows.Add(rowRAMOSCUBIERTOSRow);
-                return rowRAMOSCUBIERTOSRow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1038,44 +879,14 @@ namespace UserControls.Reportes.Datos.Reaseguros {
                 base.Columns.Add(this.columnlimite);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RAMOSCUBIERTOSRow NewRAMOSCUBIERTOSRow() { return ((RAMOSCUBIERTOSRow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new RAMOSCUBIERTOSRow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(RAMOSCUBIERTOSRow); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.RAMOSCUBIERTOSRowChanged != null)) this.RAMOSCUBIERTOSRowChanged(this, new RAMOSCUBIERTOSRowChangeEvent(((RAMOSCUBIERTOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.RAMOSCUBIERTOSRowChanging != null)) this.RAMOSCUBIERTOSRowChanging(this, new RAMOSCUBIERTOSRowChangeEvent(((RAMOSCUBIERTOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.RAMOSCUBIERTOSRowDeleted != null)) this.RAMOSCUBIERTOSRowDeleted(this, new RAMOSCUBIERTOSRowChangeEvent(((RAMOSCUBIERTOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.RAMOSCUBIERTOSRowDeleting != null)) this.RAMOSCUBIERTOSRowDeleting(this, new RAMOSCUBIERTOSRowChangeEvent(((RAMOSCUBIERTOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveRAMOSCUBIERTOSRow(RAMOSCUBIERTOSRow row) { this.Rows.Remove(row); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
         }
-        public class RAMOSCUBIERTOSRowChangeEvent : global::System.EventArgs {
-            public RAMOSCUBIERTOSRowChangeEvent(RAMOSCUBIERTOSRow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public RAMOSCUBIERTOSRow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
-        }
-        public delegate void REASEGURORowChangeEventHandler(object sender, REASEGURORowChangeEvent e);
         public partial class REASEGURODataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public REASEGURODataTable() {
@@ -1097,12 +908,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public REASEGURORow this[int index] { get { return ((REASEGURORow)(this.Rows[index])); } }
-            public event REASEGURORowChangeEventHandler REASEGURORowChanging;
-            public event REASEGURORowChangeEventHandler REASEGURORowChanged;
-            public event REASEGURORowChangeEventHandler REASEGURORowDeleting;
-            public event REASEGURORowChangeEventHandler REASEGURORowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddREASEGURORow(REASEGURORow row) { this.Rows.Add(row); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1120,33 +925,9 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             private void InitClass() {
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public REASEGURORow NewREASEGURORow() { return ((REASEGURORow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new REASEGURORow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(REASEGURORow); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.REASEGURORowChanged != null)) this.REASEGURORowChanged(this, new REASEGURORowChangeEvent(((REASEGURORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.REASEGURORowChanging != null)) this.REASEGURORowChanging(this, new REASEGURORowChangeEvent(((REASEGURORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.REASEGURORowDeleted != null)) this.REASEGURORowDeleted(this, new REASEGURORowChangeEvent(((REASEGURORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.REASEGURORowDeleting != null)) this.REASEGURORowDeleting(this, new REASEGURORowChangeEvent(((REASEGURORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveREASEGURORow(REASEGURORow row) { this.Rows.Remove(row); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
@@ -1156,12 +937,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             private REASEGURODataTable tableREASEGURO;
             internal REASEGURORow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableREASEGURO = ((REASEGURODataTable)(this.Table)); }
         }
-        public class REASEGURORowChangeEvent : global::System.EventArgs {
-            public REASEGURORowChangeEvent(REASEGURORow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public REASEGURORow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
-        }
-        public delegate void REASEGURO_CEDIDORowChangeEventHandler(object sender, REASEGURO_CEDIDORowChangeEvent e);
         public partial class REASEGURO_CEDIDODataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnciaId;
             private global::System.Data.DataColumn columnsucursal;
@@ -1246,19 +1021,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public REASEGURO_CEDIDORow this[int index] { get { return ((REASEGURO_CEDIDORow)(this.Rows[index])); } }
-            public event REASEGURO_CEDIDORowChangeEventHandler REASEGURO_CEDIDORowChanging;
-            public event REASEGURO_CEDIDORowChangeEventHandler REASEGURO_CEDIDORowChanged;
-            public event REASEGURO_CEDIDORowChangeEventHandler REASEGURO_CEDIDORowDeleting;
-            public event REASEGURO_CEDIDORowChangeEventHandler REASEGURO_CEDIDORowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddREASEGURO_CEDIDORow(REASEGURO_CEDIDORow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public REASEGURO_CEDIDORow AddREASEGURO_CEDIDORow(string ciaId, long sucursal, string ejercicio, int id_reaseguro_cedido, string tipo_reaseguro, global::System.DateTime vigencia_desde, global::System.DateTime vigencia_hasta, int tipo_contratoFK, double limite, double retencion, double cesion, double pleno, int num_pleno, double epi, string tipo_participacion, string grupo_ramo, string descripcion, string estado, global::System.DateTime fecha_modificacion, string user_modificacion, int instalamentos) {
-                REASEGURO_CEDIDORow rowREASEGURO_CEDIDORow = ((REASEGURO_CEDIDORow)(this.NewRow()));
-                rowREASEGURO_CEDIDORow.ItemArray = new object[] { ciaId, sucursal, ejercicio, id_reaseguro_cedido, tipo_reaseguro, vigencia_desde, vigencia_hasta, tipo_contratoFK, limite, retencion, cesion, pleno, num_pleno, epi, tipo_participacion, grupo_ramo, descripcion, estado, fecha_modificacion, user_modificacion, instalamentos };
-                this.Rows.Add(rowREASEGURO_CEDIDORow);
-                return rowREASEGURO_CEDIDORow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1339,44 +1101,14 @@ namespace UserControls.Reportes.Datos.Reaseguros {
                 base.Columns.Add(this.columninstalamentos);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public REASEGURO_CEDIDORow NewREASEGURO_CEDIDORow() { return ((REASEGURO_CEDIDORow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new REASEGURO_CEDIDORow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(REASEGURO_CEDIDORow); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.REASEGURO_CEDIDORowChanged != null)) this.REASEGURO_CEDIDORowChanged(this, new REASEGURO_CEDIDORowChangeEvent(((REASEGURO_CEDIDORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.REASEGURO_CEDIDORowChanging != null)) this.REASEGURO_CEDIDORowChanging(this, new REASEGURO_CEDIDORowChangeEvent(((REASEGURO_CEDIDORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.REASEGURO_CEDIDORowDeleted != null)) this.REASEGURO_CEDIDORowDeleted(this, new REASEGURO_CEDIDORowChangeEvent(((REASEGURO_CEDIDORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.REASEGURO_CEDIDORowDeleting != null)) this.REASEGURO_CEDIDORowDeleting(this, new REASEGURO_CEDIDORowChangeEvent(((REASEGURO_CEDIDORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveREASEGURO_CEDIDORow(REASEGURO_CEDIDORow row) { this.Rows.Remove(row); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
         }
-        public class REASEGURO_CEDIDORowChangeEvent : global::System.EventArgs {
-            public REASEGURO_CEDIDORowChangeEvent(REASEGURO_CEDIDORow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public REASEGURO_CEDIDORow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
-        }
-        public delegate void REF_RAMOSRowChangeEventHandler(object sender, REF_RAMOSRowChangeEvent e);
         public partial class REF_RAMOSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnid;
             private global::System.Data.DataColumn columntitulo;
@@ -1425,19 +1157,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public REF_RAMOSRow this[int index] { get { return ((REF_RAMOSRow)(this.Rows[index])); } }
-            public event REF_RAMOSRowChangeEventHandler REF_RAMOSRowChanging;
-            public event REF_RAMOSRowChangeEventHandler REF_RAMOSRowChanged;
-            public event REF_RAMOSRowChangeEventHandler REF_RAMOSRowDeleting;
-            public event REF_RAMOSRowChangeEventHandler REF_RAMOSRowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddREF_RAMOSRow(REF_RAMOSRow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public REF_RAMOSRow AddREF_RAMOSRow(int id, string titulo, string codigo, string grupo, string tipo1, string tipo2, string codigoSuper, string estado, string tipo3) {
-                REF_RAMOSRow rowREF_RAMOSRow = ((REF_RAMOSRow)(this.NewRow()));
-                rowREF_RAMOSRow.ItemArray = new object[] { id, titulo, codigo, grupo, tipo1, tipo2, codigoSuper, estado, tipo3 };
-                this.Rows.Add(rowREF_RAMOSRow);
-                return rowREF_RAMOSRow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1482,42 +1201,13 @@ namespace UserControls.Reportes.Datos.Reaseguros {
                 base.Columns.Add(this.columntipo3);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public REF_RAMOSRow NewREF_RAMOSRow() { return ((REF_RAMOSRow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new REF_RAMOSRow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(REF_RAMOSRow); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.REF_RAMOSRowChanged != null)) this.REF_RAMOSRowChanged(this, new REF_RAMOSRowChangeEvent(((REF_RAMOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.REF_RAMOSRowChanging != null)) this.REF_RAMOSRowChanging(this, new REF_RAMOSRowChangeEvent(((REF_RAMOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.REF_RAMOSRowDeleted != null)) this.REF_RAMOSRowDeleted(this, new REF_RAMOSRowChangeEvent(((REF_RAMOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.REF_RAMOSRowDeleting != null)) this.REF_RAMOSRowDeleting(this, new REF_RAMOSRowChangeEvent(((REF_RAMOSRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveREF_RAMOSRow(REF_RAMOSRow row) { this.Rows.Remove(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
-        }
-        public class REF_RAMOSRowChangeEvent : global::System.EventArgs {
-            public REF_RAMOSRowChangeEvent(REF_RAMOSRow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public REF_RAMOSRow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
         }
         public delegate void RESERVARowChangeEventHandler(object sender, RESERVARowChangeEvent e);
         public partial class RESERVADataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -1581,15 +1271,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             public event RESERVARowChangeEventHandler RESERVARowChanged;
             public event RESERVARowChangeEventHandler RESERVARowDeleting;
             public event RESERVARowChangeEventHandler RESERVARowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddRESERVARow(RESERVARow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RESERVARow AddRESERVARow(int id_reserva, double total_estimacion, double total_pago, global::System.DateTime fecha_estimacion, global::System.DateTime fecha_pago, string observacion, string movimiento, int num_reclamoFK, string ciaIdFK, long sucursalFK, int ramoFK, string ejercicioFK) {
-                RESERVARow rowRESERVARow = ((RESERVARow)(this.NewRow()));
-                rowRESERVARow.ItemArray = new object[] { id_reserva, total_estimacion, total_pago, fecha_estimacion, fecha_pago, observacion, movimiento, num_reclamoFK, ciaIdFK, sucursalFK, ramoFK, ejercicioFK };
-                this.Rows.Add(rowRESERVARow);
-                return rowRESERVARow;
-            }
         }
         public class RESERVARowChangeEvent : global::System.EventArgs {
             public RESERVARowChangeEvent(RESERVARow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
@@ -1641,7 +1322,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             public SECURITYRow Row { get; }
             public global::System.Data.DataRowAction Action { get; }
         }
-        public delegate void SINIESTRORowChangeEventHandler(object sender, SINIESTRORowChangeEvent e);
         public partial class SINIESTRODataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnnum_reclamo;
             private global::System.Data.DataColumn columnciaId;
@@ -1708,19 +1388,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SINIESTRORow this[int index] { get { return ((SINIESTRORow)(this.Rows[index])); } }
-            public event SINIESTRORowChangeEventHandler SINIESTRORowChanging;
-            public event SINIESTRORowChangeEventHandler SINIESTRORowChanged;
-            public event SINIESTRORowChangeEventHandler SINIESTRORowDeleting;
-            public event SINIESTRORowChangeEventHandler SINIESTRORowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSINIESTRORow(SINIESTRORow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SINIESTRORow AddSINIESTRORow(int num_reclamo, string ciaId, long sucursal, int ramoFK, string ejercicio, int polizaFK, int anexoFK, int secuenciaFK, global::System.DateTime fecha_siniestro, global::System.DateTime fecha_denuncia, global::System.DateTime fecha_sistema, string detalle_reclamo, int asegurado, string estado, bool sin_cobertura) {
-                SINIESTRORow rowSINIESTRORow = ((SINIESTRORow)(this.NewRow()));
-                rowSINIESTRORow.ItemArray = new object[] { num_reclamo, ciaId, sucursal, ramoFK, ejercicio, polizaFK, anexoFK, secuenciaFK, fecha_siniestro, fecha_denuncia, fecha_sistema, detalle_reclamo, asegurado, estado, sin_cobertura };
-                this.Rows.Add(rowSINIESTRORow);
-                return rowSINIESTRORow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1783,44 +1450,14 @@ namespace UserControls.Reportes.Datos.Reaseguros {
                 base.Columns.Add(this.columnsin_cobertura);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SINIESTRORow NewSINIESTRORow() { return ((SINIESTRORow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SINIESTRORow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(SINIESTRORow); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SINIESTRORowChanged != null)) this.SINIESTRORowChanged(this, new SINIESTRORowChangeEvent(((SINIESTRORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SINIESTRORowChanging != null)) this.SINIESTRORowChanging(this, new SINIESTRORowChangeEvent(((SINIESTRORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SINIESTRORowDeleted != null)) this.SINIESTRORowDeleted(this, new SINIESTRORowChangeEvent(((SINIESTRORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SINIESTRORowDeleting != null)) this.SINIESTRORowDeleting(this, new SINIESTRORowChangeEvent(((SINIESTRORow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveSINIESTRORow(SINIESTRORow row) { this.Rows.Remove(row); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
         }
-        public class SINIESTRORowChangeEvent : global::System.EventArgs {
-            public SINIESTRORowChangeEvent(SINIESTRORow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public SINIESTRORow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
-        }
-        public delegate void SUCURSALRowChangeEventHandler(object sender, SUCURSALRowChangeEvent e);
         public partial class SUCURSALDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnseguri_empresa;
             private global::System.Data.DataColumn columnseguri_codigo;
@@ -1869,19 +1506,6 @@ namespace UserControls.Reportes.Datos.Reaseguros {
             public int Count { get { return this.Rows.Count; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SUCURSALRow this[int index] { get { return ((SUCURSALRow)(this.Rows[index])); } }
-            public event SUCURSALRowChangeEventHandler SUCURSALRowChanging;
-            public event SUCURSALRowChangeEventHandler SUCURSALRowChanged;
-            public event SUCURSALRowChangeEventHandler SUCURSALRowDeleting;
-            public event SUCURSALRowChangeEventHandler SUCURSALRowDeleted;
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSUCURSALRow(SUCURSALRow row) { this.Rows.Add(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SUCURSALRow AddSUCURSALRow(string seguri_empresa, long seguri_codigo, string seguri_descripcion, string seguri_direccion, string seguri_tel1, string seguri_tel2, string seguri_cel, string seguri_fax, long seguri_SucursalContabilidad) {
-                SUCURSALRow rowSUCURSALRow = ((SUCURSALRow)(this.NewRow()));
-                rowSUCURSALRow.ItemArray = new object[] { seguri_empresa, seguri_codigo, seguri_descripcion, seguri_direccion, seguri_tel1, seguri_tel2, seguri_cel, seguri_fax, seguri_SucursalContabilidad };
-                this.Rows.Add(rowSUCURSALRow);
-                return rowSUCURSALRow;
-            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1926,42 +1550,13 @@ namespace UserControls.Reportes.Datos.Reaseguros {
                 base.Columns.Add(this.columnseguri_SucursalContabilidad);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SUCURSALRow NewSUCURSALRow() { return ((SUCURSALRow)(this.NewRow())); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SUCURSALRow(builder); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() { return typeof(SUCURSALRow); }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SUCURSALRowChanged != null)) this.SUCURSALRowChanged(this, new SUCURSALRowChangeEvent(((SUCURSALRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SUCURSALRowChanging != null)) this.SUCURSALRowChanging(this, new SUCURSALRowChangeEvent(((SUCURSALRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SUCURSALRowDeleted != null)) this.SUCURSALRowDeleted(this, new SUCURSALRowChangeEvent(((SUCURSALRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SUCURSALRowDeleting != null)) this.SUCURSALRowDeleting(this, new SUCURSALRowChangeEvent(((SUCURSALRow)(e.Row)), e.Action));
-            }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveSUCURSALRow(SUCURSALRow row) { this.Rows.Remove(row); }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return new global::System.Xml.Schema.XmlSchemaComplexType();
             }
-        }
-        public class SUCURSALRowChangeEvent : global::System.EventArgs {
-            public SUCURSALRowChangeEvent(SUCURSALRow row, global::System.Data.DataRowAction action) { this.Row = row; this.Action = action; }
-            public SUCURSALRow Row { get; }
-            public global::System.Data.DataRowAction Action { get; }
         }
     }
 }
