@@ -2,7 +2,7 @@
 // It answers a stored procedure (or a request whose first table names it) with the result tables
 // kept under that name in Datos/<name>.xml, and a SELECT by the table after FROM, whose WHERE,
 // ORDER BY, OFFSET/FETCH and count(1) it applies to that table's rows (the select list is not
-// evaluated: the data file holds the columns it names).
+// evaluated: the data file holds the columns it names, and the result keeps those).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -65,6 +65,10 @@ namespace BaseDatos
             if (partes.Groups["s"].Success) filas = filas.Skip(int.Parse(partes.Groups["s"].Value)).Take(int.Parse(partes.Groups["n"].Value));
             var resultado = tabla.Clone();
             foreach (var r in filas.ToList()) resultado.ImportRow(r);
+            // The columns the select list names (alias = expression); the others are there for the WHERE.
+            var nombres = Regex.Matches(sql.Substring(0, m.Index), @"(?:^\s*select|,)\s*(\[[^\]]+\]|\w+)\s*=(?!=)", RegexOptions.IgnoreCase).Cast<Match>().Select(x => x.Groups[1].Value.Trim('[', ']')).ToList();
+            if (nombres.Count > 0 && nombres.All(resultado.Columns.Contains))
+                foreach (var c in resultado.Columns.Cast<DataColumn>().Where(c => !nombres.Contains(c.ColumnName)).ToList()) resultado.Columns.Remove(c);
             ds.Tables.Remove(tabla);
             ds.Tables.Add(resultado);
             return ds;
