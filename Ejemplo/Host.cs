@@ -35,7 +35,7 @@ namespace Ejemplo
         public static void Iniciar()
         {
             var archivo = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Seguros.db");
-            if (!File.Exists(archivo)) Base.CrearSeguros(archivo);
+            Base.CrearSeguros(archivo);
             Utilidad.VariablesGlobales.BaseEntities = ConfigurationManager.AppSettings["BaseEntities"];
             Utilidad.VariablesGlobales.ModoConexion = ConfigurationManager.AppSettings["ModoConexion"];
         }

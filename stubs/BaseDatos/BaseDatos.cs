@@ -168,9 +168,10 @@ namespace BaseDatos
             }
         }
 
-        /// <summary>Creates the SQLite database of the EF tables from Datos/Seguros.sql, through the provider the program's config registers.</summary>
+        /// <summary>Creates the SQLite database of the EF tables from Datos/Seguros.sql when the file is missing, through the provider the program's config registers.</summary>
         public void CrearSeguros(string archivo)
         {
+            if (File.Exists(archivo)) return;
             var fabrica = DbProviderFactories.GetFactory("System.Data.SQLite");
             using (var conexion = fabrica.CreateConnection())
             {

@@ -64,7 +64,7 @@ namespace UserControls.Tests
         public static void BaseEF()
         {
             var archivo = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Seguros.db");
-            if (!System.IO.File.Exists(archivo)) new BaseDatos.BaseDatos().CrearSeguros(archivo);
+            new BaseDatos.BaseDatos().CrearSeguros(archivo);
             Utilidad.VariablesGlobales.BaseEntities = "name=Seguros";
             Utilidad.VariablesGlobales.ModoConexion = "";
         }

@@ -66,15 +66,16 @@ namespace DevExpress.XtraReports.UI
         public List<string> Generar()
         {
             if (!_reporte.AntesDeImprimir()) return _lineas;
-            Informe(_reporte, null);
+            Informe(_reporte, Filas(_reporte, null));
             _reporte.DespuesDeImprimir();
             return _lineas;
         }
 
-        private void Informe(XtraReportBase informe, DataRow padre)
+        /// <summary>Prints a report or detail report over its rows.</summary>
+        private void Informe(XtraReportBase informe, List<DataRow> filasPropias)
         {
             var grupos = informe.Bands.OfType<GroupHeaderBand>().OrderByDescending(g => g.Level).ToList();
-            var filas = Ordenar(Filas(informe, padre), grupos);
+            var filas = Ordenar(filasPropias, grupos);
             informe.RowCount = filas.Count;
             informe.FilaActual = filas.FirstOrDefault();
             var anterior = _grupo;
@@ -107,8 +108,9 @@ namespace DevExpress.XtraReports.UI
                 foreach (var d in informe.Bands.OfType<DetailReportBand>().OrderBy(d => d.Level))
                 {
                     // Its rows are counted before its BeforePrint, which may read RowCount.
-                    d.RowCount = Filas(d, filas[i]).Count;
-                    if (d.AntesDeImprimir()) Informe(d, filas[i]);
+                    var hijas = Filas(d, filas[i]);
+                    d.RowCount = hijas.Count;
+                    if (d.AntesDeImprimir()) Informe(d, hijas);
                 }
             }
             if (filas.Count > 0)
