@@ -255,6 +255,7 @@ namespace UserControls.Forms_Busqueda
             try
             {
                 curIx = Convert.ToInt32(DatosBusqueda[NumeroColumnaCampoConsulta]);
+                if (IsMultiSelection) curIx++;
                 // Restores the stored sort column, descending false. An index that is missing or
                 // out of range is ignored.
                 sp_bus.DisplayLayout.Bands[0].SortedColumns.Add(sp_bus.DisplayLayout.Bands[0].Columns[curIx], false);
@@ -331,6 +332,7 @@ namespace UserControls.Forms_Busqueda
                     // Clears the highlight on the previously stored sort column. A missing or bad
                     // stored index is ignored by the empty catch.
                     curIx = Convert.ToInt32(DatosBusqueda[NumeroColumnaCampoConsulta]);
+                    if (IsMultiSelection) curIx++;
                     e.Band.Columns[curIx].Header.Appearance.BackColor = System.Drawing.Color.Empty;
                 }
                 catch { }

@@ -63,6 +63,8 @@ namespace UserControls.Tests
                 f.Show();
                 Application.DoEvents();
                 Assert.Equal("check", f.sp_bus.DisplayLayout.Bands[0].Columns[0].Key);
+                // The stored sort column counts the data columns only.
+                Assert.Equal("CODIGO", f.sp_bus.DisplayLayout.Bands[0].SortedColumns[0].Key);
                 f.sp_bus.Rows[3].Cells[0].Value = true;
                 f.sp_bus.Rows[4].Cells[0].Value = true;
                 f.sp_bus.Rows[0].Selected = true;
