@@ -239,6 +239,7 @@ namespace UserControls.Reportes.Forms.Contabilidad
             }
             catch (Exception ex)
             {
+                OcultarSplash();
                 MessageBox.Show(ex.Message);
             }
             // Runs after both success and failure, so the wait cursor is always cleared.
@@ -274,6 +275,8 @@ namespace UserControls.Reportes.Forms.Contabilidad
         private void txt_anio_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // Reloading the months on validation keeps the month list in step with the typed year.
+            if (txt_anio.Value == DBNull.Value)
+                return;
             ActivarAnio(Convert.ToInt32(txt_anio.Value));
         }
 
