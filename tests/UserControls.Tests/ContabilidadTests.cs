@@ -177,6 +177,10 @@ namespace UserControls.Tests
                 Pantallas.Control<UltraCombo>(f, "ucb_tipo").Value = "IND01";
                 Assert.Equal("[ACT_CORR]/[PAS_CORR]", Pantallas.Control<UltraTextEditor>(f, "ute_formula").Text);
                 Assert.Equal(0.99, Convert.ToDouble(Pantallas.Control<UltraNumericEditor>(f, "ute_rangoFM").Value), 2);
+                // A typed item that matches no row leaves the formula as it was.
+                Pantallas.Control<UltraCombo>(f, "ucb_tipo").Value = "IND99";
+                Assert.Equal("[ACT_CORR]/[PAS_CORR]", Pantallas.Control<UltraTextEditor>(f, "ute_formula").Text);
+                Pantallas.Control<UltraCombo>(f, "ucb_tipo").Value = "IND01";
                 Pantallas.Control<UltraCombo>(f, "ucb_compania").Value = "POR";
                 Pantallas.Control<UltraCombo>(f, "ucb_mes").Value = 11;
                 Pantallas.Control<Infragistics.Win.Misc.UltraButton>(f, "ubtn_calcular").PerformClick();

@@ -305,7 +305,7 @@ namespace UserControls.Reportes.Forms.Contabilidad
         /// </summary>
         private void ucb_tipo_ValueChanged(object sender, EventArgs e)
         {
-            if (ucb_tipo.Text != "")
+            if (ucb_tipo.Text != "" && ucb_tipo.ActiveRow != null)
             {
                 // Both FORMULA and DESCRIPCION must be present as columns in the loaded
                 // indicator/variable table.
