@@ -124,6 +124,27 @@ namespace UserControls.Tests
         }
 
         [Fact]
+        public void DiarioYBalanceGeneral_ConsultaFallidaQuitaLaEspera()
+        {
+            Common.Traer_FiltradoHandler sinTablas = (n, p) => n == "CON_DIAGEN_I" || n == "CON_BG_EJECUTIVO" ? new System.Data.DataSet() : Base.Traer_Filtrado(n, p);
+            using (var vigia = new Vigia())
+            using (var diario = new CON_DiarioGeneral(Acceso, sinTablas))
+            using (var balance = new CON_BalanceGeneralEJ(Acceso, sinTablas))
+            {
+                foreach (var f in new Utilidad_Base.frm_Base[] { diario, balance })
+                {
+                    Pantallas.Mostrar(f);
+                    foreach (var accion in new Action[] { f.metImprimirFormaBase, f.metExportarFormaBase })
+                    {
+                        accion();
+                        Assert.False(Pantallas.Control<Control>(f, "progressPanel1").Visible);
+                    }
+                }
+                Assert.Equal(4, vigia.Mensajes.Count);
+            }
+        }
+
+        [Fact]
         public void CatalogoCuentas_ImprimeConYSinSaldos()
         {
             object[] enviados = null;

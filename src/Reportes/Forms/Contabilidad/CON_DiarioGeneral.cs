@@ -229,6 +229,7 @@ namespace UserControls.Reportes.Forms.Contabilidad
             }
             catch (Exception e)
             {
+                OcultarSplash();
                 System.Windows.Forms.MessageBox.Show(e.Message, "Administrador",
                     System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Warning);
@@ -259,6 +260,7 @@ namespace UserControls.Reportes.Forms.Contabilidad
             }
             catch (Exception e)
             {
+                OcultarSplash();
                 System.Windows.Forms.MessageBox.Show(e.Message, "Administrador",
                     System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Warning);
