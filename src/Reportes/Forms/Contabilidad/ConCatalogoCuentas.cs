@@ -162,6 +162,7 @@ namespace UserControls.Reportes.Forms.Contabilidad
 
         private void ActivarAnio(int anio)
         {
+            _anoFiscal = anio;
             try
             {
                 object[] objInst = { _acceso.Empresa, _acceso.Metodo, anio };
@@ -186,8 +187,9 @@ namespace UserControls.Reportes.Forms.Contabilidad
 
         private void txtAnio_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // int.Parse throws if the editor has no value, and this handler has no catch of its
-            // own.
+            // A cleared editor leaves the months as they are.
+            if (txtAnio.Value == DBNull.Value)
+                return;
             ActivarAnio(int.Parse(txtAnio.Value.ToString()));
         }
 
