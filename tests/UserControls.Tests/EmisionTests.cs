@@ -93,7 +93,8 @@ namespace UserControls.Tests
         public void NotasCredito_FiltraPorSaldoYRelacionaLasNotas()
         {
             var b = new BaseDatos.BaseDatos();
-            var cn = new Common.ConnectionInformation { TraerFiltrado = b.Traer_Filtrado, Transaction = b.Transaction };
+            object[] enviados = null;
+            var cn = new Common.ConnectionInformation { TraerFiltrado = (n, p) => { if (n == "spListadoNotasCreditoEmision") enviados = p; return b.Traer_Filtrado(n, p); }, Transaction = b.Transaction };
             cn.SeguroAcceso.Acceso = new Utilidad_Vo.Acceso { Empresa = "01", Metodo = "1", Usuario = "ADMIN", Nombresuc = "MATRIZ" };
             Pantallas.BaseEF();
             using (var vigia = new Vigia())
@@ -120,6 +121,17 @@ namespace UserControls.Tests
                 Assert.Contains("PEREZ LOPEZ JUAN", vista);
                 Assert.Contains("NC-000451", vista);
                 Assert.DoesNotContain("CONSTRUCTORA DEL VALLE", vista);
+                // A client picked and then erased from the box no longer filters.
+                var cliente = Pantallas.Control<SearchControl>(f, "txtCliente");
+                Pantallas.Pulsar(cliente);
+                Pantallas.Elegir("CODIGO", "40");
+                f.metImprimirFormaBase();
+                Assert.Contains("PEREZ LOPEZ JUAN", Pantallas.Vista());
+                Assert.Equal(40, enviados[2]);
+                cliente.Text = "";
+                f.metImprimirFormaBase();
+                Assert.Contains("TODOS", Pantallas.Vista());
+                Assert.Equal(0, enviados[2]);
                 Assert.Empty(vigia.Mensajes);
             }
         }

@@ -237,7 +237,7 @@ namespace UserControls.Reportes.Forms.Emision
                 // No client chosen sends 0, which the stored procedure receives as the client
                 // filter.
                 var cliente = 0;
-                if (txtCliente.Tag != null)
+                if (txtCliente.Tag != null && !string.IsNullOrEmpty(txtCliente.Text))
                     cliente = int.Parse(txtCliente.Tag.ToString());
 
 
