@@ -74,9 +74,8 @@ namespace UserControls
                     cols["Saldo"].CellActivation = Activation.ActivateOnly;
                     cols["Documento"].CellActivation = Activation.ActivateOnly;
                     cols["Nuevo Saldo"].CellActivation = Activation.ActivateOnly;
-                    // In this grid Este Pago can be activated but not edited, unlike the advances
-                    // grid, where it stays editable.
-                    cols["Este Pago"].CellActivation = Activation.ActivateOnly;
+                    // In this grid Este Pago stays editable, as in the advances grid.
+                    cols["Este Pago"].CellActivation = Activation.AllowEdit;
 
                     // Example: Saldo 500.00 and Este Pago 200.00 give Nuevo Saldo 300.00.
                     cols["Nuevo Saldo"].Formula = "[Saldo]-[Este Pago]";

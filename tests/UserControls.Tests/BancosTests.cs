@@ -42,10 +42,11 @@ namespace UserControls.Tests
             return uc;
         }
 
-        /// <summary>The user types a value in a grid cell.</summary>
+        /// <summary>The user types a value in a grid cell; a cell that the grid keeps from editing takes nothing.</summary>
         private static void Editar(UltraGridCell c, object valor)
         {
             c.Row.Activate();
+            if (!(bool)typeof(UltraGridCell).GetProperty("Editable", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(c)) return;
             typeof(UltraGridCell).GetMethod("EditarPorUsuario", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new[] { valor });
             Application.DoEvents();
         }
@@ -121,6 +122,9 @@ namespace UserControls.Tests
                 Agregar(uc, "usbCXCAnticipos", "Orden", "19");
                 Agregar(uc, "usbCXCMenorValor", "Orden", "11");
                 Assert.Equal(Math.Round(180 + 75 + 950 + 60 - 120 - 0.35, 2), f.Cheque);
+                // The lesser-value payment is typed like the others.
+                Editar(Pantallas.Control<UltraGrid>(uc, "uwgCXCMenorValor").Rows[0].Cells["Este pago"], "0.20");
+                Assert.Equal(Math.Round(180 + 75 + 950 + 60 - 120 - 0.20, 2), f.Cheque);
                 // An administrative advance (000201) is paid whole: its payment cell is locked.
                 var administrativas = Pantallas.Control<UltraGrid>(uc, "uwgCXPAdministrativas");
                 Assert.Equal(Activation.Disabled, administrativas.Rows[1].Cells["Este pago"].Activation);
