@@ -218,7 +218,7 @@ namespace UserControls
 
                 // Receivables can only be crossed once payables exist, so a zero payable total
                 // stops here. Polizas does not call ValidarEntidad, unlike the other buttons.
-                if (Convert.ToDouble(uneCXPMontoPagar.Value) == 0)
+                if (e.Panel.Key == "btonMas" && Convert.ToDouble(uneCXPMontoPagar.Value) == 0)
                 {
                     MessageBox.Show("Debe agregar registros de pagos en Cuentas por Pagar", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -233,10 +233,10 @@ namespace UserControls
 
                 double dbTotalPago = Math.Round(Convert.ToDouble(uneCXPMontoPagar.Value), 2);
 
-                // This check runs before the switch, so it applies to both btonMas and btonMenos.
+                // This check runs before the switch and applies only to btonMas.
                 // The thrown message reaches the user through the catch below. Example: 1000.00 to
                 // pay against 1000.00 already crossed is refused.
-                if (dbTotalPago <= dbTotalMontoCruzar)
+                if (e.Panel.Key == "btonMas" && dbTotalPago <= dbTotalMontoCruzar)
                     throw new Exception("El Neto a cruzar es insuficiente");
 
                 switch (e.Panel.Key)

@@ -135,6 +135,27 @@ namespace UserControls.Tests
         }
 
         [Fact]
+        public void Bancos_QuitarUnaPolizaCruzadaDeMas()
+        {
+            using (var vigia = new Vigia())
+            using (var f = new Host())
+            {
+                var uc = Bancos(f);
+                Agregar(uc, "usbCXPFacturas", "Orden", "145");
+                Agregar(uc, "usbBtonPolizas", "No Poliza", "IN-2026-77");
+                // With the payment gone, the crossed premium is more than what is paid, and it can still be taken out.
+                var facturas = Pantallas.Control<UltraGrid>(uc, "uwgCXPFacturas");
+                facturas.ActiveRow = facturas.Rows[0];
+                Pantallas.PulsarPanel(Pantallas.Control<UltraStatusBar>(uc, "usbCXPFacturas"), "btonMenos");
+                var polizas = Pantallas.Control<UltraGrid>(uc, "uwgCXC");
+                polizas.ActiveRow = polizas.Rows[0];
+                Pantallas.PulsarPanel(Pantallas.Control<UltraStatusBar>(uc, "usbBtonPolizas"), "btonMenos");
+                Assert.Equal(0, polizas.Rows.Count);
+                Assert.Empty(vigia.Mensajes);
+            }
+        }
+
+        [Fact]
         public void Bancos_QuitarElUltimoDocumentoDelClienteLoSacaDeSobrantes()
         {
             using (var vigia = new Vigia())
