@@ -298,7 +298,7 @@ namespace UserControls
             // Runs after the colour choices above, so a negative amount turns red even on a total
             // cell that was just set to white text. A null value converts to zero and stays
             // uncoloured; a value that cannot be converted to decimal throws.
-            if (Convert.ToDecimal(e.Value) < 0)
+            if (!(e.Value is DateTime) && Convert.ToDecimal(e.Value) < 0)
                 e.Appearance.ForeColor = Color.Red;
 
         }
