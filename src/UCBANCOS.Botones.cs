@@ -98,11 +98,11 @@ namespace UserControls
                         break;
                 }
             }
-            catch (Exception A_0)
+            catch (Exception ex)
             {
                 // Any error in these handlers is shown to the user and not rethrown, so a failure
                 // leaves the grids as they were at the moment of the error.
-                MessageBox.Show(A_0.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -150,9 +150,9 @@ namespace UserControls
                         break;
                 }
             }
-            catch (Exception A_0)
+            catch (Exception ex)
             {
-                MessageBox.Show(A_0.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -198,9 +198,9 @@ namespace UserControls
                         break;
                 }
             }
-            catch (Exception A_0)
+            catch (Exception ex)
             {
-                MessageBox.Show(A_0.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -303,9 +303,9 @@ namespace UserControls
                         break;
                 }
             }
-            catch (Exception A_0)
+            catch (Exception ex)
             {
-                MessageBox.Show(A_0.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -371,9 +371,9 @@ namespace UserControls
                         break;
                 }
             }
-            catch (Exception A_0)
+            catch (Exception ex)
             {
-                MessageBox.Show(A_0.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -423,9 +423,9 @@ namespace UserControls
                 }
 
             }
-            catch (Exception A_0)
+            catch (Exception ex)
             {
-                MessageBox.Show(A_0.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -476,9 +476,9 @@ namespace UserControls
                         break;
                 }
             }
-            catch (Exception A_0)
+            catch (Exception ex)
             {
-                MessageBox.Show(A_0.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -530,9 +530,9 @@ namespace UserControls
                         break;
                 }
             }
-            catch (Exception A_0)
+            catch (Exception ex)
             {
-                MessageBox.Show(A_0.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -660,9 +660,9 @@ namespace UserControls
 
                 ucSobrantes.LimpiarControl();
             }
-            catch (Exception A_0)
+            catch (Exception ex)
             {
-                MessageBox.Show(A_0.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -704,9 +704,9 @@ namespace UserControls
                 if (_accionVar == "NUEVO")
                     DetContSobrantesUtilidad(Math.Round(Convert.ToDouble(ucSobrantes.ValorSobranteUtilidad), 2));
             }
-            catch (Exception A_0)
+            catch (Exception ex)
             {
-                MessageBox.Show(A_0.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
