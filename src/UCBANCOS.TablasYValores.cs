@@ -26,7 +26,7 @@ namespace UserControls
                 // advances are loaded; the message text is shared with the recovery and
                 // smaller-amount tables.
                 if (!(this.ExisteCxcAnticipos)) throw new Exception("No existen ordenes de Anticipos");
-                DataTable dt = (DataTable)((UltraGrid)this.uwgCXCAnticipos).DataSource;
+                DataTable dt = (DataTable)uwgCXCAnticipos.DataSource;
                 // Works on a copy so removing columns and filtering rows below never changes the
                 // table bound to the grid.
                 dt = dt.Copy();
@@ -79,7 +79,7 @@ namespace UserControls
             {
                 // Throws when no recovery rows exist.
                 if (!(this.ExisteCxcRecupero)) throw new Exception("No existen ordenes de Anticipos");
-                DataTable dt = (DataTable)((UltraGrid)this.uwgCXCRecupero).DataSource;
+                DataTable dt = (DataTable)uwgCXCRecupero.DataSource;
                 // Copy first so the bound grid data keeps all its columns and rows.
                 dt = dt.Copy();
                 dt.TableName = "CXCRECUPERO";
@@ -126,7 +126,7 @@ namespace UserControls
             {
                 // Throws when no smaller-amount rows exist.
                 if (!(this.ExisteCxcMenorValor)) throw new Exception("No existen ordenes de Anticipos");
-                DataTable dt = (DataTable)((UltraGrid)this.uwgCXCMenorValor).DataSource;
+                DataTable dt = (DataTable)uwgCXCMenorValor.DataSource;
                 // Copy first so the bound grid data keeps all its columns and rows.
                 dt = dt.Copy();
                 dt.TableName = "CXCMENORVALOR";

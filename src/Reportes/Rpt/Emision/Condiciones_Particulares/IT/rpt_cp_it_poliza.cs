@@ -380,10 +380,9 @@ namespace UserControls.Reportes.Rpt.Emision.Condiciones_Particulares.IT
         {
             // Without a text row the band is neither loaded nor cancelled.
             if (_dtTextos.Rows.Count == 0) return;
-            var text1 = _dtTextos.Rows[0]["riesgoAsegurado"].ToString();
             // This replaces the content of richTextoCoberturasAdicionales with riesgoAsegurado as
             // a side effect.
-            richTextoCoberturasAdicionales.RtfText = (new SerializableString(text1));
+            richTextoCoberturasAdicionales.RtfText = new SerializableString(_dtTextos.Rows[0]["riesgoAsegurado"].ToString());
             // The spacing band prints only when the loaded text contains a line break.
             e.Cancel = !richTextoCoberturasAdicionales.Text.Contains("\r\n");
         }
