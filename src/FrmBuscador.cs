@@ -83,10 +83,10 @@ namespace UserControls
                 // A new search changes the result set, so paging restarts at page 1 and the page
                 // count is recounted with the same filter.
                 _pagina = 1;
-                BotonesPrimeraPagina();
                 var dt = _consultas.ConsultaEntidades(_pagina, TamanioPagina, valor);
                 var total = _consultas.TotalEntidades(valor);
                 TotalPaginas(total);
+                BotonesPrimeraPagina();
 
                 gcBuscador.DataSource = dt;
                 lblPagina.Text = $"Página {_pagina} de {_totPaginas}";
@@ -113,10 +113,10 @@ namespace UserControls
             if (Paginado)
             {
                 _pagina = 1;
-                BotonesPrimeraPagina();
                 var dt = _consultas.ConsultaEntidades(_pagina, TamanioPagina, valor);
                 var total = _consultas.TotalEntidades(valor);
                 TotalPaginas(total);
+                BotonesPrimeraPagina();
 
                 gcBuscador.DataSource = dt;
                 lblPagina.Text = $"Página {_pagina} de {_totPaginas}";
@@ -195,13 +195,13 @@ namespace UserControls
             _pagina = 1;
             Paginar();
         }
-        /// <summary>The pager as on page 1: back disabled, forward enabled.</summary>
+        /// <summary>The pager as on page 1: back disabled, forward enabled while there is a second page.</summary>
         private void BotonesPrimeraPagina()
         {
             btnPrev.Enabled = false;
             btnFirst.Enabled = false;
-            btnNext.Enabled = true;
-            btnLast.Enabled = true;
+            btnNext.Enabled = _totPaginas > 1;
+            btnLast.Enabled = _totPaginas > 1;
         }
         #endregion
 
@@ -356,6 +356,7 @@ namespace UserControls
                     gvBuscador.BestFitColumns();
                     btnFirst.Enabled = false;
                     btnPrev.Enabled = false;
+                    btnNext.Enabled = btnLast.Enabled = _totPaginas > 1;
                     break;
                 #endregion
 
@@ -372,6 +373,7 @@ namespace UserControls
                     gvBuscador.BestFitColumns();
                     btnFirst.Enabled = false;
                     btnPrev.Enabled = false;
+                    btnNext.Enabled = btnLast.Enabled = _totPaginas > 1;
                     break;
                     #endregion
             }

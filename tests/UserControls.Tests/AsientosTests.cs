@@ -241,6 +241,14 @@ namespace UserControls.Tests
                 Assert.Equal("P-17", f.Row["poliza"]);
                 Assert.Empty(vigia.Mensajes);
             }
+            // Policies that fit on one page leave nothing to page forward to.
+            using (var f = new FrmBuscador { Tipo = new Estilo { ObjTipo = Estilo.TipoEstilo.Poliza, Datos = Polizas(5), Paginado = true }, TamanioPagina = 10 })
+            {
+                Pantallas.Mostrar(f);
+                Pantallas.Control<Button>(f, "btnNext").PerformClick();
+                Pantallas.Control<Button>(f, "btnLast").PerformClick();
+                Assert.Equal(5, Pantallas.Control<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvBuscador").RowCount);
+            }
         }
 
         [Fact]
@@ -283,6 +291,18 @@ namespace UserControls.Tests
                 Assert.True(f.IsDisposed);
                 Assert.Equal(14, Convert.ToInt32(f.Row["ID"]));
                 Assert.Empty(vigia.Mensajes);
+            }
+            // Entities that fit on one page, on opening and after a search, leave Next and Last off.
+            using (var f = new FrmBuscador(ejecuta) { Tipo = new Estilo { ObjTipo = Estilo.TipoEstilo.Entidades, Paginado = true }, Paginado = true, TamanioPagina = 50 })
+            {
+                Pantallas.Mostrar(f);
+                Assert.False(Pantallas.Control<Button>(f, "btnNext").Enabled);
+                var find = Pantallas.Control<DevExpress.XtraGrid.Controls.FindControl>(f, "_findControl");
+                find.FindEdit.Text = "zambrano";
+                find.FindButton.PerformClick();
+                Assert.Equal("Página 1 de 1", Pantallas.Control<DevExpress.XtraEditors.TextEdit>(f, "lblPagina").Text);
+                Assert.False(Pantallas.Control<Button>(f, "btnNext").Enabled);
+                Assert.False(Pantallas.Control<Button>(f, "btnLast").Enabled);
             }
         }
     }
