@@ -1544,16 +1544,16 @@ namespace UserControls
         private void uwgContabilidad_KeyPress(object sender, KeyPressEventArgs e) { }
 
         /// <summary>
-        /// Deleting through the grid is always cancelled after the matching line is removed by
-        /// DetContQuitar, whatever its kind. This means "ORDEN" lines can be deleted with the
-        /// keyboard even though btonMenos refuses them.
+        /// Deleting through the grid is always cancelled; the matching line is removed by
+        /// DetContQuitar instead, only while the action is "NUEVO". "ORDEN" and "COMODIN" lines
+        /// are refused as btonMenos refuses them.
         /// </summary>
         private void uwgContabilidad_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
             // The grid's own confirmation prompt is turned off because the rows are removed by
             // hand.
             e.DisplayPromptMsg = false;
-            if (uwgContabilidad.ActiveRow != null)
+            if (uwgContabilidad.ActiveRow != null && _accionVar == "NUEVO")
             {
                 switch (uwgContabilidad.ActiveRow.Cells["MOV"].Value.ToString())
                 {
@@ -1562,7 +1562,7 @@ namespace UserControls
                         break;
                     case "ORDEN":
                     case "COMODIN":
-                        DetContQuitar(Convert.ToInt32(uwgContabilidad.ActiveRow.Cells["MOV_SUC"].Value),uwgContabilidad.ActiveRow.Cells["MOV_DOC"].Value.ToString(),uwgContabilidad.ActiveRow.Cells["MOV_COD"].Value.ToString());
+                        MessageBox.Show("Esta línea no se pemite eliminar por que está basada en una Orden de Pago", "Nota", MessageBoxButtons.OK, MessageBoxIcon.None);
                         break;
                     default:
                         DetContQuitar(Convert.ToInt32(uwgContabilidad.ActiveRow.Cells["MOV_SUC"].Value), uwgContabilidad.ActiveRow.Cells["MOV_DOC"].Value.ToString(), uwgContabilidad.ActiveRow.Cells["MOV_COD"].Value.ToString());

@@ -109,6 +109,16 @@ namespace UserControls.Tests
                 uc.DetContAgregar(1, "FAC", "9", "999999", null, 10, true, "DESCONOCIDA");
                 Assert.Contains("Incompleto", Assert.Throws<Exception>(() => uc.TablaContabilidad).Message);
                 Assert.Empty(vigia.Mensajes);
+
+                // The Delete key keeps the remove button's rules: an order line stays, with the
+                // button's note, and no line goes outside new mode.
+                grid.ActiveRow = grid.Rows.Single(r => r.Cells["MOV_CTA"].Text == "999999");
+                grid.DeleteSelectedRows();
+                Assert.Single(vigia.Mensajes);
+                uc.AccionVarUltima = "modificar";
+                grid.ActiveRow = grid.Rows[0];
+                grid.DeleteSelectedRows();
+                Assert.Equal(2, grid.Rows.Count);
             }
         }
 
